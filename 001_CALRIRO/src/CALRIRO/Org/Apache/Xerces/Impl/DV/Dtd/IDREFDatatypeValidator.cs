@@ -1,0 +1,95 @@
+using Android.Runtime;
+using Java.Interop;
+using System;
+using CALRIRO.Org.Apache.Xerces.Impl.DV;
+
+namespace CALRIRO.Org.Apache.Xerces.Impl.DV.Dtd {
+	/// <summary>
+	/// Managed peer for the Java checker of values that refer to identifiers.
+	/// </summary>
+	[global::Android.Runtime.Register ("mf/org/apache/xerces/impl/dv/dtd/IDREFDatatypeValidator", DoNotGenerateAcw=true)]
+	public class IDREFDatatypeValidator : global::Java.Lang.Object, global::CALRIRO.Org.Apache.Xerces.Impl.DV.IDatatypeValidator {
+
+		internal static readonly JniPeerMembers _members = new XAPeerMembers ("mf/org/apache/xerces/impl/dv/dtd/IDREFDatatypeValidator", typeof (IDREFDatatypeValidator));
+
+		internal static new IntPtr class_ref {
+			get {
+				return _members.JniPeerType.PeerReference.Handle;
+			}
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected IDREFDatatypeValidator (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+		[Register (".ctor", "()V", "")]
+		public unsafe IDREFDatatypeValidator () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			// Skips creating a Java object when Java already made one and this peer only wraps it.
+			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+				return;
+
+			try {
+
+				JniObjectReference o;
+				o = _members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
+				SetHandle (o.Handle, JniHandleOwnership.TransferLocalRef);
+				_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
+			} finally {
+			}
+		}
+
+		/// <summary>
+		/// Cached once; keeping it in a static field stops the garbage collector freeing a delegate
+		/// that Java calls.
+		/// </summary>
+		static Delegate cb_validate_Ljava_lang_String_Lmf_org_apache_xerces_impl_dv_ValidationContext_;
+#pragma warning disable 0169
+		static Delegate GetValidate_Ljava_lang_String_Lmf_org_apache_xerces_impl_dv_ValidationContext_Handler ()
+		{
+			if (cb_validate_Ljava_lang_String_Lmf_org_apache_xerces_impl_dv_ValidationContext_ == null)
+				cb_validate_Ljava_lang_String_Lmf_org_apache_xerces_impl_dv_ValidationContext_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr, IntPtr>) n_Validate_Ljava_lang_String_Lmf_org_apache_xerces_impl_dv_ValidationContext_);
+			return cb_validate_Ljava_lang_String_Lmf_org_apache_xerces_impl_dv_ValidationContext_;
+		}
+
+		static void n_Validate_Ljava_lang_String_Lmf_org_apache_xerces_impl_dv_ValidationContext_ (IntPtr jnienv, IntPtr native__this, IntPtr native_content, IntPtr native_context)
+		{
+			global::CALRIRO.Org.Apache.Xerces.Impl.DV.Dtd.IDREFDatatypeValidator __this = global::Java.Lang.Object.GetObject<global::CALRIRO.Org.Apache.Xerces.Impl.DV.Dtd.IDREFDatatypeValidator> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			// The caller owns these references, so neither is transferred or deleted here.
+			string content = JNIEnv.GetString (native_content, JniHandleOwnership.DoNotTransfer);
+			global::CALRIRO.Org.Apache.Xerces.Impl.DV.IValidationContext context = global::Java.Lang.Object.GetObject<global::CALRIRO.Org.Apache.Xerces.Impl.DV.IValidationContext> (native_context, JniHandleOwnership.DoNotTransfer);
+			__this.Validate (content, context);
+		}
+#pragma warning restore 0169
+
+		[Register ("validate", "(Ljava/lang/String;Lmf/org/apache/xerces/impl/dv/ValidationContext;)V", "GetValidate_Ljava_lang_String_Lmf_org_apache_xerces_impl_dv_ValidationContext_Handler")]
+		public virtual unsafe void Validate (string content, global::CALRIRO.Org.Apache.Xerces.Impl.DV.IValidationContext context)
+		{
+			// The local string reference is always deleted, even when validate throws.
+			IntPtr native_content = JNIEnv.NewString (content);
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+				__args [0] = new JniArgumentValue (native_content);
+				// A null context becomes a Java null rather than a dereferenced handle.
+				__args [1] = new JniArgumentValue ((context == null) ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
+				// Java exceptions from the check propagate out after cleanup.
+				_members.InstanceMethods.InvokeVirtualVoidMethod ("validate.(Ljava/lang/String;Lmf/org/apache/xerces/impl/dv/ValidationContext;)V", this, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_content);
+			}
+		}
+
+	}
+}

@@ -1,0 +1,28 @@
+using Android.Runtime;
+
+namespace CALRIRO.Org.W3c.Dom.Svg
+{
+	/// <summary>
+	/// Only the base value has a setter; the animated value is read-only.
+	/// </summary>
+	[Register("mf/org/w3c/dom/svg/SVGAnimatedBoolean", "", "MF.Org.W3c.Dom.Svg.ISVGAnimatedBooleanInvoker")]
+	public interface ISVGAnimatedBoolean : IJavaObject
+	{
+	
+		bool AnimVal 
+		{
+			[Register("getAnimVal", "()Z", "GetGetAnimValHandler:MF.Org.W3c.Dom.Svg.ISVGAnimatedBooleanInvoker, PrinterBinding")]
+			get;
+		}
+	
+		bool BaseVal 
+		{
+			[Register("getBaseVal", "()Z", "GetGetBaseValHandler:MF.Org.W3c.Dom.Svg.ISVGAnimatedBooleanInvoker, PrinterBinding")]
+			get;
+
+			[Register("setBaseVal", "(Z)V", "GetSetBaseVal_ZHandler:MF.Org.W3c.Dom.Svg.ISVGAnimatedBooleanInvoker, PrinterBinding")]
+			set;
+		}
+	
+	}
+}

@@ -1,0 +1,28 @@
+using Android.Runtime;
+
+namespace CALRIRO.Org.W3c.Dom.Svg
+{
+	[Register("mf/org/w3c/dom/svg/SVGAnimatedNumber", "", "MF.Org.W3c.Dom.Svg.ISVGAnimatedNumberInvoker")]
+	public interface ISVGAnimatedNumber : IJavaObject
+	{
+	
+		/// <summary>
+		/// The animated value is read-only and only the base value can be set.
+		/// </summary>
+		float AnimVal 
+		{
+			[Register("getAnimVal", "()F", "GetGetAnimValHandler:MF.Org.W3c.Dom.Svg.ISVGAnimatedNumberInvoker, PrinterBinding")]
+			get;
+		}
+	
+		float BaseVal 
+		{
+			[Register("getBaseVal", "()F", "GetGetBaseValHandler:MF.Org.W3c.Dom.Svg.ISVGAnimatedNumberInvoker, PrinterBinding")]
+			get;
+
+			[Register("setBaseVal", "(F)V", "GetSetBaseVal_FHandler:MF.Org.W3c.Dom.Svg.ISVGAnimatedNumberInvoker, PrinterBinding")]
+			set;
+		}
+	
+	}
+}

@@ -1,0 +1,71 @@
+using System;
+using System.Runtime.CompilerServices;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Cyrovia.Printer {
+	/// <java-name>
+	/// com/cyrovia/printer/SRP_Q302
+	/// </java-name>
+	[global::Android.Runtime.Register ("com/cyrovia/printer/SRP_Q302", DoNotGenerateAcw=true)]
+	public class SRP_Q302 : global::Com.Cyrovia.Printer.UnicodePOSPrinter {
+		/// <summary>
+		/// Hides the base class_ref so JNI lookups here resolve against the SRP_Q302 Java class.
+		/// </summary>
+		internal static new IntPtr class_ref {
+			get {
+				return _members.JniPeerType.PeerReference.Handle;
+			}
+		}
+
+		protected SRP_Q302 (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.cyrovia.printer']/class[@name='SRP_Q302']/constructor[@name='SRP_Q302' and count(parameter)=3 and parameter[1][@type='com.cyrovia.services.posprinter.POSPrinterProperties'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='java.lang.String']]"
+		[Register (".ctor", "(Lcom/cyrovia/services/posprinter/POSPrinterProperties;Ljava/lang/String;Ljava/lang/String;)V", "")]
+		public unsafe SRP_Q302 (global::Com.Cyrovia.Services.Posprinter.POSPrinterProperties properties, string codePage, string bluetoothDeviceName) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			// This goes through the handle constructor, so UnicodePOSPrinter's four-argument
+			// constructor is bypassed. Return early if a Java peer is already attached.
+			if (Handle != IntPtr.Zero)
+				return;
+
+			IntPtr native_codePage = JNIEnv.NewString (codePage);
+			IntPtr native_bluetoothDeviceName = JNIEnv.NewString (bluetoothDeviceName);
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [3];
+				// Order must match the JNI signature: properties, code page, Bluetooth name. A
+				// null properties object becomes a null Java reference.
+				__args [0] = new JniArgumentValue ((object) properties == null ? IntPtr.Zero : ((global::Java.Lang.Object) properties).Handle);
+				__args [1] = new JniArgumentValue (native_codePage);
+				__args [2] = new JniArgumentValue (native_bluetoothDeviceName);
+				// Passing the runtime type lets managed subclasses be created as their own Java
+				// type.
+				var __r = _members.InstanceMethods.StartCreateInstance ("(Lcom/cyrovia/services/posprinter/POSPrinterProperties;Ljava/lang/String;Ljava/lang/String;)V", this.GetType (), __args);
+				// Ownership of the new reference passes to this wrapper before the Java
+				// constructor runs.
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+				_members.InstanceMethods.FinishCreateInstance ("(Lcom/cyrovia/services/posprinter/POSPrinterProperties;Ljava/lang/String;Ljava/lang/String;)V", this, __args);
+			} finally {
+				// Released in finally so both string references are freed even on failure.
+				JNIEnv.DeleteLocalRef (native_codePage);
+				JNIEnv.DeleteLocalRef (native_bluetoothDeviceName);
+			}
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		internal static readonly global::Java.Interop.JniPeerMembers _members = new XAPeerMembers ("com/cyrovia/printer/SRP_Q302", typeof (SRP_Q302));
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+}
+}

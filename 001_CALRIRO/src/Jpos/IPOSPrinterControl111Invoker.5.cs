@@ -1,0 +1,701 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Jpos
+{
+    [global::Android.Runtime.Register("jpos/POSPrinterControl111", DoNotGenerateAcw=true)]
+    internal partial class IPOSPrinterControl111Invoker : global::Java.Lang.Object, global::Jpos.IPOSPrinterControl111 {
+#pragma warning disable 0169
+        /// <summary>
+        /// This invoker wraps a Java object that implements jpos/POSPrinterControl111 and forwards
+        /// each managed member to it through JNI. The static n_ methods handle calls in the other
+        /// direction, from Java into a managed implementation: each one turns the Java receiver
+        /// back into its managed peer and calls the matching member on it.
+        /// </summary>
+        static int n_GetSlpSidewaysMaxChars (IntPtr jnienv, IntPtr native__this)
+        {
+            // DoNotTransfer is used because the receiver handle belongs to the JNI caller. The
+            // wrapper must not take it over or release it.
+            global::Jpos.IPOSPrinterControl111 __this = global::Java.Lang.Object.GetObject<global::Jpos.IPOSPrinterControl111> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+            return __this.SlpSidewaysMaxChars;
+        }
+#pragma warning restore 0169
+
+        /// <summary>
+        /// This holds the JNI method ID. It is looked up on first use and reused afterwards,
+        /// because an ID stays valid while its class stays loaded.
+        /// </summary>
+        static IntPtr id_getSlpSidewaysMaxChars;
+        public unsafe int SlpSidewaysMaxChars {
+            get {
+                // IntPtr.Zero means the ID has not been looked up yet.
+                if (id_getSlpSidewaysMaxChars == IntPtr.Zero)
+                    id_getSlpSidewaysMaxChars = JNIEnv.GetMethodID (class_ref, "getSlpSidewaysMaxChars", "()I");
+                // Each read calls the Java getter. The value is not cached, so it reflects
+                // whatever the Java object reports at that moment.
+                return JNIEnv.CallIntMethod (Handle, id_getSlpSidewaysMaxChars);
+            }
+        }
+
+        /// <summary>
+        /// The delegate is kept in a static field so it is built only once and stays reachable for
+        /// as long as Java may call through it.
+        /// </summary>
+        static Delegate cb_getSlpSidewaysMaxLines;
+#pragma warning disable 0169
+        /// <summary>
+        /// This builds the callback delegate on first request and then returns the cached one. The
+        /// Func shape must match n_GetSlpSidewaysMaxLines: the JNI environment, the receiver, then
+        /// the int result.
+        /// </summary>
+        static Delegate GetGetSlpSidewaysMaxLinesHandler ()
+        {
+            if (cb_getSlpSidewaysMaxLines == null)
+                cb_getSlpSidewaysMaxLines = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, int>) n_GetSlpSidewaysMaxLines);
+            return cb_getSlpSidewaysMaxLines;
+        }
+
+        static int n_GetSlpSidewaysMaxLines (IntPtr jnienv, IntPtr native__this)
+        {
+            global::Jpos.IPOSPrinterControl111 __this = global::Java.Lang.Object.GetObject<global::Jpos.IPOSPrinterControl111> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+            return __this.SlpSidewaysMaxLines;
+        }
+#pragma warning restore 0169
+
+        IntPtr id_getSlpSidewaysMaxLines;
+        public unsafe int SlpSidewaysMaxLines {
+            get {
+                if (id_getSlpSidewaysMaxLines == IntPtr.Zero)
+                    id_getSlpSidewaysMaxLines = JNIEnv.GetMethodID (class_ref, "getSlpSidewaysMaxLines", "()I");
+                // As with SlpSidewaysMaxChars, every read goes to Java and nothing is cached.
+                return JNIEnv.CallIntMethod (Handle, id_getSlpSidewaysMaxLines);
+            }
+        }
+
+        static Delegate cb_addDirectIOListener_Ljpos_events_DirectIOListener_;
+#pragma warning disable 0169
+        static Delegate GetAddDirectIOListener_Ljpos_events_DirectIOListener_Handler ()
+        {
+            if (cb_addDirectIOListener_Ljpos_events_DirectIOListener_ == null)
+                cb_addDirectIOListener_Ljpos_events_DirectIOListener_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_AddDirectIOListener_Ljpos_events_DirectIOListener_);
+            return cb_addDirectIOListener_Ljpos_events_DirectIOListener_;
+        }
+
+        /// <summary>
+        /// Java passes in a listener. Both the receiver and the listener handle are borrowed, so
+        /// neither is taken over with DoNotTransfer.
+        /// </summary>
+        static void n_AddDirectIOListener_Ljpos_events_DirectIOListener_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+        {
+            global::Jpos.IPOSPrinterControl111 __this = global::Java.Lang.Object.GetObject<global::Jpos.IPOSPrinterControl111> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+            global::Jpos.Events.IDirectIOListener p0 = global::Java.Lang.Object.GetObject<global::Jpos.Events.IDirectIOListener> (native_p0, JniHandleOwnership.DoNotTransfer);
+            __this.AddDirectIOListener (p0);
+        }
+#pragma warning restore 0169
+
+        IntPtr id_addDirectIOListener_Ljpos_events_DirectIOListener_;
+        /// <summary>
+        /// This forwards a direct I/O listener to the Java object, which keeps it for later events.
+        /// </summary>
+        public unsafe void AddDirectIOListener (global::Jpos.Events.IDirectIOListener p0)
+        {
+            if (id_addDirectIOListener_Ljpos_events_DirectIOListener_ == IntPtr.Zero)
+                id_addDirectIOListener_Ljpos_events_DirectIOListener_ = JNIEnv.GetMethodID (class_ref, "addDirectIOListener", "(Ljpos/events/DirectIOListener;)V");
+            // There is one JValue per Java parameter, and it sits on the stack, so the call
+            // allocates nothing on the heap. The slot count and order must match the descriptor
+            // exactly.
+            JValue* __args = stackalloc JValue [1];
+            // The listener must derive from Java.Lang.Object, or this cast throws
+            // InvalidCastException. A null listener reaches Java as a null reference.
+            __args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+            JNIEnv.CallVoidMethod  (Handle, id_addDirectIOListener_Ljpos_events_DirectIOListener_, __args);
+        }
+
+        static Delegate cb_addErrorListener_Ljpos_events_ErrorListener_;
+#pragma warning disable 0169
+        static Delegate GetAddErrorListener_Ljpos_events_ErrorListener_Handler ()
+        {
+            if (cb_addErrorListener_Ljpos_events_ErrorListener_ == null)
+                cb_addErrorListener_Ljpos_events_ErrorListener_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_AddErrorListener_Ljpos_events_ErrorListener_);
+            return cb_addErrorListener_Ljpos_events_ErrorListener_;
+        }
+
+        static void n_AddErrorListener_Ljpos_events_ErrorListener_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+        {
+            global::Jpos.IPOSPrinterControl111 __this = global::Java.Lang.Object.GetObject<global::Jpos.IPOSPrinterControl111> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+            global::Jpos.Events.IErrorListener p0 = global::Java.Lang.Object.GetObject<global::Jpos.Events.IErrorListener> (native_p0, JniHandleOwnership.DoNotTransfer);
+            __this.AddErrorListener (p0);
+        }
+#pragma warning restore 0169
+
+        IntPtr id_addErrorListener_Ljpos_events_ErrorListener_;
+        /// <summary>
+        /// This has the same contract as AddDirectIOListener: the listener must derive from
+        /// Java.Lang.Object, and null is passed to Java as null.
+        /// </summary>
+        public unsafe void AddErrorListener (global::Jpos.Events.IErrorListener p0)
+        {
+            if (id_addErrorListener_Ljpos_events_ErrorListener_ == IntPtr.Zero)
+                id_addErrorListener_Ljpos_events_ErrorListener_ = JNIEnv.GetMethodID (class_ref, "addErrorListener", "(Ljpos/events/ErrorListener;)V");
+            JValue* __args = stackalloc JValue [1];
+            __args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+            JNIEnv.CallVoidMethod  (Handle, id_addErrorListener_Ljpos_events_ErrorListener_, __args);
+        }
+
+        static Delegate cb_addOutputCompleteListener_Ljpos_events_OutputCompleteListener_;
+#pragma warning disable 0169
+        static Delegate GetAddOutputCompleteListener_Ljpos_events_OutputCompleteListener_Handler ()
+        {
+            if (cb_addOutputCompleteListener_Ljpos_events_OutputCompleteListener_ == null)
+                cb_addOutputCompleteListener_Ljpos_events_OutputCompleteListener_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_AddOutputCompleteListener_Ljpos_events_OutputCompleteListener_);
+            return cb_addOutputCompleteListener_Ljpos_events_OutputCompleteListener_;
+        }
+
+        static void n_AddOutputCompleteListener_Ljpos_events_OutputCompleteListener_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+        {
+            global::Jpos.IPOSPrinterControl111 __this = global::Java.Lang.Object.GetObject<global::Jpos.IPOSPrinterControl111> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+            global::Jpos.Events.IOutputCompleteListener p0 = global::Java.Lang.Object.GetObject<global::Jpos.Events.IOutputCompleteListener> (native_p0, JniHandleOwnership.DoNotTransfer);
+            __this.AddOutputCompleteListener (p0);
+        }
+#pragma warning restore 0169
+
+        IntPtr id_addOutputCompleteListener_Ljpos_events_OutputCompleteListener_;
+        /// <summary>
+        /// This has the same contract as AddDirectIOListener: the listener must derive from
+        /// Java.Lang.Object, and null is passed to Java as null.
+        /// </summary>
+        public unsafe void AddOutputCompleteListener (global::Jpos.Events.IOutputCompleteListener p0)
+        {
+            if (id_addOutputCompleteListener_Ljpos_events_OutputCompleteListener_ == IntPtr.Zero)
+                id_addOutputCompleteListener_Ljpos_events_OutputCompleteListener_ = JNIEnv.GetMethodID (class_ref, "addOutputCompleteListener", "(Ljpos/events/OutputCompleteListener;)V");
+            JValue* __args = stackalloc JValue [1];
+            __args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+            JNIEnv.CallVoidMethod  (Handle, id_addOutputCompleteListener_Ljpos_events_OutputCompleteListener_, __args);
+        }
+
+        static Delegate cb_addStatusUpdateListener_Ljpos_events_StatusUpdateListener_;
+#pragma warning disable 0169
+        static Delegate GetAddStatusUpdateListener_Ljpos_events_StatusUpdateListener_Handler ()
+        {
+            if (cb_addStatusUpdateListener_Ljpos_events_StatusUpdateListener_ == null)
+                cb_addStatusUpdateListener_Ljpos_events_StatusUpdateListener_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_AddStatusUpdateListener_Ljpos_events_StatusUpdateListener_);
+            return cb_addStatusUpdateListener_Ljpos_events_StatusUpdateListener_;
+        }
+
+        static void n_AddStatusUpdateListener_Ljpos_events_StatusUpdateListener_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+        {
+            global::Jpos.IPOSPrinterControl111 __this = global::Java.Lang.Object.GetObject<global::Jpos.IPOSPrinterControl111> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+            global::Jpos.Events.IStatusUpdateListener p0 = global::Java.Lang.Object.GetObject<global::Jpos.Events.IStatusUpdateListener> (native_p0, JniHandleOwnership.DoNotTransfer);
+            __this.AddStatusUpdateListener (p0);
+        }
+#pragma warning restore 0169
+
+        IntPtr id_addStatusUpdateListener_Ljpos_events_StatusUpdateListener_;
+        /// <summary>
+        /// This has the same contract as AddDirectIOListener: the listener must derive from
+        /// Java.Lang.Object, and null is passed to Java as null.
+        /// </summary>
+        public unsafe void AddStatusUpdateListener (global::Jpos.Events.IStatusUpdateListener p0)
+        {
+            if (id_addStatusUpdateListener_Ljpos_events_StatusUpdateListener_ == IntPtr.Zero)
+                id_addStatusUpdateListener_Ljpos_events_StatusUpdateListener_ = JNIEnv.GetMethodID (class_ref, "addStatusUpdateListener", "(Ljpos/events/StatusUpdateListener;)V");
+            JValue* __args = stackalloc JValue [1];
+            __args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+            JNIEnv.CallVoidMethod  (Handle, id_addStatusUpdateListener_Ljpos_events_StatusUpdateListener_, __args);
+        }
+
+        static Delegate cb_beginInsertion_I;
+#pragma warning disable 0169
+        static Delegate GetBeginInsertion_IHandler ()
+        {
+            if (cb_beginInsertion_I == null)
+                cb_beginInsertion_I = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, int>) n_BeginInsertion_I);
+            return cb_beginInsertion_I;
+        }
+
+        static void n_BeginInsertion_I (IntPtr jnienv, IntPtr native__this, int p0)
+        {
+            global::Jpos.IPOSPrinterControl111 __this = global::Java.Lang.Object.GetObject<global::Jpos.IPOSPrinterControl111> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+            __this.BeginInsertion (p0);
+        }
+#pragma warning restore 0169
+
+        IntPtr id_beginInsertion_I;
+        /// <summary>
+        /// The int is passed to Java unchanged. Any range check on it happens on the Java side.
+        /// </summary>
+        public unsafe void BeginInsertion (int p0)
+        {
+            if (id_beginInsertion_I == IntPtr.Zero)
+                id_beginInsertion_I = JNIEnv.GetMethodID (class_ref, "beginInsertion", "(I)V");
+            JValue* __args = stackalloc JValue [1];
+            __args [0] = new JValue (p0);
+            JNIEnv.CallVoidMethod  (Handle, id_beginInsertion_I, __args);
+        }
+
+        static Delegate cb_beginRemoval_I;
+#pragma warning disable 0169
+        static Delegate GetBeginRemoval_IHandler ()
+        {
+            if (cb_beginRemoval_I == null)
+                cb_beginRemoval_I = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, int>) n_BeginRemoval_I);
+            return cb_beginRemoval_I;
+        }
+
+        static void n_BeginRemoval_I (IntPtr jnienv, IntPtr native__this, int p0)
+        {
+            global::Jpos.IPOSPrinterControl111 __this = global::Java.Lang.Object.GetObject<global::Jpos.IPOSPrinterControl111> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+            __this.BeginRemoval (p0);
+        }
+#pragma warning restore 0169
+
+        IntPtr id_beginRemoval_I;
+        /// <summary>
+        /// The int is passed to Java unchanged. Any range check on it happens on the Java side.
+        /// </summary>
+        public unsafe void BeginRemoval (int p0)
+        {
+            if (id_beginRemoval_I == IntPtr.Zero)
+                id_beginRemoval_I = JNIEnv.GetMethodID (class_ref, "beginRemoval", "(I)V");
+            JValue* __args = stackalloc JValue [1];
+            __args [0] = new JValue (p0);
+            JNIEnv.CallVoidMethod  (Handle, id_beginRemoval_I, __args);
+        }
+
+        static Delegate cb_clearImage_ZI;
+#pragma warning disable 0169
+        static Delegate GetClearImage_ZIHandler ()
+        {
+            if (cb_clearImage_ZI == null)
+                cb_clearImage_ZI = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, bool, int>) n_ClearImage_ZI);
+            return cb_clearImage_ZI;
+        }
+
+        static void n_ClearImage_ZI (IntPtr jnienv, IntPtr native__this, bool p0, int p1)
+        {
+            global::Jpos.IPOSPrinterControl111 __this = global::Java.Lang.Object.GetObject<global::Jpos.IPOSPrinterControl111> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+            __this.ClearImage (p0, p1);
+        }
+#pragma warning restore 0169
+
+        IntPtr id_clearImage_ZI;
+        public unsafe void ClearImage (bool p0, int p1)
+        {
+            if (id_clearImage_ZI == IntPtr.Zero)
+                id_clearImage_ZI = JNIEnv.GetMethodID (class_ref, "clearImage", "(ZI)V");
+            // "(ZI)V" takes a JNI boolean (Z) first and an int second. Swapping the two slots
+            // would pass the values to the wrong parameters.
+            JValue* __args = stackalloc JValue [2];
+            __args [0] = new JValue (p0);
+            __args [1] = new JValue (p1);
+            JNIEnv.CallVoidMethod  (Handle, id_clearImage_ZI, __args);
+        }
+
+        static Delegate cb_clearOutput;
+#pragma warning disable 0169
+        static Delegate GetClearOutputHandler ()
+        {
+            if (cb_clearOutput == null)
+                cb_clearOutput = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr>) n_ClearOutput);
+            return cb_clearOutput;
+        }
+
+        static void n_ClearOutput (IntPtr jnienv, IntPtr native__this)
+        {
+            global::Jpos.IPOSPrinterControl111 __this = global::Java.Lang.Object.GetObject<global::Jpos.IPOSPrinterControl111> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+            __this.ClearOutput ();
+        }
+#pragma warning restore 0169
+
+        IntPtr id_clearOutput;
+        public unsafe void ClearOutput ()
+        {
+            if (id_clearOutput == IntPtr.Zero)
+                id_clearOutput = JNIEnv.GetMethodID (class_ref, "clearOutput", "()V");
+            // There are no arguments, so the CallVoidMethod overload without an argument array is
+            // used.
+            JNIEnv.CallVoidMethod  (Handle, id_clearOutput);
+        }
+
+        static Delegate cb_clearScreen;
+#pragma warning disable 0169
+        static Delegate GetClearScreenHandler ()
+        {
+            if (cb_clearScreen == null)
+                cb_clearScreen = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr>) n_ClearScreen);
+            return cb_clearScreen;
+        }
+
+        static void n_ClearScreen (IntPtr jnienv, IntPtr native__this)
+        {
+            global::Jpos.IPOSPrinterControl111 __this = global::Java.Lang.Object.GetObject<global::Jpos.IPOSPrinterControl111> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+            __this.ClearScreen ();
+        }
+#pragma warning restore 0169
+
+        IntPtr id_clearScreen;
+        public unsafe void ClearScreen ()
+        {
+            if (id_clearScreen == IntPtr.Zero)
+                id_clearScreen = JNIEnv.GetMethodID (class_ref, "clearScreen", "()V");
+            // There are no arguments, so the CallVoidMethod overload without an argument array is
+            // used.
+            JNIEnv.CallVoidMethod  (Handle, id_clearScreen);
+        }
+
+        static Delegate cb_cutPaper_I;
+#pragma warning disable 0169
+        static Delegate GetCutPaper_IHandler ()
+        {
+            if (cb_cutPaper_I == null)
+                cb_cutPaper_I = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, int>) n_CutPaper_I);
+            return cb_cutPaper_I;
+        }
+
+        static void n_CutPaper_I (IntPtr jnienv, IntPtr native__this, int p0)
+        {
+            global::Jpos.IPOSPrinterControl111 __this = global::Java.Lang.Object.GetObject<global::Jpos.IPOSPrinterControl111> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+            __this.CutPaper (p0);
+        }
+#pragma warning restore 0169
+
+        IntPtr id_cutPaper_I;
+        /// <summary>
+        /// The int is passed to Java unchanged in the single slot of "(I)V".
+        /// </summary>
+        public unsafe void CutPaper (int p0)
+        {
+            if (id_cutPaper_I == IntPtr.Zero)
+                id_cutPaper_I = JNIEnv.GetMethodID (class_ref, "cutPaper", "(I)V");
+            JValue* __args = stackalloc JValue [1];
+            __args [0] = new JValue (p0);
+            JNIEnv.CallVoidMethod  (Handle, id_cutPaper_I, __args);
+        }
+
+        static Delegate cb_displayImage_III;
+#pragma warning disable 0169
+        static Delegate GetDisplayImage_IIIHandler ()
+        {
+            if (cb_displayImage_III == null)
+                cb_displayImage_III = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, int, int, int>) n_DisplayImage_III);
+            return cb_displayImage_III;
+        }
+
+        static void n_DisplayImage_III (IntPtr jnienv, IntPtr native__this, int p0, int p1, int p2)
+        {
+            global::Jpos.IPOSPrinterControl111 __this = global::Java.Lang.Object.GetObject<global::Jpos.IPOSPrinterControl111> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+            __this.DisplayImage (p0, p1, p2);
+        }
+#pragma warning restore 0169
+
+        IntPtr id_displayImage_III;
+        public unsafe void DisplayImage (int p0, int p1, int p2)
+        {
+            if (id_displayImage_III == IntPtr.Zero)
+                id_displayImage_III = JNIEnv.GetMethodID (class_ref, "displayImage", "(III)V");
+            // There are three int slots for "(III)V", passed in the same order as p0 to p2.
+            JValue* __args = stackalloc JValue [3];
+            __args [0] = new JValue (p0);
+            __args [1] = new JValue (p1);
+            __args [2] = new JValue (p2);
+            JNIEnv.CallVoidMethod  (Handle, id_displayImage_III, __args);
+        }
+
+        static Delegate cb_displayString_Ljava_lang_String_;
+#pragma warning disable 0169
+        static Delegate GetDisplayString_Ljava_lang_String_Handler ()
+        {
+            if (cb_displayString_Ljava_lang_String_ == null)
+                cb_displayString_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_DisplayString_Ljava_lang_String_);
+            return cb_displayString_Ljava_lang_String_;
+        }
+
+        static void n_DisplayString_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+        {
+            global::Jpos.IPOSPrinterControl111 __this = global::Java.Lang.Object.GetObject<global::Jpos.IPOSPrinterControl111> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+            // The Java string handle is borrowed from the caller, so it is read here but not
+            // released.
+            string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
+            __this.DisplayString (p0);
+        }
+#pragma warning restore 0169
+
+        IntPtr id_displayString_Ljava_lang_String_;
+        public unsafe void DisplayString (string p0)
+        {
+            if (id_displayString_Ljava_lang_String_ == IntPtr.Zero)
+                id_displayString_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "displayString", "(Ljava/lang/String;)V");
+            // NewString creates a JNI local reference to a new Java string. It is deleted after
+            // the call, so repeated printing on a long-lived thread does not keep adding to that
+            // thread's local reference table.
+            IntPtr native_p0 = JNIEnv.NewString (p0);
+            JValue* __args = stackalloc JValue [1];
+            __args [0] = new JValue (native_p0);
+            JNIEnv.CallVoidMethod  (Handle, id_displayString_Ljava_lang_String_, __args);
+            // This can run only after CallVoidMethod, because Java reads the string while the call
+            // is in progress.
+            JNIEnv.DeleteLocalRef (native_p0);
+        }
+
+        static Delegate cb_displayStringAtLine_ILjava_lang_String_;
+#pragma warning disable 0169
+        static Delegate GetDisplayStringAtLine_ILjava_lang_String_Handler ()
+        {
+            if (cb_displayStringAtLine_ILjava_lang_String_ == null)
+                cb_displayStringAtLine_ILjava_lang_String_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, int, IntPtr>) n_DisplayStringAtLine_ILjava_lang_String_);
+            return cb_displayStringAtLine_ILjava_lang_String_;
+        }
+
+        static void n_DisplayStringAtLine_ILjava_lang_String_ (IntPtr jnienv, IntPtr native__this, int p0, IntPtr native_p1)
+        {
+            global::Jpos.IPOSPrinterControl111 __this = global::Java.Lang.Object.GetObject<global::Jpos.IPOSPrinterControl111> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+            // The Java string handle is borrowed from the caller, so it is read here but not
+            // released.
+            string p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
+            __this.DisplayStringAtLine (p0, p1);
+        }
+#pragma warning restore 0169
+
+        IntPtr id_displayStringAtLine_ILjava_lang_String_;
+        public unsafe void DisplayStringAtLine (int p0, string p1)
+        {
+            if (id_displayStringAtLine_ILjava_lang_String_ == IntPtr.Zero)
+                id_displayStringAtLine_ILjava_lang_String_ = JNIEnv.GetMethodID (class_ref, "displayStringAtLine", "(ILjava/lang/String;)V");
+            // The local reference created here is deleted once the Java call returns.
+            IntPtr native_p1 = JNIEnv.NewString (p1);
+            JValue* __args = stackalloc JValue [2];
+            // The int comes first and the string second, following "(ILjava/lang/String;)V".
+            __args [0] = new JValue (p0);
+            __args [1] = new JValue (native_p1);
+            JNIEnv.CallVoidMethod  (Handle, id_displayStringAtLine_ILjava_lang_String_, __args);
+            JNIEnv.DeleteLocalRef (native_p1);
+        }
+
+        static Delegate cb_ejectPaper_I;
+#pragma warning disable 0169
+        static Delegate GetEjectPaper_IHandler ()
+        {
+            if (cb_ejectPaper_I == null)
+                cb_ejectPaper_I = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, int>) n_EjectPaper_I);
+            return cb_ejectPaper_I;
+        }
+
+        static void n_EjectPaper_I (IntPtr jnienv, IntPtr native__this, int p0)
+        {
+            global::Jpos.IPOSPrinterControl111 __this = global::Java.Lang.Object.GetObject<global::Jpos.IPOSPrinterControl111> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+            __this.EjectPaper (p0);
+        }
+#pragma warning restore 0169
+
+        IntPtr id_ejectPaper_I;
+        /// <summary>
+        /// The int is passed to Java unchanged in the single slot of "(I)V".
+        /// </summary>
+        public unsafe void EjectPaper (int p0)
+        {
+            if (id_ejectPaper_I == IntPtr.Zero)
+                id_ejectPaper_I = JNIEnv.GetMethodID (class_ref, "ejectPaper", "(I)V");
+            JValue* __args = stackalloc JValue [1];
+            __args [0] = new JValue (p0);
+            JNIEnv.CallVoidMethod  (Handle, id_ejectPaper_I, __args);
+        }
+
+        static Delegate cb_endInsertion;
+#pragma warning disable 0169
+        static Delegate GetEndInsertionHandler ()
+        {
+            if (cb_endInsertion == null)
+                cb_endInsertion = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr>) n_EndInsertion);
+            return cb_endInsertion;
+        }
+
+        static void n_EndInsertion (IntPtr jnienv, IntPtr native__this)
+        {
+            global::Jpos.IPOSPrinterControl111 __this = global::Java.Lang.Object.GetObject<global::Jpos.IPOSPrinterControl111> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+            __this.EndInsertion ();
+        }
+#pragma warning restore 0169
+
+        IntPtr id_endInsertion;
+        public unsafe void EndInsertion ()
+        {
+            if (id_endInsertion == IntPtr.Zero)
+                id_endInsertion = JNIEnv.GetMethodID (class_ref, "endInsertion", "()V");
+            // There are no arguments, so the CallVoidMethod overload without an argument array is
+            // used.
+            JNIEnv.CallVoidMethod  (Handle, id_endInsertion);
+        }
+
+        static Delegate cb_endRemoval;
+#pragma warning disable 0169
+        static Delegate GetEndRemovalHandler ()
+        {
+            if (cb_endRemoval == null)
+                cb_endRemoval = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr>) n_EndRemoval);
+            return cb_endRemoval;
+        }
+
+        static void n_EndRemoval (IntPtr jnienv, IntPtr native__this)
+        {
+            global::Jpos.IPOSPrinterControl111 __this = global::Java.Lang.Object.GetObject<global::Jpos.IPOSPrinterControl111> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+            __this.EndRemoval ();
+        }
+#pragma warning restore 0169
+
+        IntPtr id_endRemoval;
+        public unsafe void EndRemoval ()
+        {
+            if (id_endRemoval == IntPtr.Zero)
+                id_endRemoval = JNIEnv.GetMethodID (class_ref, "endRemoval", "()V");
+            // There are no arguments, so the CallVoidMethod overload without an argument array is
+            // used.
+            JNIEnv.CallVoidMethod  (Handle, id_endRemoval);
+        }
+
+        static Delegate cb_printBarCode_ILjava_lang_String_IIIII;
+#pragma warning disable 0169
+        static Delegate GetPrintBarCode_ILjava_lang_String_IIIIIHandler ()
+        {
+            if (cb_printBarCode_ILjava_lang_String_IIIII == null)
+                cb_printBarCode_ILjava_lang_String_IIIII = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, int, IntPtr, int, int, int, int, int>) n_PrintBarCode_ILjava_lang_String_IIIII);
+            return cb_printBarCode_ILjava_lang_String_IIIII;
+        }
+
+        static void n_PrintBarCode_ILjava_lang_String_IIIII (IntPtr jnienv, IntPtr native__this, int p0, IntPtr native_p1, int p2, int p3, int p4, int p5, int p6)
+        {
+            global::Jpos.IPOSPrinterControl111 __this = global::Java.Lang.Object.GetObject<global::Jpos.IPOSPrinterControl111> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+            // The Java string handle is borrowed from the caller, so it is read here but not
+            // released.
+            string p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
+            __this.PrintBarCode (p0, p1, p2, p3, p4, p5, p6);
+        }
+#pragma warning restore 0169
+
+        IntPtr id_printBarCode_ILjava_lang_String_IIIII;
+        public unsafe void PrintBarCode (int p0, string p1, int p2, int p3, int p4, int p5, int p6)
+        {
+            if (id_printBarCode_ILjava_lang_String_IIIII == IntPtr.Zero)
+                id_printBarCode_ILjava_lang_String_IIIII = JNIEnv.GetMethodID (class_ref, "printBarCode", "(ILjava/lang/String;IIIII)V");
+            // The local reference created here is deleted once the Java call returns.
+            IntPtr native_p1 = JNIEnv.NewString (p1);
+            // There are seven slots for "(ILjava/lang/String;IIIII)V": an int, a String, then five
+            // ints. The string handle goes at index 1, so adding or moving a parameter means
+            // changing the descriptor and every index after it.
+            JValue* __args = stackalloc JValue [7];
+            __args [0] = new JValue (p0);
+            __args [1] = new JValue (native_p1);
+            __args [2] = new JValue (p2);
+            __args [3] = new JValue (p3);
+            __args [4] = new JValue (p4);
+            __args [5] = new JValue (p5);
+            __args [6] = new JValue (p6);
+            JNIEnv.CallVoidMethod  (Handle, id_printBarCode_ILjava_lang_String_IIIII, __args);
+            // Deleting the string after the call keeps one local reference alive per call, not one
+            // per print.
+            JNIEnv.DeleteLocalRef (native_p1);
+        }
+
+        static Delegate cb_printBitmap_ILjava_lang_String_II;
+#pragma warning disable 0169
+        static Delegate GetPrintBitmap_ILjava_lang_String_IIHandler ()
+        {
+            if (cb_printBitmap_ILjava_lang_String_II == null)
+                cb_printBitmap_ILjava_lang_String_II = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, int, IntPtr, int, int>) n_PrintBitmap_ILjava_lang_String_II);
+            return cb_printBitmap_ILjava_lang_String_II;
+        }
+
+        static void n_PrintBitmap_ILjava_lang_String_II (IntPtr jnienv, IntPtr native__this, int p0, IntPtr native_p1, int p2, int p3)
+        {
+            global::Jpos.IPOSPrinterControl111 __this = global::Java.Lang.Object.GetObject<global::Jpos.IPOSPrinterControl111> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+            // The Java string handle is borrowed from the caller, so it is read here but not
+            // released.
+            string p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
+            __this.PrintBitmap (p0, p1, p2, p3);
+        }
+#pragma warning restore 0169
+
+        IntPtr id_printBitmap_ILjava_lang_String_II;
+        public unsafe void PrintBitmap (int p0, string p1, int p2, int p3)
+        {
+            if (id_printBitmap_ILjava_lang_String_II == IntPtr.Zero)
+                id_printBitmap_ILjava_lang_String_II = JNIEnv.GetMethodID (class_ref, "printBitmap", "(ILjava/lang/String;II)V");
+            // The local reference created here is deleted once the Java call returns.
+            IntPtr native_p1 = JNIEnv.NewString (p1);
+            // There are four slots for "(ILjava/lang/String;II)V": an int, the String handle at
+            // index 1, then two ints.
+            JValue* __args = stackalloc JValue [4];
+            __args [0] = new JValue (p0);
+            __args [1] = new JValue (native_p1);
+            __args [2] = new JValue (p2);
+            __args [3] = new JValue (p3);
+            JNIEnv.CallVoidMethod  (Handle, id_printBitmap_ILjava_lang_String_II, __args);
+            JNIEnv.DeleteLocalRef (native_p1);
+        }
+
+        static Delegate cb_printBox_IIIII;
+#pragma warning disable 0169
+        static Delegate GetPrintBox_IIIIIHandler ()
+        {
+            if (cb_printBox_IIIII == null)
+                cb_printBox_IIIII = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, int, int, int, int, int>) n_PrintBox_IIIII);
+            return cb_printBox_IIIII;
+        }
+
+        static void n_PrintBox_IIIII (IntPtr jnienv, IntPtr native__this, int p0, int p1, int p2, int p3, int p4)
+        {
+            global::Jpos.IPOSPrinterControl111 __this = global::Java.Lang.Object.GetObject<global::Jpos.IPOSPrinterControl111> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+            __this.PrintBox (p0, p1, p2, p3, p4);
+        }
+#pragma warning restore 0169
+
+        IntPtr id_printBox_IIIII;
+        public unsafe void PrintBox (int p0, int p1, int p2, int p3, int p4)
+        {
+            if (id_printBox_IIIII == IntPtr.Zero)
+                id_printBox_IIIII = JNIEnv.GetMethodID (class_ref, "printBox", "(IIIII)V");
+            // There are five int slots for "(IIIII)V", passed in the same order as p0 to p4.
+            JValue* __args = stackalloc JValue [5];
+            __args [0] = new JValue (p0);
+            __args [1] = new JValue (p1);
+            __args [2] = new JValue (p2);
+            __args [3] = new JValue (p3);
+            __args [4] = new JValue (p4);
+            JNIEnv.CallVoidMethod  (Handle, id_printBox_IIIII, __args);
+        }
+
+        static Delegate cb_printImmediate_ILjava_lang_String_;
+#pragma warning disable 0169
+        static Delegate GetPrintImmediate_ILjava_lang_String_Handler ()
+        {
+            if (cb_printImmediate_ILjava_lang_String_ == null)
+                cb_printImmediate_ILjava_lang_String_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, int, IntPtr>) n_PrintImmediate_ILjava_lang_String_);
+            return cb_printImmediate_ILjava_lang_String_;
+        }
+
+        static void n_PrintImmediate_ILjava_lang_String_ (IntPtr jnienv, IntPtr native__this, int p0, IntPtr native_p1)
+        {
+            global::Jpos.IPOSPrinterControl111 __this = global::Java.Lang.Object.GetObject<global::Jpos.IPOSPrinterControl111> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+            // The Java string handle is borrowed from the caller, so it is read here but not
+            // released.
+            string p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
+            __this.PrintImmediate (p0, p1);
+        }
+#pragma warning restore 0169
+
+        IntPtr id_printImmediate_ILjava_lang_String_;
+        public unsafe void PrintImmediate (int p0, string p1)
+        {
+            if (id_printImmediate_ILjava_lang_String_ == IntPtr.Zero)
+                id_printImmediate_ILjava_lang_String_ = JNIEnv.GetMethodID (class_ref, "printImmediate", "(ILjava/lang/String;)V");
+            // The local reference created here is deleted once the Java call returns.
+            IntPtr native_p1 = JNIEnv.NewString (p1);
+            JValue* __args = stackalloc JValue [2];
+            // The int comes first and the string second, following "(ILjava/lang/String;)V".
+            __args [0] = new JValue (p0);
+            __args [1] = new JValue (native_p1);
+            JNIEnv.CallVoidMethod  (Handle, id_printImmediate_ILjava_lang_String_, __args);
+            JNIEnv.DeleteLocalRef (native_p1);
+        }
+    }
+}

@@ -1,0 +1,10 @@
+using Android.Runtime;
+using Java.Interop;
+using Java.Lang;
+
+namespace Jpos
+{
+	partial class IPOSPrinterControl13Invoker
+	{
+	}
+}

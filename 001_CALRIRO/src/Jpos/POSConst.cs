@@ -1,0 +1,7 @@
+using Android.Runtime;
+
+namespace Jpos {
+
+	public partial class POSConst : global::Java.Lang.Object {
+	}
+}

@@ -1,0 +1,9 @@
+using Android.Runtime;
+using Jpos.Profile;
+
+namespace Jpos.Profile
+{
+    public partial class DefaultProfileRegistry
+    {
+    }
+}

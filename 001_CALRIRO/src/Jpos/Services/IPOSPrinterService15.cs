@@ -1,0 +1,4 @@
+namespace Jpos.Services {
+    public partial interface IPOSPrinterService15 {
+    }
+}
