@@ -10,7 +10,7 @@ namespace Jpos {
     /// type breaks the binding.
     /// </summary>
     [Register("jpos/POSPrinterControl13", "", "Jpos.IPOSPrinterControl13Invoker")]
-    public interface IPOSPrinterControl13 : IPOSPrinterControl12 {
+    public partial interface IPOSPrinterControl13 : IPOSPrinterControl12 {
         int CapPowerReporting {
             [Register("getCapPowerReporting", "()I", "GetGetCapPowerReportingHandler:Jpos.IPOSPrinterControl13Invoker, PrinterBinding")]
             get;

@@ -50,7 +50,7 @@ namespace Jpos.Events {
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='jpos.events']/class[@name='JposEvent']/field[@name='sequenceNumber']"
-		public long SequenceNumber {
+		public unsafe long SequenceNumber {
 			// Metadata.xml XPath method reference: path="/api/package[@name='jpos.events']/class[@name='JposEvent']/method[@name='getSequenceNumber' and count(parameter)=0]"
 			[Register ("getSequenceNumber", "()J", "GetGetSequenceNumberHandler")]
 			get {
