@@ -1,5 +1,3 @@
-using PrinterBinding;
-using Pelrano.Common;
 using Pelrano.Helpers;
 using Pelrano.Model;
 using System;

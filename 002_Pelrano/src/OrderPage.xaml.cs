@@ -17,7 +17,6 @@ using Parse;
 using Pelrano.Droid;
 using Timer = System.Timers.Timer;
 using ElapsedEventArgs = System.Timers.ElapsedEventArgs;
-using PrinterBinding.Helpers;
 
 namespace Pelrano
 {

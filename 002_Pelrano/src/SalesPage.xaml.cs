@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using Microsoft.AppCenter.Analytics;
-using PrinterBinding;
 using Pelrano.Helpers;
 using Pelrano.Model;
 using Xamarin.Forms;

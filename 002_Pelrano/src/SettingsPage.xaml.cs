@@ -1,10 +1,7 @@
 using Eltator.Helpers;
 using Parse;
-using PrinterBinding;
-using Pelrano.Common;
 using Pelrano.Helpers;
 using Pelrano.Model;
-using Pelrano.Services;
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
@@ -45,6 +42,17 @@ namespace Pelrano
         bool UpdateSearch;
 
         public event EventHandler<SettingsPageEventArgs> PageClosed;
+
+        public SettingsPage()
+        {
+            InitializeComponent();
+            // Shows this device's settings from the record the opener loaded, when there is one.
+            if (App.CurrentLocationDevice == null) { return; }
+            txtDeviceName.Text = App.CurrentLocationDevice.DeviceName;
+            xAutoPrint.IsChecked = App.CurrentLocationDevice.AutoPrint;
+            xPlaySound.IsChecked = App.CurrentLocationDevice.PlaySound;
+            xAutoClose.IsChecked = App.CurrentLocationDevice.AutoClose;
+        }
 
         protected override async void OnAppearing()
         {

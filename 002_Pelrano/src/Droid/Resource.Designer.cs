@@ -5,6 +5,22 @@ namespace Pelrano.Droid {
     
     public partial class Resource {
         
+        public partial class Layout {
+            
+            // aapt resource value: 0x7f0c0060
+            public const int Tabbar = 2131492960;
+            
+            // aapt resource value: 0x7f0c0061
+            public const int Toolbar = 2131492961;
+            
+            static Layout() {
+                Android.Runtime.ResourceIdManager.UpdateIdValues();
+            }
+            
+            private Layout() {
+            }
+        }
+        
         public partial class Styleable {
             
             static Styleable() {
@@ -770,6 +786,25 @@ namespace Pelrano.Droid {
             
             private Styleable() {
             }
+            
+            public static int[] ActionBar, ActionBarLayout, ActionMenuItemView, ActionMenuView,
+                ActionMode, ActivityChooserView, AlertDialog, AnimatedStateListDrawableCompat,
+                AnimatedStateListDrawableItem, AnimatedStateListDrawableTransition, AppBarLayout,
+                AppBarLayoutStates, AppBarLayout_Layout, AppCompatImageView, AppCompatSeekBar,
+                AppCompatTextHelper, AppCompatTextView, AppCompatTheme, BottomAppBar,
+                BottomNavigationView, BottomSheetBehavior_Layout, ButtonBarLayout, CardView, Chip,
+                ChipGroup, CollapsingToolbarLayout, CollapsingToolbarLayout_Layout,
+                ColorStateListItem, CompoundButton, CoordinatorLayout, CoordinatorLayout_Layout,
+                DesignTheme, DrawerArrowToggle, FloatingActionButton,
+                FloatingActionButton_Behavior_Layout, FlowLayout, FontFamily, FontFamilyFont,
+                ForegroundLinearLayout, GradientColor, GradientColorItem, LinearLayoutCompat,
+                LinearLayoutCompat_Layout, ListPopupWindow, MaterialButton, MaterialCardView,
+                MaterialComponentsTheme, MediaRouteButton, MenuGroup, MenuItem, MenuView,
+                NavigationView, PopupWindow, PopupWindowBackgroundState, RecycleListView,
+                RecyclerView, ScrimInsetsFrameLayout, ScrollingViewBehavior_Layout, SearchView,
+                Snackbar, SnackbarLayout, Spinner, StateListDrawable, StateListDrawableItem,
+                SwitchCompat, TabItem, TabLayout, TextAppearance, TextInputLayout, ThemeEnforcement,
+                Toolbar, View, ViewBackgroundHelper, ViewStubCompat;
         }
         
         public class Xml {

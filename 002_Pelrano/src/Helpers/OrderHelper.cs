@@ -2,8 +2,6 @@ using Microsoft.AppCenter.Crashes;
 using Newtonsoft.Json;
 using Parse;
 using Plugin.Multilingual;
-using PrinterBinding.AndroidPluginCommon.FormWidget;
-using PrinterBinding.AndroidPluginCommon.Util;
 using Rg.Plugins.Popup.Services;
 using Pelrano.Model;
 using System;

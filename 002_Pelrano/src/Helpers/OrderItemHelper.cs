@@ -1,6 +1,5 @@
 using Parse;
 using Pelrano.Model;
-using Pelrano.Services;
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;

@@ -1,0 +1,56 @@
+// Stand-in for the Parse SDK's ParseConfig (the SDK and its hosted backend can't be had here): the
+// values of the "config" section of STANDIN_HOME/parse.json.
+using System;
+using System.Collections.Generic;
+using System.Threading.Tasks;
+
+namespace Parse
+{
+    public class ParseConfig
+    {
+        static ParseConfig current;
+        readonly Dictionary<string, object> values;
+
+        ParseConfig(Dictionary<string, object> values)
+        {
+            this.values = values;
+        }
+
+        /// <summary>The config last fetched; before any fetch, the stored one (as the SDK's disk cache would hold).</summary>
+        public static ParseConfig CurrentConfig => current ?? Read();
+
+        public static Task<ParseConfig> GetAsync() => ParseObject.Run(() => current = Read());
+
+        static ParseConfig Read()
+        {
+            Dictionary<string, object> config = Store.Use(false, store => store.Config);
+            var values = new Dictionary<string, object>();
+            foreach (var pair in config)
+                values[pair.Key] = Store.Decode(pair.Value);
+            return new ParseConfig(values);
+        }
+
+        public T Get<T>(string key)
+        {
+            if (!values.TryGetValue(key, out object value))
+                throw new KeyNotFoundException("The given key \"" + key + "\" was not present in the ParseConfig.");
+            return (T)Store.ConvertTo(value, typeof(T));
+        }
+
+        public bool TryGetValue<T>(string key, out T result)
+        {
+            result = default;
+            if (!values.TryGetValue(key, out object value))
+                return false;
+            try
+            {
+                result = (T)Store.ConvertTo(value, typeof(T));
+                return true;
+            }
+            catch (Exception e) when (e is InvalidCastException || e is FormatException || e is OverflowException)
+            {
+                return false;
+            }
+        }
+    }
+}

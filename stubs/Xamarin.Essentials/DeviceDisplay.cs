@@ -1,0 +1,21 @@
+// Stand-in for Xamarin.Essentials.DeviceDisplay: no screen exists here, so the display is a 10-inch
+// tablet's in portrait, in pixels (the same tablet as Device.Info in Forms.Init).
+namespace Xamarin.Essentials
+{
+    public readonly struct DisplayInfo
+    {
+        public DisplayInfo(double width, double height)
+        {
+            Width = width;
+            Height = height;
+        }
+
+        public double Width { get; }
+        public double Height { get; }
+    }
+
+    public static class DeviceDisplay
+    {
+        public static DisplayInfo MainDisplayInfo => new DisplayInfo(1200, 1920);
+    }
+}
