@@ -1,10 +1,29 @@
-// Stand-in for Java.IO (Mono.Android): the marker interface the binding's types implement.
+// Stand-in for Java.IO (Mono.Android): the marker interface the binding's types implement, and the
+// character streams the DOM Load and Save interfaces name.
+using System;
 using Android.Runtime;
+using Java.Interop;
 
 namespace Java.IO
 {
     [Register("java/io/Serializable", "", "Java.IO.ISerializableInvoker")]
     public interface ISerializable : IJavaObject
     {
+    }
+
+    [Register("java/io/Reader", DoNotGenerateAcw = true)]
+    public abstract class Reader : Java.Lang.Object
+    {
+        static readonly JniPeerMembers _members = new XAPeerMembers("java/io/Reader", typeof(Reader));
+        public override JniPeerMembers JniPeerMembers => _members;
+        protected Reader(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+    }
+
+    [Register("java/io/Writer", DoNotGenerateAcw = true)]
+    public abstract class Writer : Java.Lang.Object
+    {
+        static readonly JniPeerMembers _members = new XAPeerMembers("java/io/Writer", typeof(Writer));
+        public override JniPeerMembers JniPeerMembers => _members;
+        protected Writer(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
     }
 }

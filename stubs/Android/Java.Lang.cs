@@ -121,6 +121,12 @@ namespace Java.Lang
         public Exception(string message) : base(message) { }
     }
 
+    [Register("java/lang/RuntimeException", DoNotGenerateAcw = true)]
+    public class RuntimeException : Exception
+    {
+        public RuntimeException(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer) { }
+    }
+
     [Register("java/lang/Enum", DoNotGenerateAcw = true)]
     public abstract class Enum : Object
     {

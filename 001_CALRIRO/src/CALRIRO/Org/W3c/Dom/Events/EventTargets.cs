@@ -40,23 +40,4 @@ namespace CALRIRO.Org.W3c.Dom.Events {
 
 	}
 
-	[Register ("mf/org/w3c/dom/events/UIEvent", "", "CALRIRO.Org.W3c.Dom.Events.IUIEventInvoker")]
-	public interface IUIEvent : CALRIRO.Org.W3c.Dom.Events.IEvent {
-
-		int Detail {
-			[Register ("getDetail", "()I", "GetGetDetailHandler:CALRIRO.Org.W3c.Dom.Events.IUIEventInvoker, PrinterBinding")] get;
-		}
-
-		CALRIRO.Org.W3c.Dom.Views.IAbstractView View {
-			[Register ("getView", "()Lmf/org/w3c/dom/views/AbstractView;", "GetGetViewHandler:CALRIRO.Org.W3c.Dom.Events.IUIEventInvoker, PrinterBinding")] get;
-		}
-
-		/// <summary>
-		/// The signature (String, boolean, boolean, AbstractView, int) fixes the order of p0 to p4.
-		/// </summary>
-		[Register ("initUIEvent", "(Ljava/lang/String;ZZLmf/org/w3c/dom/views/AbstractView;I)V", "GetInitUIEvent_Ljava_lang_String_ZZLmf_org_w3c_dom_views_AbstractView_IHandler:CALRIRO.Org.W3c.Dom.Events.IUIEventInvoker, PrinterBinding")]
-		void InitUIEvent (string p0, bool p1, bool p2, CALRIRO.Org.W3c.Dom.Views.IAbstractView p3, int p4);
-
-	}
-
 }

@@ -41,7 +41,7 @@ namespace CALRIRO.Org.W3c.Dom.LS {
 		static IntPtr Validate (IntPtr handle)
 		{
 			if (!global::Android.Runtime.JNIEnv.IsInstanceOf (handle, java_class_ref))
-				throw new InvalidCastException ($"Unable to convert instance of type '{global::Android.Runtime.JNIEnv.GetClassNameFromInstance (handle)}' to type '{"mf.org.w3c.dom.ls.LSSerializerFilter"}'.");
+				throw new InvalidCastException ($"Unable to convert instance of type '{(global::Android.Runtime.JNIEnv.GetClassNameFromInstance (handle))}' to type '{"mf.org.w3c.dom.ls.LSSerializerFilter"}'.");
 			return handle;
 		}
 

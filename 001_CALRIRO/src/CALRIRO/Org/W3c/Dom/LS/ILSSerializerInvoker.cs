@@ -49,7 +49,7 @@ namespace CALRIRO.Org.W3c.Dom.LS {
 		static IntPtr Validate (IntPtr handle)
 		{
 			if (!global::Android.Runtime.JNIEnv.IsInstanceOf (handle, java_class_ref))
-				throw new InvalidCastException ($"Unable to convert instance of type '{global::Android.Runtime.JNIEnv.GetClassNameFromInstance (handle)}' to type '{"mf.org.w3c.dom.ls.LSSerializer"}'.");
+				throw new InvalidCastException ($"Unable to convert instance of type '{(global::Android.Runtime.JNIEnv.GetClassNameFromInstance (handle))}' to type '{"mf.org.w3c.dom.ls.LSSerializer"}'.");
 			return handle;
 		}
 

@@ -75,7 +75,7 @@ namespace CALRIRO.Org.W3c.Dom.LS {
 			const string __id = "(SLjava/lang/String;)V";
 			// A non-zero handle means the Java peer already exists, for example when a subclass
 			// created it. Creating another would replace it.
-			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+			if (((global::Java.Lang.Throwable) this).Handle != IntPtr.Zero)
 				return;
 
 			IntPtr native_message = JNIEnv.NewString (message);
