@@ -5,7 +5,6 @@ using Android.Runtime;
 namespace CALRIRO.Org.W3c.Dom.Css
 {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='org.w3c.dom.css']/interface[@name='CSS2Properties']"
-	[Register ("mf/org/w3c/dom/css/CSS2Properties", DoNotGenerateAcw=true)]
 	internal partial class ICSS2PropertiesInvoker : global::Java.Lang.Object, global::CALRIRO.Org.W3c.Dom.Css.ICSS2Properties {
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.w3c.dom.css']/interface[@name='CSS2Properties']/method[@name='setListStylePosition' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 		private static void n_SetListStylePosition_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
@@ -27,8 +26,6 @@ namespace CALRIRO.Org.W3c.Dom.Css
 		/// IntPtr.Zero means the ID has not been looked up yet; the property accessors fill these
 		/// fields on first use.
 		/// </summary>
-		static IntPtr id_getListStylePosition;
-		static IntPtr id_setListStylePosition_Ljava_lang_String_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.w3c.dom.css']/interface[@name='CSS2Properties']/method[@name='getListStylePosition' and count(parameter)=0]"
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.w3c.dom.css']/interface[@name='CSS2Properties']/method[@name='setListStylePosition' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 		public unsafe string ListStylePosition {
@@ -113,8 +110,6 @@ namespace CALRIRO.Org.W3c.Dom.Css
 		/// These IDs belong only to getListStyleType and setListStyleType. Every property keeps its
 		/// own pair, so an ID must never be reused under another name.
 		/// </summary>
-		static IntPtr id_getListStyleType;
-		static IntPtr id_setListStyleType_Ljava_lang_String_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.w3c.dom.css']/interface[@name='CSS2Properties']/method[@name='getListStyleType' and count(parameter)=0]"
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.w3c.dom.css']/interface[@name='CSS2Properties']/method[@name='setListStyleType' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 		public unsafe string ListStyleType {
@@ -180,11 +175,9 @@ namespace CALRIRO.Org.W3c.Dom.Css
 		}
 		#pragma warning restore 0169
 
-		static IntPtr id_getMargin;
 		/// <summary>
 		/// Paired with id_getMargin and filled lazily by the Margin setter.
 		/// </summary>
-		static IntPtr id_setMargin_Ljava_lang_String_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.w3c.dom.css']/interface[@name='CSS2Properties']/method[@name='getMargin' and count(parameter)=0]"
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.w3c.dom.css']/interface[@name='CSS2Properties']/method[@name='setMargin' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 		public unsafe string Margin {
@@ -243,8 +236,6 @@ namespace CALRIRO.Org.W3c.Dom.Css
 		}
 		#pragma warning restore 0169
 
-		static IntPtr id_getMarginBottom;
-		static IntPtr id_setMarginBottom_Ljava_lang_String_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.w3c.dom.css']/interface[@name='CSS2Properties']/method[@name='getMarginBottom' and count(parameter)=0]"
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.w3c.dom.css']/interface[@name='CSS2Properties']/method[@name='setMarginBottom' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 		public unsafe string MarginBottom {
@@ -303,8 +294,6 @@ namespace CALRIRO.Org.W3c.Dom.Css
 		}
 		#pragma warning restore 0169
 
-		static IntPtr id_getMarginLeft;
-		static IntPtr id_setMarginLeft_Ljava_lang_String_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.w3c.dom.css']/interface[@name='CSS2Properties']/method[@name='getMarginLeft' and count(parameter)=0]"
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.w3c.dom.css']/interface[@name='CSS2Properties']/method[@name='setMarginLeft' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 		public unsafe string MarginLeft {
@@ -362,8 +351,6 @@ namespace CALRIRO.Org.W3c.Dom.Css
 		}
 		#pragma warning restore 0169
 
-		static IntPtr id_getMarginRight;
-		static IntPtr id_setMarginRight_Ljava_lang_String_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.w3c.dom.css']/interface[@name='CSS2Properties']/method[@name='getMarginRight' and count(parameter)=0]"
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.w3c.dom.css']/interface[@name='CSS2Properties']/method[@name='setMarginRight' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 		public unsafe string MarginRight {
@@ -421,8 +408,6 @@ namespace CALRIRO.Org.W3c.Dom.Css
 		}
 		#pragma warning restore 0169
 
-		static IntPtr id_getMarginTop;
-		static IntPtr id_setMarginTop_Ljava_lang_String_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.w3c.dom.css']/interface[@name='CSS2Properties']/method[@name='getMarginTop' and count(parameter)=0]"
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.w3c.dom.css']/interface[@name='CSS2Properties']/method[@name='setMarginTop' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 		public unsafe string MarginTop {
@@ -480,8 +465,6 @@ namespace CALRIRO.Org.W3c.Dom.Css
 		}
 		#pragma warning restore 0169
 
-		static IntPtr id_getMarkerOffset;
-		static IntPtr id_setMarkerOffset_Ljava_lang_String_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.w3c.dom.css']/interface[@name='CSS2Properties']/method[@name='getMarkerOffset' and count(parameter)=0]"
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.w3c.dom.css']/interface[@name='CSS2Properties']/method[@name='setMarkerOffset' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 		public unsafe string MarkerOffset {
@@ -539,8 +522,6 @@ namespace CALRIRO.Org.W3c.Dom.Css
 		}
 		#pragma warning restore 0169
 
-		static IntPtr id_getMarks;
-		static IntPtr id_setMarks_Ljava_lang_String_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.w3c.dom.css']/interface[@name='CSS2Properties']/method[@name='getMarks' and count(parameter)=0]"
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.w3c.dom.css']/interface[@name='CSS2Properties']/method[@name='setMarks' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 		public unsafe string Marks {
@@ -598,8 +579,6 @@ namespace CALRIRO.Org.W3c.Dom.Css
 		}
 		#pragma warning restore 0169
 
-		static IntPtr id_getMaxHeight;
-		static IntPtr id_setMaxHeight_Ljava_lang_String_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.w3c.dom.css']/interface[@name='CSS2Properties']/method[@name='getMaxHeight' and count(parameter)=0]"
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.w3c.dom.css']/interface[@name='CSS2Properties']/method[@name='setMaxHeight' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 		public unsafe string MaxHeight {
@@ -657,8 +636,6 @@ namespace CALRIRO.Org.W3c.Dom.Css
 		}
 		#pragma warning restore 0169
 
-		static IntPtr id_getMaxWidth;
-		static IntPtr id_setMaxWidth_Ljava_lang_String_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.w3c.dom.css']/interface[@name='CSS2Properties']/method[@name='getMaxWidth' and count(parameter)=0]"
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.w3c.dom.css']/interface[@name='CSS2Properties']/method[@name='setMaxWidth' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 		public unsafe string MaxWidth {
@@ -716,8 +693,6 @@ namespace CALRIRO.Org.W3c.Dom.Css
 		}
 		#pragma warning restore 0169
 
-		static IntPtr id_getMinHeight;
-		static IntPtr id_setMinHeight_Ljava_lang_String_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.w3c.dom.css']/interface[@name='CSS2Properties']/method[@name='getMinHeight' and count(parameter)=0]"
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.w3c.dom.css']/interface[@name='CSS2Properties']/method[@name='setMinHeight' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 		public unsafe string MinHeight {

@@ -12,9 +12,7 @@ namespace CALRIRO.Org.W3c.Dom.Css {
 		/// is looked up once, when this type is first initialized. A wrong class name therefore
 		/// fails on first use of the type, not at each call.
 		/// </summary>
-		static IntPtr java_class_ref = JNIEnv.FindClass ("mf/org/w3c/dom/css/CSS2Properties");
 
-		static Delegate cb_getBackground;
 #pragma warning disable 0169
 		static IntPtr n_GetBackground (IntPtr jnienv, IntPtr native__this)
 		{
@@ -30,7 +28,6 @@ namespace CALRIRO.Org.W3c.Dom.Css {
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_setBackground_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetSetBackground_Ljava_lang_String_Handler ()
 		{
@@ -51,8 +48,6 @@ namespace CALRIRO.Org.W3c.Dom.Css {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getBackground;
-		IntPtr id_setBackground_Ljava_lang_String_;
 		/// <summary>
 		/// Each property maps one Java String getter/setter pair one to one. No value is checked,
 		/// trimmed or normalized on either side, so CSS text such as "red url(a.png) no-repeat"
@@ -86,7 +81,6 @@ namespace CALRIRO.Org.W3c.Dom.Css {
 			}
 		}
 
-		static Delegate cb_getBackgroundAttachment;
 #pragma warning disable 0169
 		static Delegate GetGetBackgroundAttachmentHandler ()
 		{
@@ -102,7 +96,6 @@ namespace CALRIRO.Org.W3c.Dom.Css {
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_setBackgroundAttachment_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetSetBackgroundAttachment_Ljava_lang_String_Handler ()
 		{
@@ -119,8 +112,6 @@ namespace CALRIRO.Org.W3c.Dom.Css {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getBackgroundAttachment;
-		IntPtr id_setBackgroundAttachment_Ljava_lang_String_;
 		/// <summary>
 		/// BackgroundAttachment keeps its own pair of cached method IDs. Reading never triggers the
 		/// setter lookup, and setting never triggers the getter lookup.
@@ -144,7 +135,6 @@ namespace CALRIRO.Org.W3c.Dom.Css {
 			}
 		}
 
-		static Delegate cb_getBackgroundColor;
 #pragma warning disable 0169
 		static Delegate GetGetBackgroundColorHandler ()
 		{
@@ -160,7 +150,6 @@ namespace CALRIRO.Org.W3c.Dom.Css {
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_setBackgroundColor_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetSetBackgroundColor_Ljava_lang_String_Handler ()
 		{
@@ -177,8 +166,6 @@ namespace CALRIRO.Org.W3c.Dom.Css {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getBackgroundColor;
-		IntPtr id_setBackgroundColor_Ljava_lang_String_;
 		public unsafe string BackgroundColor {
 			get {
 				if (id_getBackgroundColor == IntPtr.Zero)
@@ -198,7 +185,6 @@ namespace CALRIRO.Org.W3c.Dom.Css {
 			}
 		}
 
-		static Delegate cb_getBackgroundImage;
 #pragma warning disable 0169
 		static Delegate GetGetBackgroundImageHandler ()
 		{
@@ -214,7 +200,6 @@ namespace CALRIRO.Org.W3c.Dom.Css {
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_setBackgroundImage_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetSetBackgroundImage_Ljava_lang_String_Handler ()
 		{
@@ -231,8 +216,6 @@ namespace CALRIRO.Org.W3c.Dom.Css {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getBackgroundImage;
-		IntPtr id_setBackgroundImage_Ljava_lang_String_;
 		public unsafe string BackgroundImage {
 			get {
 				if (id_getBackgroundImage == IntPtr.Zero)
@@ -252,7 +235,6 @@ namespace CALRIRO.Org.W3c.Dom.Css {
 			}
 		}
 
-		static Delegate cb_getBackgroundPosition;
 #pragma warning disable 0169
 		static Delegate GetGetBackgroundPositionHandler ()
 		{
@@ -268,7 +250,6 @@ namespace CALRIRO.Org.W3c.Dom.Css {
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_setBackgroundPosition_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetSetBackgroundPosition_Ljava_lang_String_Handler ()
 		{
@@ -285,8 +266,6 @@ namespace CALRIRO.Org.W3c.Dom.Css {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getBackgroundPosition;
-		IntPtr id_setBackgroundPosition_Ljava_lang_String_;
 		public unsafe string BackgroundPosition {
 			get {
 				if (id_getBackgroundPosition == IntPtr.Zero)
@@ -306,7 +285,6 @@ namespace CALRIRO.Org.W3c.Dom.Css {
 			}
 		}
 
-		static Delegate cb_getBackgroundRepeat;
 #pragma warning disable 0169
 		static Delegate GetGetBackgroundRepeatHandler ()
 		{
@@ -322,7 +300,6 @@ namespace CALRIRO.Org.W3c.Dom.Css {
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_setBackgroundRepeat_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetSetBackgroundRepeat_Ljava_lang_String_Handler ()
 		{
@@ -339,8 +316,6 @@ namespace CALRIRO.Org.W3c.Dom.Css {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getBackgroundRepeat;
-		IntPtr id_setBackgroundRepeat_Ljava_lang_String_;
 		public unsafe string BackgroundRepeat {
 			get {
 				if (id_getBackgroundRepeat == IntPtr.Zero)
@@ -358,7 +333,6 @@ namespace CALRIRO.Org.W3c.Dom.Css {
 			}
 		}
 
-		static Delegate cb_getBorder;
 #pragma warning disable 0169
 		static Delegate GetGetBorderHandler ()
 		{
@@ -374,7 +348,6 @@ namespace CALRIRO.Org.W3c.Dom.Css {
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_setBorder_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetSetBorder_Ljava_lang_String_Handler ()
 		{
@@ -391,8 +364,6 @@ namespace CALRIRO.Org.W3c.Dom.Css {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getBorder;
-		IntPtr id_setBorder_Ljava_lang_String_;
 		/// <summary>
 		/// Border takes the full shorthand as one string. This bridge does not spread it over the
 		/// per-side properties; those are separate Java calls with their own method IDs.
@@ -414,7 +385,6 @@ namespace CALRIRO.Org.W3c.Dom.Css {
 			}
 		}
 
-		static Delegate cb_getBorderBottom;
 #pragma warning disable 0169
 		static Delegate GetGetBorderBottomHandler ()
 		{
@@ -430,7 +400,6 @@ namespace CALRIRO.Org.W3c.Dom.Css {
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_setBorderBottom_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetSetBorderBottom_Ljava_lang_String_Handler ()
 		{
@@ -447,8 +416,6 @@ namespace CALRIRO.Org.W3c.Dom.Css {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getBorderBottom;
-		IntPtr id_setBorderBottom_Ljava_lang_String_;
 		/// <summary>
 		/// BorderBottom is the shorthand for one side only. Its color, style and width parts below
 		/// are separate Java properties, each read and written independently here.
@@ -472,7 +439,6 @@ namespace CALRIRO.Org.W3c.Dom.Css {
 			}
 		}
 
-		static Delegate cb_getBorderBottomColor;
 #pragma warning disable 0169
 		static Delegate GetGetBorderBottomColorHandler ()
 		{
@@ -488,7 +454,6 @@ namespace CALRIRO.Org.W3c.Dom.Css {
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_setBorderBottomColor_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetSetBorderBottomColor_Ljava_lang_String_Handler ()
 		{
@@ -505,8 +470,6 @@ namespace CALRIRO.Org.W3c.Dom.Css {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getBorderBottomColor;
-		IntPtr id_setBorderBottomColor_Ljava_lang_String_;
 		public unsafe string BorderBottomColor {
 			get {
 				if (id_getBorderBottomColor == IntPtr.Zero)
@@ -524,7 +487,6 @@ namespace CALRIRO.Org.W3c.Dom.Css {
 			}
 		}
 
-		static Delegate cb_getBorderBottomStyle;
 #pragma warning disable 0169
 		static Delegate GetGetBorderBottomStyleHandler ()
 		{
@@ -540,7 +502,6 @@ namespace CALRIRO.Org.W3c.Dom.Css {
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_setBorderBottomStyle_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetSetBorderBottomStyle_Ljava_lang_String_Handler ()
 		{
@@ -557,8 +518,6 @@ namespace CALRIRO.Org.W3c.Dom.Css {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getBorderBottomStyle;
-		IntPtr id_setBorderBottomStyle_Ljava_lang_String_;
 		public unsafe string BorderBottomStyle {
 			get {
 				if (id_getBorderBottomStyle == IntPtr.Zero)
@@ -576,7 +535,6 @@ namespace CALRIRO.Org.W3c.Dom.Css {
 			}
 		}
 
-		static Delegate cb_getBorderBottomWidth;
 #pragma warning disable 0169
 		static Delegate GetGetBorderBottomWidthHandler ()
 		{
@@ -592,7 +550,6 @@ namespace CALRIRO.Org.W3c.Dom.Css {
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_setBorderBottomWidth_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetSetBorderBottomWidth_Ljava_lang_String_Handler ()
 		{
@@ -609,8 +566,6 @@ namespace CALRIRO.Org.W3c.Dom.Css {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getBorderBottomWidth;
-		IntPtr id_setBorderBottomWidth_Ljava_lang_String_;
 		public unsafe string BorderBottomWidth {
 			get {
 				if (id_getBorderBottomWidth == IntPtr.Zero)
@@ -630,7 +585,6 @@ namespace CALRIRO.Org.W3c.Dom.Css {
 			}
 		}
 
-		static Delegate cb_getBorderCollapse;
 #pragma warning disable 0169
 		static Delegate GetGetBorderCollapseHandler ()
 		{
@@ -648,7 +602,6 @@ namespace CALRIRO.Org.W3c.Dom.Css {
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_setBorderCollapse_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetSetBorderCollapse_Ljava_lang_String_Handler ()
 		{

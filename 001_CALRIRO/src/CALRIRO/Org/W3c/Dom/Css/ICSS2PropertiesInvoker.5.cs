@@ -9,7 +9,6 @@ using Java.Interop;
 using Java.Lang;
 
 namespace CALRIRO.Org.W3c.Dom.Css {
-	[global::Android.Runtime.RegisterAttribute ("mf/org/w3c/dom/css/CSS2Properties", DoNotGenerateAcw=true)]
 	internal partial class ICSS2PropertiesInvoker : global::Java.Lang.Object, global::CALRIRO.Org.W3c.Dom.Css.ICSS2Properties {
 
 #pragma warning disable 0169

@@ -7,7 +7,6 @@ namespace CALRIRO.Org.W3c.Dom.Css {
 		/// Every property below follows this one pattern: a cached callback for Java-to-.NET calls,
 		/// cached method IDs for .NET-to-Java calls, and strings both ways.
 		/// </summary>
-		static Delegate cb_setPage_Ljava_lang_String_;
 #pragma warning disable 0169
 		/// <summary>
 		/// Returns the callback wrapper for setPage, building it on the first request only.
@@ -78,7 +77,6 @@ namespace CALRIRO.Org.W3c.Dom.Css {
 		/// This wrapper is static for the same reason as the one for setPage: Java may call through
 		/// it at any time after registration.
 		/// </summary>
-		static Delegate cb_getPageBreakAfter;
 #pragma warning disable 0169
 		static Delegate GetGetPageBreakAfterHandler ()
 		{
@@ -100,7 +98,6 @@ namespace CALRIRO.Org.W3c.Dom.Css {
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_setPageBreakAfter_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetSetPageBreakAfter_Ljava_lang_String_Handler ()
 		{
@@ -137,7 +134,6 @@ namespace CALRIRO.Org.W3c.Dom.Css {
 			}
 		}
 
-		static Delegate cb_getPageBreakBefore;
 #pragma warning disable 0169
 		static Delegate GetGetPageBreakBeforeHandler ()
 		{
@@ -157,7 +153,6 @@ namespace CALRIRO.Org.W3c.Dom.Css {
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_setPageBreakBefore_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetSetPageBreakBefore_Ljava_lang_String_Handler ()
 		{
@@ -194,7 +189,6 @@ namespace CALRIRO.Org.W3c.Dom.Css {
 			}
 		}
 
-		static Delegate cb_getPageBreakInside;
 #pragma warning disable 0169
 		static Delegate GetGetPageBreakInsideHandler ()
 		{
@@ -214,7 +208,6 @@ namespace CALRIRO.Org.W3c.Dom.Css {
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_setPageBreakInside_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetSetPageBreakInside_Ljava_lang_String_Handler ()
 		{
@@ -249,7 +242,6 @@ namespace CALRIRO.Org.W3c.Dom.Css {
 			}
 		}
 
-		static Delegate cb_getPause;
 #pragma warning disable 0169
 		static Delegate GetGetPauseHandler ()
 		{
@@ -269,7 +261,6 @@ namespace CALRIRO.Org.W3c.Dom.Css {
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_setPause_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetSetPause_Ljava_lang_String_Handler ()
 		{
@@ -307,7 +298,6 @@ namespace CALRIRO.Org.W3c.Dom.Css {
 			}
 		}
 
-		static Delegate cb_getPauseAfter;
 #pragma warning disable 0169
 		static Delegate GetGetPauseAfterHandler ()
 		{
@@ -327,7 +317,6 @@ namespace CALRIRO.Org.W3c.Dom.Css {
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_setPauseAfter_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetSetPauseAfter_Ljava_lang_String_Handler ()
 		{
@@ -363,7 +352,6 @@ namespace CALRIRO.Org.W3c.Dom.Css {
 			}
 		}
 
-		static Delegate cb_getPauseBefore;
 #pragma warning disable 0169
 		static Delegate GetGetPauseBeforeHandler ()
 		{
@@ -382,7 +370,6 @@ namespace CALRIRO.Org.W3c.Dom.Css {
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_setPauseBefore_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetSetPauseBefore_Ljava_lang_String_Handler ()
 		{
@@ -416,7 +403,6 @@ namespace CALRIRO.Org.W3c.Dom.Css {
 			}
 		}
 
-		static Delegate cb_getPitch;
 #pragma warning disable 0169
 		static Delegate GetGetPitchHandler ()
 		{
@@ -435,7 +421,6 @@ namespace CALRIRO.Org.W3c.Dom.Css {
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_setPitch_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetSetPitch_Ljava_lang_String_Handler ()
 		{
@@ -470,7 +455,6 @@ namespace CALRIRO.Org.W3c.Dom.Css {
 			}
 		}
 
-		static Delegate cb_getPitchRange;
 #pragma warning disable 0169
 		static Delegate GetGetPitchRangeHandler ()
 		{
@@ -490,7 +474,6 @@ namespace CALRIRO.Org.W3c.Dom.Css {
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_setPitchRange_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetSetPitchRange_Ljava_lang_String_Handler ()
 		{
@@ -525,7 +508,6 @@ namespace CALRIRO.Org.W3c.Dom.Css {
 			}
 		}
 
-		static Delegate cb_getPlayDuring;
 #pragma warning disable 0169
 		static Delegate GetGetPlayDuringHandler ()
 		{
@@ -545,7 +527,6 @@ namespace CALRIRO.Org.W3c.Dom.Css {
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_setPlayDuring_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetSetPlayDuring_Ljava_lang_String_Handler ()
 		{
@@ -580,7 +561,6 @@ namespace CALRIRO.Org.W3c.Dom.Css {
 			}
 		}
 
-		static Delegate cb_getPosition;
 #pragma warning disable 0169
 		static Delegate GetGetPositionHandler ()
 		{
@@ -600,7 +580,6 @@ namespace CALRIRO.Org.W3c.Dom.Css {
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_setPosition_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetSetPosition_Ljava_lang_String_Handler ()
 		{
@@ -635,7 +614,6 @@ namespace CALRIRO.Org.W3c.Dom.Css {
 			}
 		}
 
-		static Delegate cb_getQuotes;
 #pragma warning disable 0169
 		static Delegate GetGetQuotesHandler ()
 		{
@@ -654,7 +632,6 @@ namespace CALRIRO.Org.W3c.Dom.Css {
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_setQuotes_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetSetQuotes_Ljava_lang_String_Handler ()
 		{
@@ -690,7 +667,6 @@ namespace CALRIRO.Org.W3c.Dom.Css {
 			}
 		}
 
-		static Delegate cb_getRichness;
 #pragma warning disable 0169
 		static Delegate GetGetRichnessHandler ()
 		{
