@@ -2,7 +2,6 @@ using System;
 using Android.Runtime;
 
 namespace CALRIRO.Org.W3c.Dom.Svg {
-	[global::Android.Runtime.RegisterAttribute ("mf/org/w3c/dom/svg/SVGPathElement", DoNotGenerateAcw=true)]
 	internal partial class ISVGPathElementInvoker : global::Java.Lang.Object, CALRIRO.Org.W3c.Dom.Svg.ISVGPathElement {
 		public unsafe void AddEventListener (string p0, CALRIRO.Org.W3c.Dom.Events.IEventListener p1, bool p2)
 		{

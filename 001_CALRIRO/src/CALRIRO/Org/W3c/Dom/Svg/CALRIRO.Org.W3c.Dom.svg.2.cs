@@ -4,14 +4,6 @@ using Java.Interop;
 
 namespace CALRIRO.Org.W3c.Dom.Svg {
 
-	// Metadata.xml XPath interface reference: path="mf/org/w3c/dom/svg/SVGNumber"
-	[Register ("mf/org/w3c/dom/svg/SVGNumber", "", "CALRIRO.Org.W3c.Dom.Svg.ISVGNumberInvoker")]
-	public partial interface ISVGNumber : IJavaObject {
-
-		// Metadata.xml XPath method reference: name="getValue"
-		float Value { get; set; }
-	}
-
 	/// <summary>
 	/// Managed wrapper for any Java object that implements the SVGNumber interface but has no
 	/// managed class of its own. DoNotGenerateAcw stops a Java callable wrapper from being emitted,
@@ -154,35 +146,6 @@ namespace CALRIRO.Org.W3c.Dom.Svg {
 			}
 		}
 		IntPtr id_setValue_F;
-	}
-
-	// Metadata.xml XPath interface reference: path="mf/org/w3c/dom/svg/SVGNumberList"
-	[Register ("mf/org/w3c/dom/svg/SVGNumberList", "", "CALRIRO.Org.W3c.Dom.Svg.ISVGNumberListInvoker")]
-	public partial interface ISVGNumberList : IJavaObject {
-
-		// Metadata.xml XPath method reference: name="getNumberOfItems"
-		int NumberOfItems { get; }
-
-		// Metadata.xml XPath method reference: name="appendItem"
-		ISVGNumber AppendItem (ISVGNumber p0);
-
-		// Metadata.xml XPath method reference: name="clear"
-		void Clear ();
-
-		// Metadata.xml XPath method reference: name="getItem"
-		ISVGNumber GetItem (int p0);
-
-		// Metadata.xml XPath method reference: name="initialize"
-		ISVGNumber Initialize (ISVGNumber p0);
-
-		// Metadata.xml XPath method reference: name="insertItemBefore"
-		ISVGNumber InsertItemBefore (ISVGNumber p0, int p1);
-
-		// Metadata.xml XPath method reference: name="removeItem"
-		ISVGNumber RemoveItem (int p0);
-
-		// Metadata.xml XPath method reference: name="replaceItem"
-		ISVGNumber ReplaceItem (ISVGNumber p0, int p1);
 	}
 
 	/// <summary>

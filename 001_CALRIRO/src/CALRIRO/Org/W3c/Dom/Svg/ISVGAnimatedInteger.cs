@@ -6,7 +6,7 @@ namespace CALRIRO.Org.W3c.Dom.Svg
 {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='mf.org.w3c.dom.svg']/interface[@name='SVGAnimatedInteger']"
 	[global::Android.Runtime.Register ("mf/org/w3c/dom/svg/SVGAnimatedInteger", DoNotGenerateAcw=true)]
-	internal partial interface ISVGAnimatedInteger : global::Java.Interop.IJavaObject, IDisposable {
+	public partial interface ISVGAnimatedInteger : global::Android.Runtime.IJavaObject, IDisposable {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='mf.org.w3c.dom.svg']/interface[@name='SVGAnimatedInteger']/field[@name='animVal']"
 		[global::Android.Runtime.Register ("getAnimVal", "()I", "GetGetAnimValHandler")]
@@ -15,10 +15,10 @@ namespace CALRIRO.Org.W3c.Dom.Svg
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='mf.org.w3c.dom.svg']/interface[@name='SVGAnimatedInteger']/field[@name='baseVal']"
-		[global::Android.Runtime.Register ("getBaseVal", "()I", "GetGetBaseValHandler"), global::Android.Runtime.Register ("setBaseVal", "(I)V", "GetSetBaseVal_IHandler")]
+		[global::Android.Runtime.Register ("getBaseVal", "()I", "GetGetBaseValHandler")]
 		int BaseVal {
 			get;
-			set;
+			[global::Android.Runtime.Register ("setBaseVal", "(I)V", "GetSetBaseVal_IHandler")] set;
 		}
 	}
 

@@ -6,7 +6,7 @@ namespace CALRIRO.Org.W3c.Dom.Svg
 {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='mf.org.w3c.dom.svg']/interface[@name='SVGAnimatedLength']"
 	[global::Android.Runtime.Register ("mf/org/w3c/dom/svg/SVGAnimatedLength", DoNotGenerateAcw=true)]
-	internal partial interface ISVGAnimatedLength : global::Java.Interop.IJavaObject, IDisposable {
+	public partial interface ISVGAnimatedLength : global::Android.Runtime.IJavaObject, IDisposable {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='mf.org.w3c.dom.svg']/interface[@name='SVGAnimatedLength']/field[@name='animVal']"
 		[global::Android.Runtime.Register ("getAnimVal", "()Lmf/org/w3c/dom/svg/SVGLength;", "GetGetAnimValHandler")]

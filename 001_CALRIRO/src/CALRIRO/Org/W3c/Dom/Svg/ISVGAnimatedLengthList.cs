@@ -6,7 +6,7 @@ namespace CALRIRO.Org.W3c.Dom.Svg
 {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='mf.org.w3c.dom.svg']/interface[@name='SVGAnimatedLengthList']"
 	[global::Android.Runtime.Register ("mf/org/w3c/dom/svg/SVGAnimatedLengthList", DoNotGenerateAcw=true)]
-	internal partial interface ISVGAnimatedLengthList : global::Java.Interop.IJavaObject, IDisposable {
+	public partial interface ISVGAnimatedLengthList : global::Android.Runtime.IJavaObject, IDisposable {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='mf.org.w3c.dom.svg']/interface[@name='SVGAnimatedLengthList']/field[@name='animVal']"
 		[global::Android.Runtime.Register ("getAnimVal", "()Lmf/org/w3c/dom/svg/SVGLengthList;", "GetGetAnimValHandler")]

@@ -1,9 +1,7 @@
-using Android.Views;
 using System;
 using Java.Interop;
 using Android.Runtime;
 using Android.Graphics;
-using Android.Graphics.Drawables;
 using Java.Lang;
 namespace CALRIRO.Org.W3c.Dom.Svg
 {

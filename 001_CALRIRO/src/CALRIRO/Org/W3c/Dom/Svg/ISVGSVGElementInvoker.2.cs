@@ -4,7 +4,6 @@ using Java.Interop;
 
 
     namespace CALRIRO.Org.W3c.Dom.Svg {
-		[global::Android.Runtime.Register ("mf/org/w3c/dom/svg/SVGSVGElement", DoNotGenerateAcw=true)]
 		internal partial class ISVGSVGElementInvoker : global::Java.Lang.Object, global::CALRIRO.Org.W3c.Dom.Svg.ISVGSVGElement {
 			/// <summary>
 			/// Each native member below comes as a pair. The static cb_ delegate plus the n_ method
@@ -14,7 +13,6 @@ using Java.Interop;
 			/// delegate were collected while that pointer was still registered, the next call from
 			/// Java would have no target.
 			/// </summary>
-			static Delegate cb_getEnclosureList_Lmf_org_w3c_dom_svg_SVGRect_Lmf_org_w3c_dom_svg_SVGElement_;
 #pragma warning disable 0169
 			static Delegate GetGetEnclosureList_Lmf_org_w3c_dom_svg_SVGRect_Lmf_org_w3c_dom_svg_SVGElement_Handler ()
 			{
@@ -38,7 +36,6 @@ using Java.Interop;
 			}
 #pragma warning restore 0169
 
-			IntPtr id_getEnclosureList_Lmf_org_w3c_dom_svg_SVGRect_Lmf_org_w3c_dom_svg_SVGElement_;
 			/// <summary>
 			/// This returns the node list the Java object gives for the rectangle p0 and the
 			/// element p1. An empty result is whatever the library returns; no check is made here.
@@ -62,7 +59,6 @@ using Java.Interop;
 				return __ret;
 			}
 
-			static Delegate cb_getIntersectionList_Lmf_org_w3c_dom_svg_SVGRect_Lmf_org_w3c_dom_svg_SVGElement_;
 #pragma warning disable 0169
 			static Delegate GetGetIntersectionList_Lmf_org_w3c_dom_svg_SVGRect_Lmf_org_w3c_dom_svg_SVGElement_Handler ()
 			{
@@ -81,7 +77,6 @@ using Java.Interop;
 			}
 #pragma warning restore 0169
 
-			IntPtr id_getIntersectionList_Lmf_org_w3c_dom_svg_SVGRect_Lmf_org_w3c_dom_svg_SVGElement_;
 			/// <summary>
 			/// This has the same argument and ownership rules as GetEnclosureList. Only the Java
 			/// method differs.
@@ -97,7 +92,6 @@ using Java.Interop;
 				return __ret;
 			}
 
-			static Delegate cb_getX;
 #pragma warning disable 0169
 			static Delegate GetGetXHandler ()
 			{
@@ -113,7 +107,6 @@ using Java.Interop;
 			}
 #pragma warning restore 0169
 
-			IntPtr id_getX;
 			/// <summary>
 			/// The result is an animated length object, not a number. Read its value each time it
 			/// is needed, because the value can change while animations run.
@@ -125,7 +118,6 @@ using Java.Interop;
 				return global::Java.Lang.Object.GetObject<global::CALRIRO.Org.W3c.Dom.Svg.ISVGAnimatedLength> (JNIEnv.CallObjectMethod  (Handle, id_getX), JniHandleOwnership.TransferLocalRef);
 			}
 
-			static Delegate cb_getY;
 #pragma warning disable 0169
 			static Delegate GetGetYHandler ()
 			{
@@ -141,7 +133,6 @@ using Java.Interop;
 			}
 #pragma warning restore 0169
 
-			IntPtr id_getY;
 			/// <summary>
 			/// This matches GetX, except that it asks Java for getY.
 			/// </summary>
@@ -152,7 +143,6 @@ using Java.Interop;
 				return global::Java.Lang.Object.GetObject<global::CALRIRO.Org.W3c.Dom.Svg.ISVGAnimatedLength> (JNIEnv.CallObjectMethod  (Handle, id_getY), JniHandleOwnership.TransferLocalRef);
 			}
 
-			static Delegate cb_pauseAnimations;
 #pragma warning disable 0169
 			static Delegate GetPauseAnimationsHandler ()
 			{
@@ -172,7 +162,6 @@ using Java.Interop;
 			}
 #pragma warning restore 0169
 
-			IntPtr id_pauseAnimations;
 			/// <summary>
 			/// Pausing and unpausing are separate calls with no count kept on this side. Two pauses
 			/// followed by one unpause leave whatever state the Java library decides.
@@ -184,7 +173,6 @@ using Java.Interop;
 				JNIEnv.CallVoidMethod  (Handle, id_pauseAnimations);
 			}
 
-			static Delegate cb_suspendRedraw_I;
 #pragma warning disable 0169
 			static Delegate GetSuspendRedraw_IHandler ()
 			{
@@ -204,7 +192,6 @@ using Java.Interop;
 			}
 #pragma warning restore 0169
 
-			IntPtr id_suspendRedraw_I;
 			/// <summary>
 			/// Under the SVG DOM, p0 is the longest wait in milliseconds before redraw resumes on
 			/// its own. The returned int identifies this suspension, and only UnsuspendRedraw with
@@ -222,7 +209,6 @@ using Java.Interop;
 				return __ret;
 			}
 
-			static Delegate cb_unpauseAnimations;
 #pragma warning disable 0169
 			static Delegate GetUnpauseAnimationsHandler ()
 			{
@@ -238,7 +224,6 @@ using Java.Interop;
 			}
 #pragma warning restore 0169
 
-			IntPtr id_unpauseAnimations;
 			public unsafe void UnpauseAnimations ()
 			{
 				if (id_unpauseAnimations == IntPtr.Zero)
@@ -246,7 +231,6 @@ using Java.Interop;
 				JNIEnv.CallVoidMethod  (Handle, id_unpauseAnimations);
 			}
 
-			static Delegate cb_unsuspendRedraw_I;
 #pragma warning disable 0169
 			static Delegate GetUnsuspendRedraw_IHandler ()
 			{
@@ -262,7 +246,6 @@ using Java.Interop;
 			}
 #pragma warning restore 0169
 
-			IntPtr id_unsuspendRedraw_I;
 			/// <summary>
 			/// p0 must be a value returned by SuspendRedraw. Any other value is passed to Java
 			/// unchecked.
@@ -276,7 +259,6 @@ using Java.Interop;
 				JNIEnv.CallVoidMethod  (Handle, id_unsuspendRedraw_I, __args);
 			}
 
-			static Delegate cb_unsuspendRedrawAll;
 #pragma warning disable 0169
 			static Delegate GetUnsuspendRedrawAllHandler ()
 			{
@@ -292,7 +274,6 @@ using Java.Interop;
 			}
 #pragma warning restore 0169
 
-			IntPtr id_unsuspendRedrawAll;
 			/// <summary>
 			/// This ends every outstanding suspension, so ids still held from SuspendRedraw no
 			/// longer refer to anything.
@@ -304,7 +285,6 @@ using Java.Interop;
 				JNIEnv.CallVoidMethod  (Handle, id_unsuspendRedrawAll);
 			}
 
-			static Delegate cb_getOverrideStyle_Lmf_org_w3c_dom_Element_Ljava_lang_String_;
 #pragma warning disable 0169
 			static Delegate GetGetOverrideStyle_Lmf_org_w3c_dom_Element_Ljava_lang_String_Handler ()
 			{
@@ -325,7 +305,6 @@ using Java.Interop;
 			}
 #pragma warning restore 0169
 
-			IntPtr id_getOverrideStyle_Lmf_org_w3c_dom_Element_Ljava_lang_String_;
 			/// <summary>
 			/// p0 is the element whose style is read, and p1 is the pseudo-element string. Both are
 			/// passed as they are, null included.
@@ -348,7 +327,6 @@ using Java.Interop;
 				return __ret;
 			}
 
-			static Delegate cb_getStyleSheets;
 #pragma warning disable 0169
 			static Delegate GetGetStyleSheetsHandler ()
 			{
@@ -366,7 +344,6 @@ using Java.Interop;
 			}
 #pragma warning restore 0169
 
-			IntPtr id_getStyleSheets;
 			/// <summary>
 			/// Every get crosses into Java and wraps a new result. Read it once and keep the list
 			/// when it is needed several times.
@@ -379,7 +356,6 @@ using Java.Interop;
 				}
 			}
 
-			static Delegate cb_getComputedStyle_Lmf_org_w3c_dom_Element_Ljava_lang_String_;
 #pragma warning disable 0169
 			static Delegate GetGetComputedStyle_Lmf_org_w3c_dom_Element_Ljava_lang_String_Handler ()
 			{
@@ -398,7 +374,6 @@ using Java.Interop;
 			}
 #pragma warning restore 0169
 
-			IntPtr id_getComputedStyle_Lmf_org_w3c_dom_Element_Ljava_lang_String_;
 			/// <summary>
 			/// This has the same argument rules as GetOverrideStyle. The difference lies only in
 			/// which Java method the cached ID names.
@@ -416,7 +391,6 @@ using Java.Interop;
 				return __ret;
 			}
 
-			static Delegate cb_getDocument;
 #pragma warning disable 0169
 			static Delegate GetGetDocumentHandler ()
 			{
@@ -432,7 +406,6 @@ using Java.Interop;
 			}
 #pragma warning restore 0169
 
-			IntPtr id_getDocument;
 			/// <summary>
 			/// Each read of this property calls getDocument on the Java side again, with nothing
 			/// cached here.
@@ -445,7 +418,6 @@ using Java.Interop;
 				}
 			}
 
-			static Delegate cb_createEvent_Ljava_lang_String_;
 #pragma warning disable 0169
 			static Delegate GetCreateEvent_Ljava_lang_String_Handler ()
 			{
@@ -463,7 +435,6 @@ using Java.Interop;
 			}
 #pragma warning restore 0169
 
-			IntPtr id_createEvent_Ljava_lang_String_;
 			/// <summary>
 			/// p0 names the kind of event to build under the DOM event model. Building it does not
 			/// dispatch it; DispatchEvent does that.
@@ -480,7 +451,6 @@ using Java.Interop;
 				return __ret;
 			}
 
-			static Delegate cb_addEventListener_Ljava_lang_String_Lmf_org_w3c_dom_events_EventListener_Z;
 #pragma warning disable 0169
 			static Delegate GetAddEventListener_Ljava_lang_String_Lmf_org_w3c_dom_events_EventListener_ZHandler ()
 			{
@@ -502,7 +472,6 @@ using Java.Interop;
 			}
 #pragma warning restore 0169
 
-			IntPtr id_addEventListener_Ljava_lang_String_Lmf_org_w3c_dom_events_EventListener_Z;
 			/// <summary>
 			/// Under the DOM event model, p2 is the capture flag. Removing the listener later needs
 			/// the same type string, listener and flag. A null listener is sent to Java as null.
@@ -522,7 +491,6 @@ using Java.Interop;
 				JNIEnv.DeleteLocalRef (native_p0);
 			}
 
-			static Delegate cb_dispatchEvent_Lmf_org_w3c_dom_events_Event_;
 #pragma warning disable 0169
 			static Delegate GetDispatchEvent_Lmf_org_w3c_dom_events_Event_Handler ()
 			{
@@ -544,7 +512,6 @@ using Java.Interop;
 			}
 #pragma warning restore 0169
 
-			IntPtr id_dispatchEvent_Lmf_org_w3c_dom_events_Event_;
 			/// <summary>
 			/// The result follows the DOM rule: false when a listener cancelled the event. A null
 			/// event is sent to Java as null rather than rejected here.
@@ -561,7 +528,6 @@ using Java.Interop;
 				return __ret;
 			}
 
-			static Delegate cb_removeEventListener_Ljava_lang_String_Lmf_org_w3c_dom_events_EventListener_Z;
 #pragma warning disable 0169
 			static Delegate GetRemoveEventListener_Ljava_lang_String_Lmf_org_w3c_dom_events_EventListener_ZHandler ()
 			{

@@ -194,11 +194,10 @@ namespace CALRIRO.Org.W3c.Dom.Svg
 #pragma warning restore 0169
 
 		/// <summary>
-		/// One property carries two registrations so that Java's getter and setter each bind to
+		/// The property and its setter carry a registration each, so that Java's getter and setter each bind to
 		/// their own handler. The "(Z)V" signature takes a Java boolean and returns void.
 		/// </summary>
 		[Register ("getUseCurrentView", "()Z", "GetGetUseCurrentViewHandler")]
-		[Register ("setUseCurrentView", "(Z)V", "GetSetUseCurrentView_ZHandler")]
 		public unsafe bool UseCurrentView
 		{
 			get
@@ -208,7 +207,7 @@ namespace CALRIRO.Org.W3c.Dom.Svg
 				// A Java boolean maps directly to a .NET bool, and no handles are involved.
 				return JNIEnv.CallBooleanMethod (Handle, id_getUseCurrentView);
 			}
-			set
+			[Register ("setUseCurrentView", "(Z)V", "GetSetUseCurrentView_ZHandler")] set
 			{
 				if (id_setUseCurrentView_Z == IntPtr.Zero)
 					id_setUseCurrentView_Z = JNIEnv.GetMethodID (class_ref, "setUseCurrentView", "(Z)V");
