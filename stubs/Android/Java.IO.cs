@@ -1,5 +1,5 @@
 // Stand-in for Java.IO (Mono.Android): the marker interface the binding's types implement, and the
-// character streams the DOM Load and Save interfaces name.
+// character streams and IOException the DOM Load and Save interfaces and the XML resolver name.
 using System;
 using Android.Runtime;
 using Java.Interop;
@@ -25,5 +25,21 @@ namespace Java.IO
         static readonly JniPeerMembers _members = new XAPeerMembers("java/io/Writer", typeof(Writer));
         public override JniPeerMembers JniPeerMembers => _members;
         protected Writer(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+    }
+
+    [Register("java/io/IOException", DoNotGenerateAcw = true)]
+    public class IOException : Java.Lang.Exception
+    {
+        static readonly JniPeerMembers _members = new XAPeerMembers("java/io/IOException", typeof(IOException));
+        public override JniPeerMembers JniPeerMembers => _members;
+        protected IOException(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+    }
+
+    [Register("java/io/StringWriter", DoNotGenerateAcw = true)]
+    public class StringWriter : Writer
+    {
+        static readonly JniPeerMembers _members = new XAPeerMembers("java/io/StringWriter", typeof(StringWriter));
+        public override JniPeerMembers JniPeerMembers => _members;
+        protected StringWriter(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
     }
 }

@@ -147,4 +147,20 @@ namespace Java.Lang
         public override JniPeerMembers JniPeerMembers => _members;
         internal Class(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
     }
+
+    [Register("java/lang/ClassLoader", DoNotGenerateAcw = true)]
+    public class ClassLoader : Java.Lang.Object
+    {
+        static readonly JniPeerMembers _members = new XAPeerMembers("java/lang/ClassLoader", typeof(ClassLoader));
+        public override JniPeerMembers JniPeerMembers => _members;
+        protected ClassLoader(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+    }
+
+    [Register("java/lang/StringBuffer", DoNotGenerateAcw = true)]
+    public class StringBuffer : Java.Lang.Object
+    {
+        static readonly JniPeerMembers _members = new XAPeerMembers("java/lang/StringBuffer", typeof(StringBuffer));
+        public override JniPeerMembers JniPeerMembers => _members;
+        protected StringBuffer(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+    }
 }

@@ -1,4 +1,5 @@
-// Stand-in for Java.Util (Mono.Android): the event base types the binding's listeners use.
+// Stand-in for Java.Util (Mono.Android): the event base types the binding's listeners use, and the
+// collections and Locale the XML resolver names.
 using System;
 using Android.Runtime;
 using Java.Interop;
@@ -26,5 +27,29 @@ namespace Java.Util
     [Register("java/util/Enumeration", "", "Java.Util.IEnumerationInvoker")]
     public interface IEnumeration : IJavaObject
     {
+    }
+
+    [Register("java/util/Hashtable", DoNotGenerateAcw = true)]
+    public class Hashtable : Java.Lang.Object
+    {
+        static readonly JniPeerMembers _members = new XAPeerMembers("java/util/Hashtable", typeof(Hashtable));
+        public override JniPeerMembers JniPeerMembers => _members;
+        protected Hashtable(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+    }
+
+    [Register("java/util/Locale", DoNotGenerateAcw = true)]
+    public class Locale : Java.Lang.Object
+    {
+        static readonly JniPeerMembers _members = new XAPeerMembers("java/util/Locale", typeof(Locale));
+        public override JniPeerMembers JniPeerMembers => _members;
+        protected Locale(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+    }
+
+    [Register("java/util/Vector", DoNotGenerateAcw = true)]
+    public class Vector : Java.Lang.Object
+    {
+        static readonly JniPeerMembers _members = new XAPeerMembers("java/util/Vector", typeof(Vector));
+        public override JniPeerMembers JniPeerMembers => _members;
+        protected Vector(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
     }
 }

@@ -1,10 +1,8 @@
 using System;
 using System.Text;
 using Android.Runtime;
-using Android.Views;
 using Android.Widget;
 using Android.OS;
-using Android.Webkit;
 using Java.Interop;
 
 namespace CALRIRO.Org.Apache.Xml.Serialize {
@@ -125,7 +123,7 @@ namespace CALRIRO.Org.Apache.Xml.Serialize {
 		/// <java-name>
 		/// getIANAName
 		/// </java-name>
-		public virtual string IANAName
+		public virtual unsafe string IANAName
 		{
 			[Android.Runtime.Register("getIANAName", "()Ljava/lang/String;", "GetGetIANANameHandler")]
 			get
