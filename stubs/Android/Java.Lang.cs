@@ -121,6 +121,12 @@ namespace Java.Lang
         public Exception(string message) : base(message) { }
     }
 
+    [Register("java/lang/RuntimeException", DoNotGenerateAcw = true)]
+    public class RuntimeException : Exception
+    {
+        public RuntimeException(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer) { }
+    }
+
     [Register("java/lang/Enum", DoNotGenerateAcw = true)]
     public abstract class Enum : Object
     {
@@ -140,5 +146,21 @@ namespace Java.Lang
         static readonly JniPeerMembers _members = new XAPeerMembers("java/lang/Class", typeof(Class));
         public override JniPeerMembers JniPeerMembers => _members;
         internal Class(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+    }
+
+    [Register("java/lang/ClassLoader", DoNotGenerateAcw = true)]
+    public class ClassLoader : Java.Lang.Object
+    {
+        static readonly JniPeerMembers _members = new XAPeerMembers("java/lang/ClassLoader", typeof(ClassLoader));
+        public override JniPeerMembers JniPeerMembers => _members;
+        protected ClassLoader(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+    }
+
+    [Register("java/lang/StringBuffer", DoNotGenerateAcw = true)]
+    public class StringBuffer : Java.Lang.Object
+    {
+        static readonly JniPeerMembers _members = new XAPeerMembers("java/lang/StringBuffer", typeof(StringBuffer));
+        public override JniPeerMembers JniPeerMembers => _members;
+        protected StringBuffer(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
     }
 }
