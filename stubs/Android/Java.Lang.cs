@@ -141,4 +141,12 @@ namespace Java.Lang
         public override JniPeerMembers JniPeerMembers => _members;
         internal Class(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
     }
+
+    [Register("java/lang/String", DoNotGenerateAcw = true)]
+    public sealed class String : Object
+    {
+        static readonly JniPeerMembers _members = new XAPeerMembers("java/lang/String", typeof(String));
+        public override JniPeerMembers JniPeerMembers => _members;
+        internal String(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+    }
 }

@@ -5,7 +5,6 @@ using Java.Interop;
 namespace Jpos.Services
 {
 	#region IPOSPrinterService110Invoker
-	[global::Android.Runtime.Register ("jpos/services/POSPrinterService110", DoNotGenerateAcw=true)]
 	internal partial class IPOSPrinterService110Invoker : global::Java.Lang.Object, IPOSPrinterService110 {
 		/// <summary>
 		/// Each Get...Handler method builds one delegate for its n_ callback and keeps it in a

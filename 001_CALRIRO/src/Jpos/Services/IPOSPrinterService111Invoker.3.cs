@@ -4,7 +4,6 @@ using Android.Runtime;
 
 namespace Jpos.Services
 {
-        [global::Android.Runtime.Register ("jpos/services/POSPrinterService111", DoNotGenerateAcw=true)]
         internal partial class IPOSPrinterService111Invoker : global::Java.Lang.Object, global::Jpos.Services.IPOSPrinterService111, global::Jpos.Services.IPOSPrinterService110, global::Jpos.Services.IPOSPrinterService19, global::Jpos.Services.IPOSPrinterService18, global::Jpos.Services.IPOSPrinterService17, global::Jpos.Services.IPOSPrinterService16, global::Jpos.Services.IPOSPrinterService15, global::Jpos.Loader.IJposServiceInstance, global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Jpos.Services.IPOSPrinterService14, global::Jpos.Services.IPOSPrinterService13, global::Jpos.Services.IPOSPrinterService12, global::Jpos.Services.IBaseService {
 
                 /// <summary>

@@ -1,7 +1,5 @@
 using Android.Runtime;
 using Android.Views;
-using Com.Android.JPosServices.JPOSPrinter;
-using Com.Android.JPosServices.JPOSPrinter.Printer;
 using Java.Interop;
 using Java.IO;
 using Jpos;

@@ -3,7 +3,6 @@ using Android.Runtime;
 
 namespace Jpos.Services
 {
-    [global::Android.Runtime.Register ("jpos/services/POSPrinterService112", DoNotGenerateAcw=true)]
     internal partial class IPOSPrinterService112Invoker : global::Java.Lang.Object, global::Jpos.Services.IPOSPrinterService112
     {
         public bool CapRecNearEndSensor {

@@ -2,7 +2,6 @@ using System;
 using Android.Runtime;
 
 namespace Jpos.Services {
-	[global::Android.Runtime.RegisterAttribute ("jpos/services/POSPrinterService113", DoNotGenerateAcw=true)]
 	internal partial class IPOSPrinterService113Invoker : global::Java.Lang.Object, global::Jpos.Services.IPOSPrinterService113 {
 		/// <summary>
 		/// This invoker wraps a Java object that implements jpos/services/POSPrinterService113 and

@@ -4,7 +4,6 @@ using Android.Runtime;
 namespace Jpos.Services
 {
 
-	[global::Android.Runtime.Register ("jpos/services/POSPrinterService114", DoNotGenerateAcw=true)]
 	internal partial class IPOSPrinterService114Invoker : global::Java.Lang.Object, global::Jpos.Services.IPOSPrinterService114 {
 		/// <summary>
 		/// The descriptor "()I" means no arguments and a Java int result. Name and descriptor must

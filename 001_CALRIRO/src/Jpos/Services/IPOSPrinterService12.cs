@@ -288,8 +288,8 @@ namespace Jpos.Services {
 		int OutputID { get; }
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='jpos.services']/interface[@name='POSPrinterService12']/method[@name='getPresenterStatus' and count(parameter)=0]"
-		[Register ("getPresenterStatus", "()I", "GetGetPresenterStatusHandler:Jpos.Services.IPOSPrinterService12Invoker, PrinterBinding")]
-		int PresenterStatus { get; }
+		[Register ("getPresenterStatus", "()B", "GetGetPresenterStatusHandler:Jpos.Services.IPOSPrinterService12Invoker, PrinterBinding")]
+		sbyte PresenterStatus { get; }
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='jpos.services']/interface[@name='POSPrinterService12']/method[@name='getPrinterStatus' and count(parameter)=0]"
 		[Register ("getPrinterStatus", "()I", "GetGetPrinterStatusHandler:Jpos.Services.IPOSPrinterService12Invoker, PrinterBinding")]
@@ -524,8 +524,8 @@ namespace Jpos.Services {
 		void TransactionPrint (int p0, int p1);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='jpos.services']/interface[@name='POSPrinterService12']/method[@name='validateData' and count(parameter)=2 and parameter[1]='int' and parameter[2]='java.lang.String']"
-		[Register ("validateData", "(ILjava/lang/String;)Ljava/lang/String;", "GetValidateData_ILjava_lang_String_Handler:Jpos.Services.IPOSPrinterService12Invoker, PrinterBinding")]
-		string ValidateData (int p0, string p1);
+		[Register ("validateData", "(ILjava/lang/String;)V", "GetValidateData_ILjava_lang_String_Handler:Jpos.Services.IPOSPrinterService12Invoker, PrinterBinding")]
+		void ValidateData (int p0, string p1);
 	}
 
 	[global::Android.Runtime.Register ("jpos/services/POSPrinterService12", DoNotGenerateAcw=true)]
@@ -1133,22 +1133,6 @@ namespace Jpos.Services {
 		}
 
 		/// <summary>
-		/// Delegate cache for getCapJrnEmptySensor.
-		/// </summary>
-		static Delegate cb_getCapJrnEmptySensor;
-#pragma warning disable 0169
-		/// <summary>
-		/// Found by name through the Register attribute of CapJrnEmptySensor.
-		/// </summary>
-		static Delegate GetGetCapJrnEmptySensorHandler ()
-		{
-			if (cb_getCapJrnEmptySensor == null)
-				cb_getCapJrnEmptySensor = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, bool>) n_GetCapJrnEmptySensor);
-			return cb_getCapJrnEmptySensor;
-		}
-#pragma warning restore 0169
-
-		/// <summary>
 		/// Method ID cache for getCapJrnEmptySensor, zero until resolved.
 		/// </summary>
 		IntPtr id_getCapJrnEmptySensor;
@@ -1157,65 +1141,35 @@ namespace Jpos.Services {
 		/// Each member below keeps a static cb_ slot for its Java-to-managed delegate and an
 		/// instance id_ slot for its method ID. Both are named after the Java method.
 		/// </summary>
-		static Delegate cb_getCapJrnItalic;
 		IntPtr id_getCapJrnItalic;
-		static Delegate cb_getCapJrnNearEndSensor;
 		IntPtr id_getCapJrnNearEndSensor;
-		static Delegate cb_getCapJrnPresent;
 		IntPtr id_getCapJrnPresent;
-		static Delegate cb_getCapJrnUnderline;
 		IntPtr id_getCapJrnUnderline;
-		static Delegate cb_getCapRec2Color;
 		IntPtr id_getCapRec2Color;
-		static Delegate cb_getCapRecBarCode;
 		IntPtr id_getCapRecBarCode;
-		static Delegate cb_getCapRecBitmap;
 		IntPtr id_getCapRecBitmap;
-		static Delegate cb_getCapRecBold;
 		IntPtr id_getCapRecBold;
-		static Delegate cb_getCapRecDhigh;
 		IntPtr id_getCapRecDhigh;
-		static Delegate cb_getCapRecDwide;
 		IntPtr id_getCapRecDwide;
-		static Delegate cb_getCapRecDwideDhigh;
 		IntPtr id_getCapRecDwideDhigh;
-		static Delegate cb_getCapRecEmptySensor;
 		IntPtr id_getCapRecEmptySensor;
-		static Delegate cb_getCapRecItalic;
 		IntPtr id_getCapRecItalic;
-		static Delegate cb_getCapRecLeft90;
 		IntPtr id_getCapRecLeft90;
-		static Delegate cb_getCapRecNearEndSensor;
 		IntPtr id_getCapRecNearEndSensor;
-		static Delegate cb_getCapRecPapercut;
 		IntPtr id_getCapRecPapercut;
-		static Delegate cb_getCapRecPresent;
 		IntPtr id_getCapRecPresent;
-		static Delegate cb_getCapRecRight90;
 		IntPtr id_getCapRecRight90;
-		static Delegate cb_getCapRecRotate180;
 		IntPtr id_getCapRecRotate180;
-		static Delegate cb_getCapRecStamp;
 		IntPtr id_getCapRecStamp;
-		static Delegate cb_getCapRecUnderline;
 		IntPtr id_getCapRecUnderline;
-		static Delegate cb_getCapSlp2Color;
 		IntPtr id_getCapSlp2Color;
-		static Delegate cb_getCapSlpBarCode;
 		IntPtr id_getCapSlpBarCode;
-		static Delegate cb_getCapSlpBitmap;
 		IntPtr id_getCapSlpBitmap;
-		static Delegate cb_getCapSlpBold;
 		IntPtr id_getCapSlpBold;
-		static Delegate cb_getCapSlpDhigh;
 		IntPtr id_getCapSlpDhigh;
-		static Delegate cb_getCapSlpDwide;
 		IntPtr id_getCapSlpDwide;
-		static Delegate cb_getCapSlpDwideDhigh;
 		IntPtr id_getCapSlpDwideDhigh;
-		static Delegate cb_getCapSlpEmptySensor;
 		IntPtr id_getCapSlpEmptySensor;
-		static Delegate cb_getCapSlpFullslip;
 		IntPtr id_getCapSlpFullslip;
 		static Delegate cb_getCapSlpItalic;
 		IntPtr id_getCapSlpItalic;

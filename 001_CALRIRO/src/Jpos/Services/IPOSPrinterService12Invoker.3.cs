@@ -3,7 +3,6 @@ using System.Runtime.CompilerServices;
 using Android.Runtime;
 
 namespace Jpos.Services {
-	[global::Android.Runtime.Register ("jpos/services/POSPrinterService12", DoNotGenerateAcw=true)]
 	internal partial class IPOSPrinterService12Invoker : global::Java.Lang.Object, global::Jpos.Services.IPOSPrinterService12 {
 
 #pragma warning disable 0169

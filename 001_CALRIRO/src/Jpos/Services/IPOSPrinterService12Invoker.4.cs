@@ -12,7 +12,6 @@ using Android.Widget;
 using Java.Interop;
 
 namespace Jpos.Services {
-	[global::Android.Runtime.Register ("jpos/services/POSPrinterService12", DoNotGenerateAcw=true)]
 	internal partial class IPOSPrinterService12Invoker : global::Java.Lang.Object, global::Jpos.Services.IPOSPrinterService12 {
 
 		/// <summary>

@@ -2,7 +2,6 @@ using System;
 using Android.Runtime;
 
 namespace Jpos.Services {
-	[global::Android.Runtime.RegisterAttribute ("jpos/services/POSPrinterService12", DoNotGenerateAcw=true)]
 	internal partial class IPOSPrinterService12Invoker : global::Java.Lang.Object, IPOSPrinterService12 {
 
 		/// <summary>

@@ -9,7 +9,7 @@ namespace Jpos.Services
     /// .NET interface.
     /// </summary>
     [Register("jpos/services/POSPrinterService15", "", "Jpos.Services.IPOSPrinterService15Invoker")]
-    public interface IPOSPrinterService15 : IJposServiceInstance, IPOSPrinterService14, IPOSPrinterService13, IPOSPrinterService12, IBaseService, IJavaObject, IDisposable
+    public partial interface IPOSPrinterService15 : IJposServiceInstance, IPOSPrinterService14, IPOSPrinterService13, IPOSPrinterService12, IBaseService, IJavaObject, IDisposable
     {
         /// <summary>
         /// Every Cap property here is read-only and maps to a Java getter returning int, signature

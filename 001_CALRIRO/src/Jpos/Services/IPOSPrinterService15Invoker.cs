@@ -643,95 +643,37 @@ namespace Jpos.Services {
 		IntPtr id_getJrnLineCharsList;
 		static Delegate cb_getJrnLineHeight;
 #pragma warning restore 0169
-		IntPtr id_getJrnLineHeight;
 		static Delegate cb_setJrnLineHeight_I;
 #pragma warning restore 0169
-		IntPtr id_setJrnLineHeight_I;
-		static Delegate cb_getJrnLineSpacing;
 #pragma warning restore 0169
-		IntPtr id_getJrnLineSpacing;
-		static Delegate cb_setJrnLineSpacing_I;
 #pragma warning restore 0169
-		IntPtr id_setJrnLineSpacing_I;
-		static Delegate cb_getJrnLineWidth;
 #pragma warning restore 0169
-		IntPtr id_getJrnLineWidth;
-		static Delegate cb_getJrnNearEnd;
 #pragma warning restore 0169
-		IntPtr id_getJrnNearEnd;
-		static Delegate cb_getMapMode;
 #pragma warning restore 0169
-		IntPtr id_getMapMode;
-		static Delegate cb_setMapMode_I;
 #pragma warning restore 0169
-		IntPtr id_setMapMode_I;
-		static Delegate cb_getOptReorderForFarsi;
 #pragma warning restore 0169
-		IntPtr id_getOptReorderForFarsi;
-		static Delegate cb_setOptReorderForFarsi_I;
 #pragma warning restore 0169
-		IntPtr id_setOptReorderForFarsi_I;
-		static Delegate cb_getOutputID;
 #pragma warning restore 0169
-		IntPtr id_getOutputID;
-		static Delegate cb_getPresenterStatus;
 #pragma warning restore 0169
-		IntPtr id_getPresenterStatus;
-		static Delegate cb_getPrinterStatus;
 #pragma warning restore 0169
-		IntPtr id_getPrinterStatus;
-		static Delegate cb_getRecBarCodeRotationList;
 #pragma warning restore 0169
-		IntPtr id_getRecBarCodeRotationList;
-		static Delegate cb_getRecEmpty;
 #pragma warning restore 0169
-		IntPtr id_getRecEmpty;
-		static Delegate cb_getRecLetterQuality;
 #pragma warning restore 0169
-		IntPtr id_getRecLetterQuality;
-		static Delegate cb_setRecLetterQuality_Z;
 #pragma warning restore 0169
-		IntPtr id_setRecLetterQuality_Z;
-		static Delegate cb_getRecLineChars;
 #pragma warning restore 0169
-		IntPtr id_getRecLineChars;
-		static Delegate cb_setRecLineChars_I;
 #pragma warning restore 0169
-		IntPtr id_setRecLineChars_I;
-		static Delegate cb_getRecLineCharsList;
 #pragma warning restore 0169
-		IntPtr id_getRecLineCharsList;
-		static Delegate cb_getRecLineHeight;
 #pragma warning restore 0169
-		IntPtr id_getRecLineHeight;
-		static Delegate cb_setRecLineHeight_I;
 #pragma warning restore 0169
-		IntPtr id_setRecLineHeight_I;
-		static Delegate cb_getRecLineSpacing;
 #pragma warning restore 0169
-		IntPtr id_getRecLineSpacing;
-		static Delegate cb_setRecLineSpacing_I;
 #pragma warning restore 0169
-		IntPtr id_setRecLineSpacing_I;
-		static Delegate cb_getRecLineWidth;
 #pragma warning restore 0169
-		IntPtr id_getRecLineWidth;
-		static Delegate cb_getRecLinesToPaperCut;
 #pragma warning restore 0169
-		IntPtr id_getRecLinesToPaperCut;
-		static Delegate cb_getRecNearEnd;
 #pragma warning restore 0169
-		IntPtr id_getRecNearEnd;
-		static Delegate cb_getRecSidewaysMaxChars;
 #pragma warning restore 0169
-		IntPtr id_getRecSidewaysMaxChars;
-		static Delegate cb_getRecSidewaysMaxLines;
 #pragma warning restore 0169
-		IntPtr id_getRecSidewaysMaxLines;
-		static Delegate cb_getRotateSpecial;
 #pragma warning restore 0169
 		IntPtr id_getRotateSpecial;
-		static Delegate cb_setRotateSpecial_I;
 #pragma warning restore 0169
 		IntPtr id_setRotateSpecial_I;
 		static Delegate cb_getSlpBarCodeRotationList;

@@ -920,7 +920,6 @@ namespace Jpos.Services {
 		/*
 		 * JniMethodInfo
 		 */
-		static IntPtr id_getRotateSpecial;
 
 		static Delegate cb_getRotateSpecial;
 		static Delegate GetGetRotateSpecialHandler ()

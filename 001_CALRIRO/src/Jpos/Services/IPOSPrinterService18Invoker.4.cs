@@ -7,7 +7,6 @@ using Java.Lang;
 
 
 namespace Jpos.Services {
-	[global::Android.Runtime.Register ("jpos/services/POSPrinterService18", DoNotGenerateAcw=true)]
 	internal partial class IPOSPrinterService18Invoker : global::Java.Lang.Object, global::Jpos.Services.IPOSPrinterService18 {
 		/// <summary>
 		/// Callback delegates are static, so they are shared by all instances and created only on

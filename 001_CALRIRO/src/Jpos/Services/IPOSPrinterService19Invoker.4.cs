@@ -3,7 +3,6 @@ using Android.Runtime;
 
 namespace Jpos.Services {
 
-	[global::Android.Runtime.Register ("jpos/services/POSPrinterService19", DoNotGenerateAcw=true)]
 	internal partial class IPOSPrinterService19Invoker : global::Java.Lang.Object, IPOSPrinterService19 {
 
 		/// <summary>

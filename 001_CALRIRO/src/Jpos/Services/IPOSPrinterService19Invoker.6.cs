@@ -2,7 +2,6 @@ using System;
 using Android.Runtime;
 
 namespace Jpos.Services {
-	[global::Android.Runtime.Register ("jpos/services/POSPrinterService19", DoNotGenerateAcw=true)]
 	internal partial class IPOSPrinterService19Invoker : global::Java.Lang.Object, global::Jpos.Services.IPOSPrinterService19 {
 
 		public string RecLineCharsList {

@@ -7,7 +7,6 @@ using Java.Lang;
 
 namespace Jpos.Services {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='jpos.services']/interface[@name='POSPrinterService113']"
-	[Register ("jpos/services/POSPrinterService113", DoNotGenerateAcw=true)]
 	internal partial class IPOSPrinterService113Invoker : Java.Lang.Object, IPOSPrinterService113 {
 		/// <summary>
 		/// Method IDs are looked up once and cached in statics. They stay valid while the class is
@@ -757,17 +756,6 @@ namespace Jpos.Services {
 #pragma warning restore 0169
 
 		static IntPtr id_getSlpPrintSide;
-		// Metadata.xml XPath method reference: path="/api/package[@name='jpos.services']/interface[@name='POSPrinterService113']/method[@name='getSlpPrintSide' and count(parameter)=0]"
-		[Register ("getSlpPrintSide", "()I", "GetGetSlpPrintSideHandler")]
-		public int SlpPrintSide {
-			get {
-				if (id_getSlpPrintSide == IntPtr.Zero)
-					id_getSlpPrintSide = JNIEnv.GetMethodID (class_ref, "getSlpPrintSide", "()I");
-				// The print side is read from the service on every access and is never cached, so
-				// two reads can differ if the device state changes in between.
-				return JNIEnv.CallIntMethod (((Java.Lang.Object) this).Handle, id_getSlpPrintSide);
-			}
-		}
 
 		static Delegate cb_getSlpPrintSide;
 #pragma warning disable 0169

@@ -5,7 +5,6 @@ using Android.Runtime;
 using Jpos.Loader;
 
 namespace Jpos.Services {
-	[global::Android.Runtime.Register ("jpos/services/POSPrinterService16", DoNotGenerateAcw=true)]
 	internal partial class IPOSPrinterService16Invoker : global::Java.Lang.Object, global::Jpos.Services.IPOSPrinterService16, global::Jpos.Services.IPOSPrinterService15, global::Jpos.Loader.IJposServiceInstance, global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Jpos.Services.IPOSPrinterService14, global::Jpos.Services.IPOSPrinterService13, global::Jpos.Services.IPOSPrinterService12, global::Jpos.Services.IBaseService
 	{
 		public unsafe void DisplayStringAtLine (int p0, string p1)

@@ -86,7 +86,7 @@ namespace Jpos.Services {
 #pragma warning restore 0169
 
 		IntPtr id_getEventSource;
-		public global::Jpos.Services.IBaseControl EventSource {
+		public global::Jpos.IBaseControl EventSource {
 			get {
 				// Method IDs are looked up once per instance on first use, against class_ref. Zero
 				// means not yet looked up.
@@ -94,7 +94,7 @@ namespace Jpos.Services {
 					id_getEventSource = JNIEnv.GetMethodID (class_ref, "getEventSource", "()Ljpos/BaseControl;");
 				// CallObjectMethod returns a new local reference, so ownership passes to the
 				// returned wrapper with TransferLocalRef.
-				return global::Java.Lang.Object.GetObject<global::Jpos.Services.IBaseControl> (JNIEnv.CallObjectMethod  (Handle, id_getEventSource), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Jpos.IBaseControl> (JNIEnv.CallObjectMethod  (Handle, id_getEventSource), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 

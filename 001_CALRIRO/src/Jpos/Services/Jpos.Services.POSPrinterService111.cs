@@ -1,5 +1,4 @@
 using System;
-using Com.Android.JposAndroid;
 using Android.Runtime;
 using Jpos.Loader;
 using Android.OS;

@@ -9,11 +9,9 @@ using Java.Lang;
 using Jpos;
 using Jpos.Events;
 using Jpos.Loader;
-using Jpos.Util;
 
 namespace Jpos.Services {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='jpos.services']/interface[@name='POSPrinterService15']"
-	[global::Android.Runtime.Register ("jpos/services/POSPrinterService15", DoNotGenerateAcw=true)]
 	internal partial class IPOSPrinterService15Invoker : global::Java.Lang.Object, global::Jpos.Services.IPOSPrinterService15 {
 
 		/// <summary>

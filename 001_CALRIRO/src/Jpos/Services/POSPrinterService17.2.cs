@@ -4,7 +4,6 @@ using Android.Runtime;
 
 namespace Jpos.Services {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='jpos.services']/interface[@name='POSPrinterService17']"
-	[Register ("jpos/services/POSPrinterService17", DoNotGenerateAcw=true)]
 	internal partial class IPOSPrinterService17Invoker : global::Java.Lang.Object, IPOSPrinterService17 {
 
 		/// <summary>
