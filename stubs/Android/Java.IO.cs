@@ -1,10 +1,29 @@
-// Stand-in for Java.IO (Mono.Android): the marker interface the binding's types implement.
+// Stand-in for Java.IO (Mono.Android): the marker interface the binding's types implement, and
+// the classes its members name.
+using System;
 using Android.Runtime;
+using Java.Interop;
 
 namespace Java.IO
 {
     [Register("java/io/Serializable", "", "Java.IO.ISerializableInvoker")]
     public interface ISerializable : IJavaObject
     {
+    }
+
+    [Register("java/io/File", DoNotGenerateAcw = true)]
+    public class File : Java.Lang.Object
+    {
+        static readonly JniPeerMembers _members = new XAPeerMembers("java/io/File", typeof(File));
+        public override JniPeerMembers JniPeerMembers => _members;
+        protected File(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+    }
+
+    [Register("java/io/PrintStream", DoNotGenerateAcw = true)]
+    public class PrintStream : Java.Lang.Object
+    {
+        static readonly JniPeerMembers _members = new XAPeerMembers("java/io/PrintStream", typeof(PrintStream));
+        public override JniPeerMembers JniPeerMembers => _members;
+        protected PrintStream(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
     }
 }

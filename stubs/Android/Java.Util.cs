@@ -27,4 +27,12 @@ namespace Java.Util
     public interface IEnumeration : IJavaObject
     {
     }
+
+    [Register("java/util/Vector", DoNotGenerateAcw = true)]
+    public class Vector : Java.Lang.Object
+    {
+        static readonly JniPeerMembers _members = new XAPeerMembers("java/util/Vector", typeof(Vector));
+        public override JniPeerMembers JniPeerMembers => _members;
+        protected Vector(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+    }
 }

@@ -57,7 +57,7 @@ namespace Jpos.Util
         /// </summary>
         internal static readonly Java.Interop.JniPeerMembers _members = new XAPeerMembers("jpos/util/JposEntryUtility", typeof(JposEntryUtility));
 
-        public static IJposEntry EntryPrototype
+        public static unsafe IJposEntry EntryPrototype
         {
             // Metadata.xml XPath method reference: path="/api/package[@name='jpos.util']/class[@name='JposEntryUtility']/method[@name='getEntryPrototype' and count(parameter)=0]"
             [Register("getEntryPrototype", "()Ljpos/config/JposEntry;", "GetGetEntryPrototypeHandler")]
@@ -83,7 +83,7 @@ namespace Jpos.Util
         /// <summary>
         /// Returns a Java iterator, not a managed enumerable, so walk it with HasNext and Next.
         /// </summary>
-        public static IIterator StandardPropNames
+        public static unsafe IIterator StandardPropNames
         {
             // Metadata.xml XPath method reference: path="/api/package[@name='jpos.util']/class[@name='JposEntryUtility']/method[@name='getStandardPropNames' and count(parameter)=0]"
             [Register("getStandardPropNames", "()Ljava/util/Iterator;", "GetGetStandardPropNamesHandler")]

@@ -1,0 +1,10 @@
+using System;
+using Android.Runtime;
+
+namespace Jpos {
+
+	// jpos.CashDrawerControl111 adds no member to the versions before it.
+	[Register ("jpos/CashDrawerControl111", "", "Jpos.ICashDrawerControl111Invoker")]
+	public partial interface ICashDrawerControl111 : ICashDrawerControl110, ICashDrawerControl19, ICashDrawerControl18, ICashDrawerControl17, ICashDrawerControl16, ICashDrawerControl15, ICashDrawerControl14, ICashDrawerControl13, ICashDrawerControl12, IBaseControl, IJavaObject, IDisposable {
+	}
+}

@@ -1,0 +1,10 @@
+using System;
+using Android.Runtime;
+
+namespace Jpos.Services {
+
+	// jpos.services.CashDrawerService113 adds no member to the versions before it.
+	[Register ("jpos/services/CashDrawerService113", "", "Jpos.Services.ICashDrawerService113Invoker")]
+	public partial interface ICashDrawerService113 : ICashDrawerService112, ICashDrawerService111, ICashDrawerService110, ICashDrawerService19, ICashDrawerService18, ICashDrawerService17, ICashDrawerService16, ICashDrawerService15, ICashDrawerService14, ICashDrawerService13, ICashDrawerService12, global::Jpos.Loader.IJposServiceInstance, IBaseService, IJavaObject, IDisposable {
+	}
+}
