@@ -55,6 +55,9 @@ namespace Java.Lang
         protected virtual void Dispose(bool disposing) { }
 
         public override string ToString() => handle == IntPtr.Zero ? base.ToString() : JavaVM.Resolve(handle)?.ToString();
+
+        /// <summary>java.lang.Object.equals: the same Java-side object.</summary>
+        public virtual bool Equals(Object obj) => obj != null && JavaVM.Resolve(handle) == JavaVM.Resolve(obj.Handle);
     }
 
     /// <summary>Handle bookkeeping shared by Object and Throwable.</summary>

@@ -5,37 +5,6 @@ using Java.Interop;
 
 namespace Jpos.Profile
 {
-	// Metadata.xml XPath interface reference: path="/api/package[@name='jpos.profile']/interface[@name='Profile']"
-	[Register ("jpos/profile/Profile", DoNotGenerateAcw=true)]
-	interface IProfile : IJavaObject
-	{
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='jpos.profile']/interface[@name='Profile']/method[@name='getDescription' and count(parameter)=0]"
-		[Register ("getDescription", "()Ljava/lang/String;", "GetGetDescriptionHandler")]
-		string Description { get; }
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='jpos.profile']/interface[@name='Profile']/method[@name='getDevCatInfoList' and count(parameter)=0]"
-		[Register ("getDevCatInfoList", "()Ljpos/profile/DevCatInfoList;", "GetGetDevCatInfoListHandler")]
-		global::Jpos.Profile.IDevCatInfoList DevCatInfoList { get; }
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='jpos.profile']/interface[@name='Profile']/method[@name='getName' and count(parameter)=0]"
-		[Register ("getName", "()Ljava/lang/String;", "GetGetNameHandler")]
-		string Name { get; }
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='jpos.profile']/interface[@name='Profile']/method[@name='getVendorName' and count(parameter)=0]"
-		[Register ("getVendorName", "()Ljava/lang/String;", "GetGetVendorNameHandler")]
-		string VendorName { get; }
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='jpos.profile']/interface[@name='Profile']/method[@name='getVendorUrl' and count(parameter)=0]"
-		[Register ("getVendorUrl", "()Ljava/net/URL;", "GetGetVendorUrlHandler")]
-		global::Java.Net.URL VendorUrl { get; }
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='jpos.profile']/interface[@name='Profile']/method[@name='getVersion' and count(parameter)=0]"
-		[Register ("getVersion", "()Ljava/lang/String;", "GetGetVersionHandler")]
-		string Version { get; }
-
-	}
-
 	/// <summary>
 	/// Registered under the interface's Java name, so a Java object that is known only as Profile
 	/// is wrapped by this invoker.

@@ -5,17 +5,6 @@ using Java.Interop;
 
 namespace Jpos.Profile
 {
-	// Metadata.xml XPath interface reference: path="/api/package[@name='jpos.profile']/interface[@name='ProfileFactory']"
-	[Register ("jpos/profile/ProfileFactory", DoNotGenerateAcw=true)]
-	interface IProfileFactory : IJavaObject
-	{
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='jpos.profile']/interface[@name='ProfileFactory']/method[@name='createProfile' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-		[Register ("createProfile", "(Ljava/lang/String;)Ljpos/profile/Profile;", "GetCreateProfile_Ljava_lang_String_Handler")]
-		global::Jpos.Profile.IProfile CreateProfile (string p0);
-
-	}
-
 	/// <summary>
 	/// Wraps any Java object typed as ProfileFactory, the same way IProfileInvoker wraps Profile.
 	/// </summary>

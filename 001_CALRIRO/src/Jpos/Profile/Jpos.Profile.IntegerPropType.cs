@@ -54,7 +54,7 @@ namespace Jpos.Profile
 		/// Static Java call, so no instance is needed. TransferLocalRef lets the wrapper release
 		/// the local reference JNI returned once the result is wrapped.
 		/// </summary>
-		public static new global::Jpos.Profile.IPropType Instance {
+		public static new unsafe global::Jpos.Profile.IPropType Instance {
 			// Metadata.xml XPath method reference: path="/api/package[@name='jpos.profile']/class[@name='IntegerPropType']/method[@name='getInstance' and count(parameter)=0]"
 			[Register ("getInstance", "()Ljpos/profile/PropType;", "GetGetInstanceHandler")]
 			get {

@@ -3,38 +3,6 @@ using Android.Runtime;
 
 namespace Jpos.Profile {
 
-	// Metadata.xml XPath interface reference: path="/api/package[@name='jpos.profile']/interface[@name='PropValue']"
-	[global::Android.Runtime.Register ("jpos/profile/PropValue", DoNotGenerateAcw=true)]
-	public partial interface IPropValue : global::Android.Runtime.IJavaObject, global::Java.Interop.IJavaPeerable {
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='jpos.profile']/interface[@name='PropValue']/method[@name='getType' and count(parameter)=0]"
-		[global::Android.Runtime.Register ("getType", "()Ljpos/profile/PropType;", "GetGetTypeHandler", ApiSince=1)]
-		Jpos.Profile.IPropType? Type {
-			// The third Register argument names the connector method on the invoker. It must stay
-			// in step with GetGetTypeHandler, or the callback for getType cannot be found.
-			[global::Android.Runtime.Register ("getType", "()Ljpos/profile/PropType;", "GetGetTypeHandler", ApiSince=1)]
-			get;
-		}
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='jpos.profile']/interface[@name='PropValue']/method[@name='getValue' and count(parameter)=0]"
-		[global::Android.Runtime.Register ("getValue", "()Ljava/lang/Object;", "GetGetValueHandler", ApiSince=1)]
-		global::Java.Lang.Object? Value {
-			// The value is exposed as a plain Java.Lang.Object. Callers must inspect Type or the
-			// runtime class to know what it holds.
-			[global::Android.Runtime.Register ("getValue", "()Ljava/lang/Object;", "GetGetValueHandler", ApiSince=1)]
-			get;
-		}
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='jpos.profile']/interface[@name='PropValue']/method[@name='equals' and count(parameter)=1 and parameter[1][@type='java.lang.Object']]"
-		[global::Android.Runtime.Register ("equals", "(Ljava/lang/Object;)Z", "GetEquals_Ljava_lang_Object_Handler", ApiSince=1)]
-		bool Equals (global::Java.Lang.Object? p0);
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='jpos.profile']/interface[@name='PropValue']/method[@name='toString' and count(parameter)=0]"
-		[global::Android.Runtime.Register ("toString", "()Ljava/lang/String;", "GetToStringHandler", ApiSince=1)]
-		new string? ToString ();
-
-	}
-
 	/// <summary>
 	/// Wraps a Java object that implements jpos/profile/PropValue, so it can be used through
 	/// IPropValue. Calls go through JNI on the object's runtime class.
@@ -255,25 +223,6 @@ namespace Jpos.Profile {
 
 	}
 
-	// Metadata.xml XPath interface reference: path="/api/package[@name='jpos.profile']/interface[@name='PropValueList.Iterator']"
-	[global::Android.Runtime.Register ("jpos/profile/PropValueList$Iterator", DoNotGenerateAcw=true)]
-	public partial interface IPropValueListIterator : global::Android.Runtime.IJavaObject, global::Java.Interop.IJavaPeerable {
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='jpos.profile']/interface[@name='PropValueList.Iterator']/method[@name='hasNext' and count(parameter)=0]"
-		[global::Android.Runtime.Register ("hasNext", "()Z", "GetHasNextHandler", ApiSince=1)]
-		bool HasNext {
-			// The connector name GetHasNextHandler must match the static method on the iterator
-			// invoker.
-			[global::Android.Runtime.Register ("hasNext", "()Z", "GetHasNextHandler", ApiSince=1)]
-			get;
-		}
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='jpos.profile']/interface[@name='PropValueList.Iterator']/method[@name='next' and count(parameter)=0]"
-		[global::Android.Runtime.Register ("next", "()Ljpos/profile/PropValue;", "GetNextHandler", ApiSince=1)]
-		Jpos.Profile.IPropValue? Next ();
-
-	}
-
 	/// <summary>
 	/// The JNI name uses '$' for the nested Java type, while the error message in Validate uses the
 	/// dotted Java name.
@@ -384,49 +333,6 @@ namespace Jpos.Profile {
 			global::Jpos.Profile.IPropValue __ret = global::Java.Lang.Object.GetObject<global::Jpos.Profile.IPropValue> (JNIEnv.CallObjectMethod  (Handle, id_next), JniHandleOwnership.TransferLocalRef);
 			return __ret;
 		}
-
-	}
-
-	// Metadata.xml XPath interface reference: path="/api/package[@name='jpos.profile']/interface[@name='PropValueList']"
-	[global::Android.Runtime.Register ("jpos/profile/PropValueList", DoNotGenerateAcw=true)]
-	public partial interface IPropValueList : global::Android.Runtime.IJavaObject, global::Java.Interop.IJavaPeerable {
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='jpos.profile']/interface[@name='PropValueList']/method[@name='isEmpty' and count(parameter)=0]"
-		[global::Android.Runtime.Register ("isEmpty", "()Z", "GetIsEmptyHandler", ApiSince=1)]
-		bool IsEmpty {
-			// The connector name GetIsEmptyHandler must match the static method on the list
-			// invoker.
-			[global::Android.Runtime.Register ("isEmpty", "()Z", "GetIsEmptyHandler", ApiSince=1)]
-			get;
-		}
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='jpos.profile']/interface[@name='PropValueList']/method[@name='getSize' and count(parameter)=0]"
-		[global::Android.Runtime.Register ("getSize", "()I", "GetGetSizeHandler", ApiSince=1)]
-		int Size {
-			// getSize returns a Java int, so the count is limited to the 32-bit signed range.
-			[global::Android.Runtime.Register ("getSize", "()I", "GetGetSizeHandler", ApiSince=1)]
-			get;
-		}
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='jpos.profile']/interface[@name='PropValueList']/method[@name='add' and count(parameter)=1 and parameter[1][@type='jpos.profile.PropValue']]"
-		[global::Android.Runtime.Register ("add", "(Ljpos/profile/PropValue;)V", "GetAdd_Ljpos_profile_PropValue_Handler", ApiSince=1)]
-		void Add (global::Jpos.Profile.IPropValue? p0);
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='jpos.profile']/interface[@name='PropValueList']/method[@name='contains' and count(parameter)=1 and parameter[1][@type='jpos.profile.PropValue']]"
-		[global::Android.Runtime.Register ("contains", "(Ljpos/profile/PropValue;)Z", "GetContains_Ljpos_profile_PropValue_Handler", ApiSince=1)]
-		bool Contains (global::Jpos.Profile.IPropValue? p0);
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='jpos.profile']/interface[@name='PropValueList']/method[@name='iterator' and count(parameter)=0]"
-		[global::Android.Runtime.Register ("iterator", "()Ljpos/profile/PropValueList$Iterator;", "GetIteratorHandler", ApiSince=1)]
-		Jpos.Profile.IPropValueListIterator? Iterator ();
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='jpos.profile']/interface[@name='PropValueList']/method[@name='remove' and count(parameter)=1 and parameter[1][@type='jpos.profile.PropValue']]"
-		[global::Android.Runtime.Register ("remove", "(Ljpos/profile/PropValue;)V", "GetRemove_Ljpos_profile_PropValue_Handler", ApiSince=1)]
-		void Remove (global::Jpos.Profile.IPropValue? p0);
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='jpos.profile']/interface[@name='PropValueList']/method[@name='removeAll' and count(parameter)=0]"
-		[global::Android.Runtime.Register ("removeAll", "()V", "GetRemoveAllHandler", ApiSince=1)]
-		void RemoveAll ();
 
 	}
 
