@@ -176,7 +176,7 @@ namespace Jpos.Profile {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 					// Null is passed as a null Java reference. Otherwise the existing handle is
 					// lent for the call, not transferred.
-					__args [0] = new JniArgumentValue ((e == null) ? IntPtr.Zero : ((global::Java.Lang.Object) e).Handle);
+					__args [0] = new JniArgumentValue ((e == null) ? IntPtr.Zero : ((global::Java.Lang.Throwable) e).Handle);
 					_members.InstanceMethods.InvokeVirtualVoidMethod ("error.(Lorg/xml/sax/SAXParseException;)V", this, __args);
 				} finally {
 				}
@@ -204,7 +204,7 @@ namespace Jpos.Profile {
 			{
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-					__args [0] = new JniArgumentValue ((e == null) ? IntPtr.Zero : ((global::Java.Lang.Object) e).Handle);
+					__args [0] = new JniArgumentValue ((e == null) ? IntPtr.Zero : ((global::Java.Lang.Throwable) e).Handle);
 					_members.InstanceMethods.InvokeVirtualVoidMethod ("fatalError.(Lorg/xml/sax/SAXParseException;)V", this, __args);
 				} finally {
 				}
@@ -232,7 +232,7 @@ namespace Jpos.Profile {
 			{
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-					__args [0] = new JniArgumentValue ((e == null) ? IntPtr.Zero : ((global::Java.Lang.Object) e).Handle);
+					__args [0] = new JniArgumentValue ((e == null) ? IntPtr.Zero : ((global::Java.Lang.Throwable) e).Handle);
 					_members.InstanceMethods.InvokeVirtualVoidMethod ("warning.(Lorg/xml/sax/SAXParseException;)V", this, __args);
 				} finally {
 				}
