@@ -1,5 +1,5 @@
-// Stand-in for Java.IO (Mono.Android): the marker interface the binding's types implement, and the
-// character streams and IOException the DOM Load and Save interfaces and the XML resolver name.
+// Stand-in for Java.IO (Mono.Android): the marker interface the binding's types implement, and
+// the classes its members name.
 using System;
 using Android.Runtime;
 using Java.Interop;
@@ -41,5 +41,21 @@ namespace Java.IO
         static readonly JniPeerMembers _members = new XAPeerMembers("java/io/StringWriter", typeof(StringWriter));
         public override JniPeerMembers JniPeerMembers => _members;
         protected StringWriter(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+    }
+
+    [Register("java/io/File", DoNotGenerateAcw = true)]
+    public class File : Java.Lang.Object
+    {
+        static readonly JniPeerMembers _members = new XAPeerMembers("java/io/File", typeof(File));
+        public override JniPeerMembers JniPeerMembers => _members;
+        protected File(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+    }
+
+    [Register("java/io/PrintStream", DoNotGenerateAcw = true)]
+    public class PrintStream : Java.Lang.Object
+    {
+        static readonly JniPeerMembers _members = new XAPeerMembers("java/io/PrintStream", typeof(PrintStream));
+        public override JniPeerMembers JniPeerMembers => _members;
+        protected PrintStream(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
     }
 }
