@@ -28,4 +28,12 @@ namespace Android.Bluetooth
         public string Name { get; }
         public string Address { get; }
     }
+
+    [Register("android/bluetooth/BluetoothGattCharacteristic", DoNotGenerateAcw = true)]
+    public class BluetoothGattCharacteristic : Java.Lang.Object
+    {
+        static readonly Java.Interop.JniPeerMembers _members = new XAPeerMembers("android/bluetooth/BluetoothGattCharacteristic", typeof(BluetoothGattCharacteristic));
+        public override Java.Interop.JniPeerMembers JniPeerMembers => _members;
+        protected BluetoothGattCharacteristic(System.IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+    }
 }

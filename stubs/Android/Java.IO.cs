@@ -1,4 +1,7 @@
-// Stand-in for Java.IO (Mono.Android): the marker interface the binding's types implement.
+// Stand-in for Java.IO (Mono.Android): the marker interface the binding's types implement, and the
+// reader, writer and file types its XML and SVG classes name.
+using System;
+using Java.Interop;
 using Android.Runtime;
 
 namespace Java.IO
@@ -6,5 +9,29 @@ namespace Java.IO
     [Register("java/io/Serializable", "", "Java.IO.ISerializableInvoker")]
     public interface ISerializable : IJavaObject
     {
+    }
+
+    [Register("java/io/Writer", DoNotGenerateAcw = true)]
+    public abstract class Writer : Java.Lang.Object
+    {
+        static readonly JniPeerMembers _members = new XAPeerMembers("java/io/Writer", typeof(Writer));
+        public override JniPeerMembers JniPeerMembers => _members;
+        protected Writer(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+    }
+
+    [Register("java/io/Reader", DoNotGenerateAcw = true)]
+    public abstract class Reader : Java.Lang.Object
+    {
+        static readonly JniPeerMembers _members = new XAPeerMembers("java/io/Reader", typeof(Reader));
+        public override JniPeerMembers JniPeerMembers => _members;
+        protected Reader(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+    }
+
+    [Register("java/io/File", DoNotGenerateAcw = true)]
+    public class File : Java.Lang.Object
+    {
+        static readonly JniPeerMembers _members = new XAPeerMembers("java/io/File", typeof(File));
+        public override JniPeerMembers JniPeerMembers => _members;
+        protected File(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
     }
 }

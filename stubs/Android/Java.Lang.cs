@@ -141,4 +141,47 @@ namespace Java.Lang
         public override JniPeerMembers JniPeerMembers => _members;
         internal Class(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
     }
+
+    [Register("java/lang/CharSequence", "", "Java.Lang.ICharSequenceInvoker")]
+    public interface ICharSequence : IJavaObject
+    {
+    }
+
+    [Register("java/lang/Cloneable", "", "Java.Lang.ICloneableInvoker")]
+    public interface ICloneable : IJavaObject
+    {
+    }
+
+    [Register("java/lang/Thread", DoNotGenerateAcw = true)]
+    public class Thread : Object
+    {
+        static readonly JniPeerMembers _members = new XAPeerMembers("java/lang/Thread", typeof(Thread));
+        public override JniPeerMembers JniPeerMembers => _members;
+        protected Thread(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+        public Thread() { }
+    }
+
+    [Register("java/lang/ClassLoader", DoNotGenerateAcw = true)]
+    public abstract class ClassLoader : Object
+    {
+        static readonly JniPeerMembers _members = new XAPeerMembers("java/lang/ClassLoader", typeof(ClassLoader));
+        public override JniPeerMembers JniPeerMembers => _members;
+        protected ClassLoader(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+    }
+
+    [Register("java/lang/Number", DoNotGenerateAcw = true)]
+    public abstract class Number : Object
+    {
+        static readonly JniPeerMembers _members = new XAPeerMembers("java/lang/Number", typeof(Number));
+        public override JniPeerMembers JniPeerMembers => _members;
+        protected Number(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+    }
+
+    [Register("java/lang/Error", DoNotGenerateAcw = true)]
+    public class Error : Throwable
+    {
+        public Error(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer) { }
+        public Error() { }
+        public Error(string message) : base(message) { }
+    }
 }

@@ -1,4 +1,5 @@
-// Stand-in for Java.Util (Mono.Android): the event base types the binding's listeners use.
+// Stand-in for Java.Util (Mono.Android): the event base types the binding's listeners use, and the
+// calendar, date, locale and property types its classes name.
 using System;
 using Android.Runtime;
 using Java.Interop;
@@ -26,5 +27,61 @@ namespace Java.Util
     [Register("java/util/Enumeration", "", "Java.Util.IEnumerationInvoker")]
     public interface IEnumeration : IJavaObject
     {
+    }
+
+    [Register("java/util/Calendar", DoNotGenerateAcw = true)]
+    public abstract class Calendar : Java.Lang.Object
+    {
+        static readonly JniPeerMembers _members = new XAPeerMembers("java/util/Calendar", typeof(Calendar));
+        public override JniPeerMembers JniPeerMembers => _members;
+        protected Calendar(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+    }
+
+    [Register("java/util/GregorianCalendar", DoNotGenerateAcw = true)]
+    public class GregorianCalendar : Calendar
+    {
+        static readonly JniPeerMembers _members = new XAPeerMembers("java/util/GregorianCalendar", typeof(GregorianCalendar));
+        public override JniPeerMembers JniPeerMembers => _members;
+        protected GregorianCalendar(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+    }
+
+    [Register("java/util/Date", DoNotGenerateAcw = true)]
+    public class Date : Java.Lang.Object
+    {
+        static readonly JniPeerMembers _members = new XAPeerMembers("java/util/Date", typeof(Date));
+        public override JniPeerMembers JniPeerMembers => _members;
+        protected Date(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+    }
+
+    [Register("java/util/TimeZone", DoNotGenerateAcw = true)]
+    public abstract class TimeZone : Java.Lang.Object
+    {
+        static readonly JniPeerMembers _members = new XAPeerMembers("java/util/TimeZone", typeof(TimeZone));
+        public override JniPeerMembers JniPeerMembers => _members;
+        protected TimeZone(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+    }
+
+    [Register("java/util/Properties", DoNotGenerateAcw = true)]
+    public class Properties : Java.Lang.Object
+    {
+        static readonly JniPeerMembers _members = new XAPeerMembers("java/util/Properties", typeof(Properties));
+        public override JniPeerMembers JniPeerMembers => _members;
+        protected Properties(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+    }
+
+    [Register("java/util/ResourceBundle", DoNotGenerateAcw = true)]
+    public abstract class ResourceBundle : Java.Lang.Object
+    {
+        static readonly JniPeerMembers _members = new XAPeerMembers("java/util/ResourceBundle", typeof(ResourceBundle));
+        public override JniPeerMembers JniPeerMembers => _members;
+        protected ResourceBundle(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+    }
+
+    [Register("java/util/Locale", DoNotGenerateAcw = true)]
+    public sealed class Locale : Java.Lang.Object
+    {
+        static readonly JniPeerMembers _members = new XAPeerMembers("java/util/Locale", typeof(Locale));
+        public override JniPeerMembers JniPeerMembers => _members;
+        internal Locale(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
     }
 }

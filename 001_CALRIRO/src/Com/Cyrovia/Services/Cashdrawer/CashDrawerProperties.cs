@@ -16,7 +16,7 @@ namespace Com.Cyrovia.Services.Cashdrawer {
 	/// managed field holds them.
 	/// </summary>
 	[global::Android.Runtime.Register ("com/cyrovia/services/cashdrawer/CashDrawerProperties", DoNotGenerateAcw=true)]
-	public class CashDrawerProperties : global::Com.Cyrovia.Services.Cashdrawer.CommonProperties {
+	public class CashDrawerProperties : global::Com.Cyrovia.Services.CommonProperties {
 		/// <summary>
 		/// Lookup table for this Java class. The "name.signature" keys must match the Java
 		/// accessors exactly.

@@ -9,7 +9,7 @@ namespace Com.Cyrovia.Services.Localsmartcardrw
 	/// generated for this type itself; the Java class already exists in the device library.
 	/// </summary>
 	[global::Android.Runtime.Register ("com/cyrovia/services/localsmartcardrw/LocalSmartCardRWProperties", DoNotGenerateAcw=true)]
-	public class LocalSmartCardRWProperties : global::Com.Cyrovia.Services.Device.CommonProperties
+	public class LocalSmartCardRWProperties : global::Com.Cyrovia.Services.CommonProperties
 	{
 		/// <summary>
 		/// The "new" modifier hides the base class's class_ref on purpose. Code in this package

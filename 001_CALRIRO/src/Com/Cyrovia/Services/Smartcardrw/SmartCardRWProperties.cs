@@ -18,7 +18,7 @@ using Android.Hardware.Usb;
 namespace Com.Cyrovia.Services.Smartcardrw {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.cyrovia.services.smartcardrw']/class[@name='SmartCardRWProperties']"
 	[global::Android.Runtime.Register ("com/cyrovia/services/smartcardrw/SmartCardRWProperties", DoNotGenerateAcw=true)]
-	public class SmartCardRWProperties : global::Com.Cyrovia.Services.Smartcardrw.CommonProperties {
+	public class SmartCardRWProperties : global::Com.Cyrovia.Services.CommonProperties {
 
 		/// <summary>
 		/// One peer-member table per class, keyed by the Java class name; every JNI lookup in this
