@@ -249,6 +249,11 @@ namespace Android.Runtime
         }
         public static IntPtr StartCreateInstance(string jniClassName, string jniCtorSignature, JValue* constructorParameters) =>
             Create(jniClassName, jniCtorSignature, constructorParameters);
+        public static IntPtr StartCreateInstance(string jniClassName, string jniCtorSignature, params JValue[] constructorParameters)
+        {
+            fixed (JValue* p = constructorParameters)
+                return StartCreateInstance(jniClassName, jniCtorSignature, p);
+        }
 
         static IntPtr Create(string cls, string sig, JValue* args)
         {
@@ -359,6 +364,32 @@ namespace Android.Runtime
             for (int i = 0; i < Math.Min(src.Length, to.Length); i++)
                 to.SetValue(to.GetType().GetElementType() == typeof(object) ? ToJava(src.GetValue(i)) : src.GetValue(i), i);
         }
+    }
+
+    /// <summary>java.io streams as .NET Streams: on this Java side a stream is the .NET Stream itself.</summary>
+    public class InputStreamInvoker
+    {
+        public static System.IO.Stream FromJniHandle(IntPtr handle, JniHandleOwnership transfer)
+        {
+            var s = JavaVM.Resolve(handle) as System.IO.Stream;
+            JNIEnv.Release(handle, transfer);
+            return s;
+        }
+    }
+
+    public class InputStreamAdapter
+    {
+        public static IntPtr ToLocalJniHandle(System.IO.Stream value) => JavaVM.NewRef(value);
+    }
+
+    public class OutputStreamInvoker
+    {
+        public static System.IO.Stream FromJniHandle(IntPtr handle, JniHandleOwnership transfer) => InputStreamInvoker.FromJniHandle(handle, transfer);
+    }
+
+    public class OutputStreamAdapter
+    {
+        public static IntPtr ToLocalJniHandle(System.IO.Stream value) => JavaVM.NewRef(value);
     }
 
     /// <summary>A java.util collection on the Java side: a JavaObject whose state is its elements.</summary>

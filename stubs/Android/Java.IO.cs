@@ -1,8 +1,8 @@
 // Stand-in for Java.IO (Mono.Android): the marker interface the binding's types implement, and the
-// reader, writer and file types its XML and SVG classes name.
+// character streams the DOM Load and Save interfaces name, and File.
 using System;
-using Java.Interop;
 using Android.Runtime;
+using Java.Interop;
 
 namespace Java.IO
 {
@@ -11,20 +11,20 @@ namespace Java.IO
     {
     }
 
-    [Register("java/io/Writer", DoNotGenerateAcw = true)]
-    public abstract class Writer : Java.Lang.Object
-    {
-        static readonly JniPeerMembers _members = new XAPeerMembers("java/io/Writer", typeof(Writer));
-        public override JniPeerMembers JniPeerMembers => _members;
-        protected Writer(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
-    }
-
     [Register("java/io/Reader", DoNotGenerateAcw = true)]
     public abstract class Reader : Java.Lang.Object
     {
         static readonly JniPeerMembers _members = new XAPeerMembers("java/io/Reader", typeof(Reader));
         public override JniPeerMembers JniPeerMembers => _members;
         protected Reader(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+    }
+
+    [Register("java/io/Writer", DoNotGenerateAcw = true)]
+    public abstract class Writer : Java.Lang.Object
+    {
+        static readonly JniPeerMembers _members = new XAPeerMembers("java/io/Writer", typeof(Writer));
+        public override JniPeerMembers JniPeerMembers => _members;
+        protected Writer(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
     }
 
     [Register("java/io/File", DoNotGenerateAcw = true)]

@@ -1,0 +1,15 @@
+// Stand-in for Org.Xml.Sax.Helpers (Mono.Android): DefaultHandler, as javax.xml.parsers names it.
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Org.Xml.Sax.Helpers
+{
+    [Register("org/xml/sax/helpers/DefaultHandler", DoNotGenerateAcw = true)]
+    public class DefaultHandler : Java.Lang.Object
+    {
+        static readonly JniPeerMembers _members = new XAPeerMembers("org/xml/sax/helpers/DefaultHandler", typeof(DefaultHandler));
+        public override JniPeerMembers JniPeerMembers => _members;
+        protected DefaultHandler(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+    }
+}
