@@ -437,6 +437,23 @@ namespace Android.Runtime
         }
     }
 
+    /// <summary>A java.io.InputStream on the Java side: a JavaObject whose state is the managed stream.</summary>
+    public static class InputStreamAdapter
+    {
+        public static IntPtr ToLocalJniHandle(System.IO.Stream stream) =>
+            stream == null ? IntPtr.Zero : JavaVM.NewRef(new JavaObject("java/io/InputStream") { State = stream });
+    }
+
+    public static class InputStreamInvoker
+    {
+        public static System.IO.Stream FromJniHandle(IntPtr handle, JniHandleOwnership transfer)
+        {
+            var o = JavaVM.Resolve(handle);
+            JNIEnv.Release(handle, transfer);
+            return (o as JavaObject)?.State as System.IO.Stream;
+        }
+    }
+
     public class JavaArray<T> : Java.Lang.Object
     {
         public static IList<T> FromJniHandle(IntPtr handle, JniHandleOwnership transfer) =>

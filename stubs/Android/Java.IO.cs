@@ -1,10 +1,45 @@
-// Stand-in for Java.IO (Mono.Android): the marker interface the binding's types implement.
+// Stand-in for Java.IO (Mono.Android): the marker interface the binding's types implement,
+// and the streams and exception the XML parser's types name.
+using System;
 using Android.Runtime;
+using Java.Interop;
 
 namespace Java.IO
 {
     [Register("java/io/Serializable", "", "Java.IO.ISerializableInvoker")]
     public interface ISerializable : IJavaObject
     {
+    }
+
+    [Register("java/io/Reader", DoNotGenerateAcw = true)]
+    public class Reader : Java.Lang.Object
+    {
+        static readonly JniPeerMembers _members = new XAPeerMembers("java/io/Reader", typeof(Reader));
+        public override JniPeerMembers JniPeerMembers => _members;
+        protected Reader(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+    }
+
+    [Register("java/io/Writer", DoNotGenerateAcw = true)]
+    public class Writer : Java.Lang.Object
+    {
+        static readonly JniPeerMembers _members = new XAPeerMembers("java/io/Writer", typeof(Writer));
+        public override JniPeerMembers JniPeerMembers => _members;
+        protected Writer(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+    }
+
+    [Register("java/io/PrintWriter", DoNotGenerateAcw = true)]
+    public class PrintWriter : Writer
+    {
+        static readonly JniPeerMembers _members = new XAPeerMembers("java/io/PrintWriter", typeof(PrintWriter));
+        public override JniPeerMembers JniPeerMembers => _members;
+        protected PrintWriter(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+    }
+
+    [Register("java/io/IOException", DoNotGenerateAcw = true)]
+    public class IOException : Java.Lang.Exception
+    {
+        static readonly JniPeerMembers _members = new XAPeerMembers("java/io/IOException", typeof(IOException));
+        public override JniPeerMembers JniPeerMembers => _members;
+        protected IOException(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
     }
 }

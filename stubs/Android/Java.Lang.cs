@@ -141,4 +141,28 @@ namespace Java.Lang
         public override JniPeerMembers JniPeerMembers => _members;
         internal Class(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
     }
+
+    [Register("java/lang/RuntimeException", DoNotGenerateAcw = true)]
+    public class RuntimeException : Exception
+    {
+        static readonly JniPeerMembers _members = new XAPeerMembers("java/lang/RuntimeException", typeof(RuntimeException));
+        public override JniPeerMembers JniPeerMembers => _members;
+        protected RuntimeException(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+    }
+
+    [Register("java/lang/Boolean", DoNotGenerateAcw = true)]
+    public sealed class Boolean : Java.Lang.Object
+    {
+        static readonly JniPeerMembers _members = new XAPeerMembers("java/lang/Boolean", typeof(Boolean));
+        public override JniPeerMembers JniPeerMembers => _members;
+        internal Boolean(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+    }
+
+    [Register("java/lang/StringBuffer", DoNotGenerateAcw = true)]
+    public sealed class StringBuffer : Java.Lang.Object
+    {
+        static readonly JniPeerMembers _members = new XAPeerMembers("java/lang/StringBuffer", typeof(StringBuffer));
+        public override JniPeerMembers JniPeerMembers => _members;
+        internal StringBuffer(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+    }
 }

@@ -1,4 +1,5 @@
-// Stand-in for Java.Util (Mono.Android): the event base types the binding's listeners use.
+// Stand-in for Java.Util (Mono.Android): the event base types the binding's listeners use, and the
+// collections, Locale and calendar the XML parser's types name.
 using System;
 using Android.Runtime;
 using Java.Interop;
@@ -25,6 +26,56 @@ namespace Java.Util
 
     [Register("java/util/Enumeration", "", "Java.Util.IEnumerationInvoker")]
     public interface IEnumeration : IJavaObject
+    {
+    }
+
+    [Register("java/util/Locale", DoNotGenerateAcw = true)]
+    public sealed class Locale : Java.Lang.Object
+    {
+        static readonly JniPeerMembers _members = new XAPeerMembers("java/util/Locale", typeof(Locale));
+        public override JniPeerMembers JniPeerMembers => _members;
+        internal Locale(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+    }
+
+    [Register("java/util/Hashtable", DoNotGenerateAcw = true)]
+    public class Hashtable : Java.Lang.Object
+    {
+        static readonly JniPeerMembers _members = new XAPeerMembers("java/util/Hashtable", typeof(Hashtable));
+        public override JniPeerMembers JniPeerMembers => _members;
+        protected Hashtable(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+    }
+
+    [Register("java/util/Vector", DoNotGenerateAcw = true)]
+    public class Vector : Java.Lang.Object
+    {
+        static readonly JniPeerMembers _members = new XAPeerMembers("java/util/Vector", typeof(Vector));
+        public override JniPeerMembers JniPeerMembers => _members;
+        protected Vector(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+    }
+
+    [Register("java/util/Stack", DoNotGenerateAcw = true)]
+    public class Stack : Vector
+    {
+        static readonly JniPeerMembers _members = new XAPeerMembers("java/util/Stack", typeof(Stack));
+        public override JniPeerMembers JniPeerMembers => _members;
+        protected Stack(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+    }
+
+    [Register("java/util/GregorianCalendar", DoNotGenerateAcw = true)]
+    public class GregorianCalendar : Java.Lang.Object
+    {
+        static readonly JniPeerMembers _members = new XAPeerMembers("java/util/GregorianCalendar", typeof(GregorianCalendar));
+        public override JniPeerMembers JniPeerMembers => _members;
+        protected GregorianCalendar(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+    }
+
+    [Register("java/util/List", "", "Java.Util.IListInvoker")]
+    public interface IList : IJavaObject
+    {
+    }
+
+    [Register("java/util/Map", "", "Java.Util.IMapInvoker")]
+    public interface IMap : IJavaObject
     {
     }
 }

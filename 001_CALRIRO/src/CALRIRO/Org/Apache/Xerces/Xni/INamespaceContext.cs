@@ -3,10 +3,8 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-using Android.Util;
 
 using Java.Lang;
-using V = Android.Views;
 using A = Android.App;
 using G = Android.Graphics;
 using Java.Util;

@@ -1,0 +1,23 @@
+// Stand-in for Java.Math (Mono.Android): the numbers the XML schema datatypes name.
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Java.Math
+{
+    [Register("java/math/BigInteger", DoNotGenerateAcw = true)]
+    public class BigInteger : Java.Lang.Object
+    {
+        static readonly JniPeerMembers _members = new XAPeerMembers("java/math/BigInteger", typeof(BigInteger));
+        public override JniPeerMembers JniPeerMembers => _members;
+        protected BigInteger(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+    }
+
+    [Register("java/math/BigDecimal", DoNotGenerateAcw = true)]
+    public class BigDecimal : Java.Lang.Object
+    {
+        static readonly JniPeerMembers _members = new XAPeerMembers("java/math/BigDecimal", typeof(BigDecimal));
+        public override JniPeerMembers JniPeerMembers => _members;
+        protected BigDecimal(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+    }
+}

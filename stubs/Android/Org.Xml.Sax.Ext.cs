@@ -1,0 +1,20 @@
+// Stand-in for Org.Xml.Sax.Ext (Mono.Android): the SAX2 extension interfaces the binding names.
+using Android.Runtime;
+
+namespace Org.Xml.Sax.Ext
+{
+    [Register("org/xml/sax/ext/Attributes2", "", "Org.Xml.Sax.Ext.IAttributes2Invoker")]
+    public interface IAttributes2 : global::Org.Xml.Sax.IAttributes
+    {
+    }
+
+    [Register("org/xml/sax/ext/EntityResolver2", "", "Org.Xml.Sax.Ext.IEntityResolver2Invoker")]
+    public interface IEntityResolver2 : global::Org.Xml.Sax.IEntityResolver
+    {
+    }
+
+    [Register("org/xml/sax/ext/Locator2", "", "Org.Xml.Sax.Ext.ILocator2Invoker")]
+    public interface ILocator2 : global::Org.Xml.Sax.ILocator
+    {
+    }
+}

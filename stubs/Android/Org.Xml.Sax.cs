@@ -1,0 +1,61 @@
+// Stand-in for Org.Xml.Sax (Mono.Android): the SAX types the binding names.
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Org.Xml.Sax
+{
+    [Register("org/xml/sax/InputSource", DoNotGenerateAcw = true)]
+    public class InputSource : Java.Lang.Object
+    {
+        static readonly JniPeerMembers _members = new XAPeerMembers("org/xml/sax/InputSource", typeof(InputSource));
+        public override JniPeerMembers JniPeerMembers => _members;
+        protected InputSource(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+    }
+
+    [Register("org/xml/sax/SAXException", DoNotGenerateAcw = true)]
+    public class SAXException : Java.Lang.Exception
+    {
+        static readonly JniPeerMembers _members = new XAPeerMembers("org/xml/sax/SAXException", typeof(SAXException));
+        public override JniPeerMembers JniPeerMembers => _members;
+        protected SAXException(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+    }
+
+    [Register("org/xml/sax/SAXParseException", DoNotGenerateAcw = true)]
+    public class SAXParseException : SAXException
+    {
+        static readonly JniPeerMembers _members = new XAPeerMembers("org/xml/sax/SAXParseException", typeof(SAXParseException));
+        public override JniPeerMembers JniPeerMembers => _members;
+        protected SAXParseException(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+    }
+
+    [Register("org/xml/sax/AttributeList", "", "Org.Xml.Sax.IAttributeListInvoker")]
+    public interface IAttributeList : IJavaObject
+    {
+    }
+
+    [Register("org/xml/sax/Attributes", "", "Org.Xml.Sax.IAttributesInvoker")]
+    public interface IAttributes : IJavaObject
+    {
+    }
+
+    [Register("org/xml/sax/EntityResolver", "", "Org.Xml.Sax.IEntityResolverInvoker")]
+    public interface IEntityResolver : IJavaObject
+    {
+    }
+
+    [Register("org/xml/sax/ErrorHandler", "", "Org.Xml.Sax.IErrorHandlerInvoker")]
+    public interface IErrorHandler : IJavaObject
+    {
+    }
+
+    [Register("org/xml/sax/Locator", "", "Org.Xml.Sax.ILocatorInvoker")]
+    public interface ILocator : IJavaObject
+    {
+    }
+
+    [Register("org/xml/sax/XMLReader", "", "Org.Xml.Sax.IXMLReaderInvoker")]
+    public interface IXMLReader : IJavaObject
+    {
+    }
+}
