@@ -6,66 +6,6 @@ namespace CALRIRO.Org.Apache.Xerces.Xpointer
 	/// <java-name>
 	/// mf/org/apache/xerces/xpointer/XPointerPart
 	/// </java-name>
-	[Register ("mf/org/apache/xerces/xpointer/XPointerPart", "", "CALRIRO.Org.Apache.Xerces.Xpointer.IXPointerPartInvoker")]
-	internal interface IXPointerPart : global::Android.Runtime.IJavaObject
-	{
-		/// <java-name>
-		/// getSchemeName
-		/// </java-name>
-		string SchemeName
-		{
-			[Register ("getSchemeName", "()Ljava/lang/String;", "GetGetSchemeNameHandler:CALRIRO.Org.Apache.Xerces.Xpointer.IXPointerPartInvoker, PrinterBinding")]
-			get;
-			[Register ("setSchemeName", "(Ljava/lang/String;)V", "GetSetSchemeName_Ljava_lang_String_Handler:CALRIRO.Org.Apache.Xerces.Xpointer.IXPointerPartInvoker, PrinterBinding")]
-			set;
-		}
-
-		/// <java-name>
-		/// getSchemeData
-		/// </java-name>
-		string SchemeData
-		{
-			[Register ("getSchemeData", "()Ljava/lang/String;", "GetGetSchemeDataHandler:CALRIRO.Org.Apache.Xerces.Xpointer.IXPointerPartInvoker, PrinterBinding")]
-			get;
-			[Register ("setSchemeData", "(Ljava/lang/String;)V", "GetSetSchemeData_Ljava_lang_String_Handler:CALRIRO.Org.Apache.Xerces.Xpointer.IXPointerPartInvoker, PrinterBinding")]
-			set;
-		}
-
-		/// <java-name>
-		/// isFragmentResolved
-		/// </java-name>
-		bool IsFragmentResolved
-		{
-			[Register ("isFragmentResolved", "()Z", "GetIsFragmentResolvedHandler:CALRIRO.Org.Apache.Xerces.Xpointer.IXPointerPartInvoker, PrinterBinding")]
-			get;
-		}
-
-		/// <java-name>
-		/// isChildFragmentResolved
-		/// </java-name>
-		bool IsChildFragmentResolved
-		{
-			[Register ("isChildFragmentResolved", "()Z", "GetIsChildFragmentResolvedHandler:CALRIRO.Org.Apache.Xerces.Xpointer.IXPointerPartInvoker, PrinterBinding")]
-			get;
-		}
-
-		/// <java-name>
-		/// parseXPointer
-		/// </java-name>
-		[Register ("parseXPointer", "(Ljava/lang/String;)V", "GetParseXPointer_Ljava_lang_String_Handler:CALRIRO.Org.Apache.Xerces.Xpointer.IXPointerPartInvoker, PrinterBinding")]
-		void ParseXPointer(string param0);
-
-		/// <java-name>
-		/// resolveXPointer
-		/// </java-name>
-		[Register ("resolveXPointer", "(Lmf/org/apache/xerces/xni/QName;Lmf/org/apache/xerces/xni/XMLAttributes;Lmf/org/apa" +
-			"che/xerces/xni/Augmentations;I)Z", "GetResolveXPointer_Lmf_org_apache_xerces_xni_QName_Lmf_org_apache_xerces_xni_XMLAttributes_Lmf_org_apache_xerces_xni_Augmentations_IHandler:CALRIRO.Org.Apache.Xerces.Xpointer.IXPointerPartInvoker, PrinterBinding")]
-		bool ResolveXPointer(global::CALRIRO.Org.Apache.Xerces.Xni.QName param0, global::CALRIRO.Org.Apache.Xerces.Xni.IXMLAttributes param1, global::CALRIRO.Org.Apache.Xerces.Xni.IAugmentations param2, int param3);
-	}
-
-	/// <java-name>
-	/// mf/org/apache/xerces/xpointer/XPointerPart
-	/// </java-name>
 	[Register ("mf/org/apache/xerces/xpointer/XPointerPart", DoNotGenerateAcw = true)]
 	internal class IXPointerPartInvoker : global::Java.Lang.Object, global::CALRIRO.Org.Apache.Xerces.Xpointer.IXPointerPart
 	{

@@ -1,5 +1,3 @@
-using V = Android.Views;
-using AW = Android.Webkit;
 using A = Android.App;
 using Android.Runtime;
 using System;
