@@ -335,7 +335,7 @@ namespace CALRIRO.Org.Apache.Xerces.Xinclude {
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='org.apache.xerces.xinclude']/class[@name='MultipleScopeNamespaceSupport']/constructor[@name='MultipleScopeNamespaceSupport' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public MultipleScopeNamespaceSupport ()
+		public unsafe MultipleScopeNamespaceSupport ()
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// When a subclass has already created the Java peer, a second Java object must not be
