@@ -58,4 +58,12 @@ namespace Java.IO
         public override JniPeerMembers JniPeerMembers => _members;
         protected PrintStream(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
     }
+
+    [Register("java/io/PrintWriter", DoNotGenerateAcw = true)]
+    public class PrintWriter : Writer
+    {
+        static readonly JniPeerMembers _members = new XAPeerMembers("java/io/PrintWriter", typeof(PrintWriter));
+        public override JniPeerMembers JniPeerMembers => _members;
+        protected PrintWriter(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+    }
 }

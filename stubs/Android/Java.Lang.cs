@@ -127,7 +127,9 @@ namespace Java.Lang
     [Register("java/lang/RuntimeException", DoNotGenerateAcw = true)]
     public class RuntimeException : Exception
     {
-        public RuntimeException(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer) { }
+        static readonly JniPeerMembers _members = new XAPeerMembers("java/lang/RuntimeException", typeof(RuntimeException));
+        public override JniPeerMembers JniPeerMembers => _members;
+        protected RuntimeException(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
     }
 
     [Register("java/lang/Enum", DoNotGenerateAcw = true)]
@@ -208,5 +210,13 @@ namespace Java.Lang
         public Error(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer) { }
         public Error() { }
         public Error(string message) : base(message) { }
+    }
+
+    [Register("java/lang/Boolean", DoNotGenerateAcw = true)]
+    public sealed class Boolean : Java.Lang.Object
+    {
+        static readonly JniPeerMembers _members = new XAPeerMembers("java/lang/Boolean", typeof(Boolean));
+        public override JniPeerMembers JniPeerMembers => _members;
+        internal Boolean(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
     }
 }

@@ -100,4 +100,22 @@ namespace Java.Util
         public override JniPeerMembers JniPeerMembers => _members;
         protected ResourceBundle(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
     }
+
+    [Register("java/util/Stack", DoNotGenerateAcw = true)]
+    public class Stack : Vector
+    {
+        static readonly JniPeerMembers _members = new XAPeerMembers("java/util/Stack", typeof(Stack));
+        public override JniPeerMembers JniPeerMembers => _members;
+        protected Stack(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+    }
+
+    [Register("java/util/List", "", "Java.Util.IListInvoker")]
+    public interface IList : IJavaObject
+    {
+    }
+
+    [Register("java/util/Map", "", "Java.Util.IMapInvoker")]
+    public interface IMap : IJavaObject
+    {
+    }
 }

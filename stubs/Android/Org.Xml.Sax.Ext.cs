@@ -9,4 +9,19 @@ namespace Org.Xml.Sax.Ext
     public interface ILexicalHandler : IJavaObject
     {
     }
+
+    [Register("org/xml/sax/ext/Attributes2", "", "Org.Xml.Sax.Ext.IAttributes2Invoker")]
+    public interface IAttributes2 : global::Org.Xml.Sax.IAttributes
+    {
+    }
+
+    [Register("org/xml/sax/ext/EntityResolver2", "", "Org.Xml.Sax.Ext.IEntityResolver2Invoker")]
+    public interface IEntityResolver2 : global::Org.Xml.Sax.IEntityResolver
+    {
+    }
+
+    [Register("org/xml/sax/ext/Locator2", "", "Org.Xml.Sax.Ext.ILocator2Invoker")]
+    public interface ILocator2 : global::Org.Xml.Sax.ILocator
+    {
+    }
 }

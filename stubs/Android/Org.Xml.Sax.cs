@@ -86,6 +86,13 @@ namespace Org.Xml.Sax
     [Register("org/xml/sax/SAXException", DoNotGenerateAcw = true)]
     public class SAXException : Java.Lang.Exception
     {
-        public SAXException(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer) { }
+        static readonly JniPeerMembers _members = new XAPeerMembers("org/xml/sax/SAXException", typeof(SAXException));
+        public override JniPeerMembers JniPeerMembers => _members;
+        protected SAXException(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+    }
+
+    [Register("org/xml/sax/AttributeList", "", "Org.Xml.Sax.IAttributeListInvoker")]
+    public interface IAttributeList : IJavaObject
+    {
     }
 }
