@@ -50,7 +50,10 @@ namespace Pelrano
             if (App.CurrentLocationDevice == null) { return; }
             txtDeviceName.Text = App.CurrentLocationDevice.DeviceName;
             xAutoPrint.IsChecked = App.CurrentLocationDevice.AutoPrint;
+            // Set without its handler, which plays the alarm as a sample when the user turns the sound on.
+            xPlaySound.CheckedChanged -= XPlaySound_CheckedChanged;
             xPlaySound.IsChecked = App.CurrentLocationDevice.PlaySound;
+            xPlaySound.CheckedChanged += XPlaySound_CheckedChanged;
             xAutoClose.IsChecked = App.CurrentLocationDevice.AutoClose;
         }
 
