@@ -4,12 +4,11 @@ using Android.Runtime;
 
 namespace Jpos {
 	[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Naming", "CSIDL_DIRECT_INTERFACE_TYPE_NAME", Justification = "Required for correct generated type name.")]
-	[Register ("jpos/POSPrinterControl110", DoNotGenerateAcw=true)]
 	internal partial class IPOSPrinterControl110Invoker : Java.Lang.Object, IPOSPrinterControl110, global::Jpos.IPOSPrinterControl19, global::Jpos.IPOSPrinterControl18, global::Jpos.IPOSPrinterControl17, global::Jpos.IPOSPrinterControl16, global::Jpos.IPOSPrinterControl15, global::Jpos.IPOSPrinterControl14, global::Jpos.IPOSPrinterControl13, global::Jpos.IPOSPrinterControl12, global::Jpos.IBaseControl {
 		// Metadata.xml XPath interface reference: path="/api/package[@name='jpos']/interface[@abstract='true' and @name='POSPrinterControl110']/method[@name='getCapRecPageMode' and count(parameter)=0]"
 		public unsafe bool CapRecPageMode {
 			get {
-				// The method ID is resolved once and cached in this static field, with IntPtr.Zero
+				// The method ID is resolved once and cached in this field, with IntPtr.Zero
 				// meaning it has not been looked up yet. JNI method IDs stay valid while the class
 				// is loaded, so later calls skip the lookup. The name and the "()Z" signature must
 				// match the Java interface exactly, or the lookup fails at run time.

@@ -54,7 +54,7 @@ namespace Jpos
 		public unsafe int PowerNotify {
 			get {
 				// The method ID is looked up by name and JNI signature on first use only, then
-				// kept in a static field. "()I" means no arguments and an int result. A name or
+				// kept in a field. "()I" means no arguments and an int result. A name or
 				// signature that does not match the Java method makes the lookup fail instead of
 				// returning an ID.
 				if (id_getPowerNotify == IntPtr.Zero)

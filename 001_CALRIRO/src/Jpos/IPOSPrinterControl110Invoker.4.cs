@@ -5,13 +5,6 @@ using Java.Interop;
 namespace Jpos {
 	internal partial class IPOSPrinterControl110Invoker : global::Java.Lang.Object, global::Jpos.IPOSPrinterControl110 {
 
-		/// <summary>
-		/// Method IDs are cached in static fields and shared by every invoker instance, since an ID
-		/// belongs to the class, not to an object. IntPtr.Zero means the lookup has not run yet.
-		/// Two threads making the first call at the same time may both look it up, but each stores
-		/// the same value.
-		/// </summary>
-		static IntPtr id_getCapRecLeft90;
 		public bool CapRecLeft90 {
 			get {
 				// The lookup is done on first use rather than at type load, so a getter that is
@@ -25,7 +18,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getCapRecNearEndSensor;
 #pragma warning disable 0169
 		static Delegate GetGetCapRecNearEndSensorHandler ()
 		{
@@ -49,7 +41,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_getCapRecNearEndSensor;
 		public bool CapRecNearEndSensor {
 			get {
 				if (id_getCapRecNearEndSensor == IntPtr.Zero)
@@ -58,7 +49,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getCapRecPapercut;
 #pragma warning disable 0169
 		static Delegate GetGetCapRecPapercutHandler ()
 		{
@@ -74,7 +64,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_getCapRecPapercut;
 		public bool CapRecPapercut {
 			get {
 				if (id_getCapRecPapercut == IntPtr.Zero)
@@ -83,7 +72,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getCapRecPresent;
 #pragma warning disable 0169
 		static Delegate GetGetCapRecPresentHandler ()
 		{
@@ -99,7 +87,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_getCapRecPresent;
 		public bool CapRecPresent {
 			get {
 				if (id_getCapRecPresent == IntPtr.Zero)
@@ -108,7 +95,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getCapRecRight90;
 #pragma warning disable 0169
 		static Delegate GetGetCapRecRight90Handler ()
 		{
@@ -124,7 +110,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_getCapRecRight90;
 		public bool CapRecRight90 {
 			get {
 				if (id_getCapRecRight90 == IntPtr.Zero)
@@ -133,7 +118,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getCapRecRotate180;
 #pragma warning disable 0169
 		static Delegate GetGetCapRecRotate180Handler ()
 		{
@@ -149,7 +133,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_getCapRecRotate180;
 		public bool CapRecRotate180 {
 			get {
 				if (id_getCapRecRotate180 == IntPtr.Zero)
@@ -158,7 +141,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getCapRecStamp;
 #pragma warning disable 0169
 		static Delegate GetGetCapRecStampHandler ()
 		{
@@ -174,7 +156,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_getCapRecStamp;
 		public bool CapRecStamp {
 			get {
 				if (id_getCapRecStamp == IntPtr.Zero)
@@ -183,7 +164,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getCapRecUnderline;
 #pragma warning disable 0169
 		static Delegate GetGetCapRecUnderlineHandler ()
 		{
@@ -199,7 +179,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_getCapRecUnderline;
 		public bool CapRecUnderline {
 			get {
 				if (id_getCapRecUnderline == IntPtr.Zero)
@@ -229,7 +208,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_getCapSlp2Color;
 		public bool CapSlp2Color {
 			get {
 				if (id_getCapSlp2Color == IntPtr.Zero)
@@ -238,7 +216,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getCapSlpBarCode;
 #pragma warning disable 0169
 		static Delegate GetGetCapSlpBarCodeHandler ()
 		{
@@ -254,7 +231,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_getCapSlpBarCode;
 		public bool CapSlpBarCode {
 			get {
 				if (id_getCapSlpBarCode == IntPtr.Zero)
@@ -263,7 +239,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getCapSlpBitmap;
 #pragma warning disable 0169
 		static Delegate GetGetCapSlpBitmapHandler ()
 		{
@@ -279,7 +254,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_getCapSlpBitmap;
 		public bool CapSlpBitmap {
 			get {
 				if (id_getCapSlpBitmap == IntPtr.Zero)
@@ -288,7 +262,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getCapSlpBold;
 #pragma warning disable 0169
 		static Delegate GetGetCapSlpBoldHandler ()
 		{
@@ -304,7 +277,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_getCapSlpBold;
 		public bool CapSlpBold {
 			get {
 				if (id_getCapSlpBold == IntPtr.Zero)
@@ -313,7 +285,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getCapSlpDhigh;
 #pragma warning disable 0169
 		static Delegate GetGetCapSlpDhighHandler ()
 		{
@@ -329,7 +300,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_getCapSlpDhigh;
 		public bool CapSlpDhigh {
 			get {
 				if (id_getCapSlpDhigh == IntPtr.Zero)
@@ -338,7 +308,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getCapSlpDwide;
 #pragma warning disable 0169
 		static Delegate GetGetCapSlpDwideHandler ()
 		{
@@ -354,7 +323,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_getCapSlpDwide;
 		public bool CapSlpDwide {
 			get {
 				if (id_getCapSlpDwide == IntPtr.Zero)
@@ -363,7 +331,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getCapSlpDwideDhigh;
 #pragma warning disable 0169
 		static Delegate GetGetCapSlpDwideDhighHandler ()
 		{
@@ -379,7 +346,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_getCapSlpDwideDhigh;
 		public bool CapSlpDwideDhigh {
 			get {
 				if (id_getCapSlpDwideDhigh == IntPtr.Zero)
@@ -388,7 +354,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getCapSlpEmptySensor;
 #pragma warning disable 0169
 		static Delegate GetGetCapSlpEmptySensorHandler ()
 		{
@@ -404,7 +369,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_getCapSlpEmptySensor;
 		public bool CapSlpEmptySensor {
 			get {
 				if (id_getCapSlpEmptySensor == IntPtr.Zero)
@@ -413,7 +377,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getCapSlpFullslip;
 #pragma warning disable 0169
 		static Delegate GetGetCapSlpFullslipHandler ()
 		{
@@ -429,7 +392,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_getCapSlpFullslip;
 		public bool CapSlpFullslip {
 			get {
 				if (id_getCapSlpFullslip == IntPtr.Zero)
@@ -438,7 +400,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getCapSlpItalic;
 #pragma warning disable 0169
 		static Delegate GetGetCapSlpItalicHandler ()
 		{
@@ -454,7 +415,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_getCapSlpItalic;
 		public bool CapSlpItalic {
 			get {
 				if (id_getCapSlpItalic == IntPtr.Zero)
@@ -463,7 +423,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getCapSlpLeft90;
 #pragma warning disable 0169
 		static Delegate GetGetCapSlpLeft90Handler ()
 		{
@@ -479,7 +438,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_getCapSlpLeft90;
 		public bool CapSlpLeft90 {
 			get {
 				if (id_getCapSlpLeft90 == IntPtr.Zero)
@@ -488,7 +446,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getCapSlpNearEndSensor;
 #pragma warning disable 0169
 		static Delegate GetGetCapSlpNearEndSensorHandler ()
 		{
@@ -504,7 +461,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_getCapSlpNearEndSensor;
 		public bool CapSlpNearEndSensor {
 			get {
 				if (id_getCapSlpNearEndSensor == IntPtr.Zero)
@@ -513,7 +469,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getCapSlpPresent;
 #pragma warning disable 0169
 		static Delegate GetGetCapSlpPresentHandler ()
 		{
@@ -529,7 +484,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_getCapSlpPresent;
 		public bool CapSlpPresent {
 			get {
 				if (id_getCapSlpPresent == IntPtr.Zero)
@@ -538,7 +492,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getCapSlpRight90;
 #pragma warning disable 0169
 		static Delegate GetGetCapSlpRight90Handler ()
 		{
@@ -554,7 +507,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_getCapSlpRight90;
 		public bool CapSlpRight90 {
 			get {
 				if (id_getCapSlpRight90 == IntPtr.Zero)
@@ -563,7 +515,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getCapSlpRotate180;
 #pragma warning disable 0169
 		static Delegate GetGetCapSlpRotate180Handler ()
 		{
@@ -579,7 +530,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_getCapSlpRotate180;
 		public bool CapSlpRotate180 {
 			get {
 				if (id_getCapSlpRotate180 == IntPtr.Zero)
@@ -588,7 +538,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getCapSlpUnderline;
 #pragma warning disable 0169
 		static Delegate GetGetCapSlpUnderlineHandler ()
 		{
@@ -604,7 +553,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_getCapSlpUnderline;
 		public bool CapSlpUnderline {
 			get {
 				if (id_getCapSlpUnderline == IntPtr.Zero)
@@ -633,7 +581,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_getCapTransaction;
 		public bool CapTransaction {
 			get {
 				if (id_getCapTransaction == IntPtr.Zero)
@@ -664,7 +611,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_setCharacterSet_I;
 #pragma warning disable 0169
 		static Delegate GetSetCharacterSet_IHandler ()
 		{
@@ -689,8 +635,7 @@ namespace Jpos {
 		/// The getter and setter cache their IDs independently, so reading the value never triggers
 		/// the setter lookup, and setting it never triggers the getter lookup.
 		/// </summary>
-		static IntPtr id_getCharacterSet;
-		static IntPtr id_setCharacterSet_I;
+		IntPtr id_getCharacterSet;
 		public unsafe int CharacterSet {
 			get {
 				if (id_getCharacterSet == IntPtr.Zero)
@@ -712,7 +657,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getCharacterSetList;
 #pragma warning disable 0169
 		static Delegate GetGetCharacterSetListHandler ()
 		{
@@ -731,7 +675,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_getCharacterSetList;
 		public string CharacterSetList {
 			get {
 				if (id_getCharacterSetList == IntPtr.Zero)
@@ -744,7 +687,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getCoverOpen;
 #pragma warning disable 0169
 		static Delegate GetGetCoverOpenHandler ()
 		{
@@ -760,7 +702,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_getCoverOpen;
 		public bool CoverOpen {
 			get {
 				if (id_getCoverOpen == IntPtr.Zero)
@@ -769,7 +710,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getErrorLevel;
 #pragma warning disable 0169
 		static Delegate GetGetErrorLevelHandler ()
 		{
@@ -785,7 +725,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_getErrorLevel;
 		public int ErrorLevel {
 			get {
 				if (id_getErrorLevel == IntPtr.Zero)

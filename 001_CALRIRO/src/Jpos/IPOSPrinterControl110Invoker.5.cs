@@ -76,7 +76,6 @@ namespace Jpos
 			}
 		}
 
-		static Delegate cb_getRecLineHeight;
 #pragma warning disable 0169
 		static Delegate GetGetRecLineHeightHandler ()
 		{
@@ -96,7 +95,6 @@ namespace Jpos
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_setRecLineHeight_I;
 #pragma warning disable 0169
 		static Delegate GetSetRecLineHeight_IHandler ()
 		{
@@ -135,7 +133,6 @@ namespace Jpos
 			}
 		}
 
-		static Delegate cb_getRecLineSpacing;
 #pragma warning disable 0169
 		static Delegate GetGetRecLineSpacingHandler ()
 		{
@@ -151,7 +148,6 @@ namespace Jpos
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_setRecLineSpacing_I;
 #pragma warning disable 0169
 		static Delegate GetSetRecLineSpacing_IHandler ()
 		{
@@ -182,7 +178,6 @@ namespace Jpos
 			}
 		}
 
-		static Delegate cb_getRecLineWidth;
 #pragma warning disable 0169
 		static Delegate GetGetRecLineWidthHandler ()
 		{
@@ -210,7 +205,6 @@ namespace Jpos
 			}
 		}
 
-		static Delegate cb_getRecLinesToPaperCut;
 #pragma warning disable 0169
 		static Delegate GetGetRecLinesToPaperCutHandler ()
 		{
@@ -234,7 +228,6 @@ namespace Jpos
 			}
 		}
 
-		static Delegate cb_getRecNearEnd;
 #pragma warning disable 0169
 		static Delegate GetGetRecNearEndHandler ()
 		{
@@ -267,7 +260,6 @@ namespace Jpos
 			}
 		}
 
-		static Delegate cb_getRecSidewaysMaxChars;
 #pragma warning disable 0169
 		static Delegate GetGetRecSidewaysMaxCharsHandler ()
 		{
@@ -291,7 +283,6 @@ namespace Jpos
 			}
 		}
 
-		static Delegate cb_getRecSidewaysMaxLines;
 #pragma warning disable 0169
 		static Delegate GetGetRecSidewaysMaxLinesHandler ()
 		{
@@ -315,7 +306,6 @@ namespace Jpos
 			}
 		}
 
-		static Delegate cb_getRotateSpecial;
 #pragma warning disable 0169
 		static Delegate GetGetRotateSpecialHandler ()
 		{
@@ -331,7 +321,6 @@ namespace Jpos
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_setRotateSpecial_I;
 #pragma warning disable 0169
 		static Delegate GetSetRotateSpecial_IHandler ()
 		{
@@ -367,7 +356,6 @@ namespace Jpos
 			}
 		}
 
-		static Delegate cb_getSlpBarCodeRotationList;
 #pragma warning disable 0169
 		static Delegate GetGetSlpBarCodeRotationListHandler ()
 		{
@@ -393,7 +381,6 @@ namespace Jpos
 			}
 		}
 
-		static Delegate cb_getSlpEmpty;
 #pragma warning disable 0169
 		static Delegate GetGetSlpEmptyHandler ()
 		{
@@ -417,7 +404,6 @@ namespace Jpos
 			}
 		}
 
-		static Delegate cb_getSlpLetterQuality;
 #pragma warning disable 0169
 		static Delegate GetGetSlpLetterQualityHandler ()
 		{
@@ -433,7 +419,6 @@ namespace Jpos
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_setSlpLetterQuality_Z;
 #pragma warning disable 0169
 		static Delegate GetSetSlpLetterQuality_ZHandler ()
 		{
@@ -469,7 +454,6 @@ namespace Jpos
 			}
 		}
 
-		static Delegate cb_getSlpLineChars;
 #pragma warning disable 0169
 		static Delegate GetGetSlpLineCharsHandler ()
 		{
@@ -485,7 +469,6 @@ namespace Jpos
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_setSlpLineChars_I;
 #pragma warning disable 0169
 		static Delegate GetSetSlpLineChars_IHandler ()
 		{
@@ -516,7 +499,6 @@ namespace Jpos
 			}
 		}
 
-		static Delegate cb_getSlpLineCharsList;
 #pragma warning disable 0169
 		static Delegate GetGetSlpLineCharsListHandler ()
 		{
@@ -540,7 +522,6 @@ namespace Jpos
 			}
 		}
 
-		static Delegate cb_getSlpLineHeight;
 #pragma warning disable 0169
 		static Delegate GetGetSlpLineHeightHandler ()
 		{
@@ -556,7 +537,6 @@ namespace Jpos
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_setSlpLineHeight_I;
 #pragma warning disable 0169
 		static Delegate GetSetSlpLineHeight_IHandler ()
 		{
@@ -587,7 +567,6 @@ namespace Jpos
 			}
 		}
 
-		static Delegate cb_getSlpLineSpacing;
 #pragma warning disable 0169
 		static Delegate GetGetSlpLineSpacingHandler ()
 		{
@@ -603,7 +582,6 @@ namespace Jpos
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_setSlpLineSpacing_I;
 #pragma warning disable 0169
 		static Delegate GetSetSlpLineSpacing_IHandler ()
 		{
@@ -634,7 +612,6 @@ namespace Jpos
 			}
 		}
 
-		static Delegate cb_getSlpLineWidth;
 #pragma warning disable 0169
 		static Delegate GetGetSlpLineWidthHandler ()
 		{
@@ -658,7 +635,6 @@ namespace Jpos
 			}
 		}
 
-		static Delegate cb_getSlpLinesNearEndToEnd;
 #pragma warning disable 0169
 		static Delegate GetGetSlpLinesNearEndToEndHandler ()
 		{
@@ -686,7 +662,6 @@ namespace Jpos
 			}
 		}
 
-		static Delegate cb_getSlpMaxLines;
 #pragma warning disable 0169
 		static Delegate GetGetSlpMaxLinesHandler ()
 		{
@@ -710,7 +685,6 @@ namespace Jpos
 			}
 		}
 
-		static Delegate cb_getSlpNearEnd;
 #pragma warning disable 0169
 		static Delegate GetGetSlpNearEndHandler ()
 		{

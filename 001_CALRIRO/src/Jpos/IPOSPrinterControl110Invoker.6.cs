@@ -15,12 +15,6 @@ namespace Jpos {
 			return __this.SlpSidewaysMaxChars;
 		}
 
-		/// <summary>
-		/// The method ID is resolved on first use and cached for every instance. It stays valid
-		/// while the class behind class_ref is loaded. Two threads racing on the first call may
-		/// both look it up, and either result names the same method.
-		/// </summary>
-		static IntPtr id_getSlpSidewaysMaxChars;
 		public unsafe int SlpSidewaysMaxChars {
 			get {
 				if (id_getSlpSidewaysMaxChars == IntPtr.Zero)
@@ -50,7 +44,6 @@ namespace Jpos {
 			return __this.SlpSidewaysMaxLines;
 		}
 
-		static IntPtr id_getSlpSidewaysMaxLines;
 		public unsafe int SlpSidewaysMaxLines {
 			get {
 				if (id_getSlpSidewaysMaxLines == IntPtr.Zero)
@@ -59,7 +52,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_addDirectIOListener_Ljpos_events_DirectIOListener_;
 		static Delegate GetAddDirectIOListener_Ljpos_events_DirectIOListener_Handler ()
 		{
 			if (cb_addDirectIOListener_Ljpos_events_DirectIOListener_ == null)
@@ -76,7 +68,6 @@ namespace Jpos {
 			__this.AddDirectIOListener (p0);
 		}
 
-		static IntPtr id_addDirectIOListener_Ljpos_events_DirectIOListener_;
 		public unsafe void AddDirectIOListener (global::Jpos.Events.IDirectIOListener p0)
 		{
 			if (id_addDirectIOListener_Ljpos_events_DirectIOListener_ == IntPtr.Zero)
@@ -91,7 +82,6 @@ namespace Jpos {
 			JNIEnv.CallVoidMethod  (Handle, id_addDirectIOListener_Ljpos_events_DirectIOListener_, __args);
 		}
 
-		static Delegate cb_addErrorListener_Ljpos_events_ErrorListener_;
 		static Delegate GetAddErrorListener_Ljpos_events_ErrorListener_Handler ()
 		{
 			if (cb_addErrorListener_Ljpos_events_ErrorListener_ == null)
@@ -106,7 +96,6 @@ namespace Jpos {
 			__this.AddErrorListener (p0);
 		}
 
-		static IntPtr id_addErrorListener_Ljpos_events_ErrorListener_;
 		public unsafe void AddErrorListener (global::Jpos.Events.IErrorListener p0)
 		{
 			if (id_addErrorListener_Ljpos_events_ErrorListener_ == IntPtr.Zero)
@@ -118,7 +107,6 @@ namespace Jpos {
 			JNIEnv.CallVoidMethod  (Handle, id_addErrorListener_Ljpos_events_ErrorListener_, __args);
 		}
 
-		static Delegate cb_addOutputCompleteListener_Ljpos_events_OutputCompleteListener_;
 		static Delegate GetAddOutputCompleteListener_Ljpos_events_OutputCompleteListener_Handler ()
 		{
 			if (cb_addOutputCompleteListener_Ljpos_events_OutputCompleteListener_ == null)
@@ -133,7 +121,6 @@ namespace Jpos {
 			__this.AddOutputCompleteListener (p0);
 		}
 
-		static IntPtr id_addOutputCompleteListener_Ljpos_events_OutputCompleteListener_;
 		public unsafe void AddOutputCompleteListener (global::Jpos.Events.IOutputCompleteListener p0)
 		{
 			if (id_addOutputCompleteListener_Ljpos_events_OutputCompleteListener_ == IntPtr.Zero)
@@ -144,7 +131,6 @@ namespace Jpos {
 			JNIEnv.CallVoidMethod  (Handle, id_addOutputCompleteListener_Ljpos_events_OutputCompleteListener_, __args);
 		}
 
-		static Delegate cb_addStatusUpdateListener_Ljpos_events_StatusUpdateListener_;
 		static Delegate GetAddStatusUpdateListener_Ljpos_events_StatusUpdateListener_Handler ()
 		{
 			if (cb_addStatusUpdateListener_Ljpos_events_StatusUpdateListener_ == null)
@@ -159,7 +145,6 @@ namespace Jpos {
 			__this.AddStatusUpdateListener (p0);
 		}
 
-		static IntPtr id_addStatusUpdateListener_Ljpos_events_StatusUpdateListener_;
 		public unsafe void AddStatusUpdateListener (global::Jpos.Events.IStatusUpdateListener p0)
 		{
 			if (id_addStatusUpdateListener_Ljpos_events_StatusUpdateListener_ == IntPtr.Zero)
@@ -170,7 +155,6 @@ namespace Jpos {
 			JNIEnv.CallVoidMethod  (Handle, id_addStatusUpdateListener_Ljpos_events_StatusUpdateListener_, __args);
 		}
 
-		static Delegate cb_beginInsertion_I;
 		static Delegate GetBeginInsertion_IHandler ()
 		{
 			if (cb_beginInsertion_I == null)
@@ -184,7 +168,6 @@ namespace Jpos {
 			__this.BeginInsertion (p0);
 		}
 
-		static IntPtr id_beginInsertion_I;
 		public unsafe void BeginInsertion (int p0)
 		{
 			if (id_beginInsertion_I == IntPtr.Zero)
@@ -195,7 +178,6 @@ namespace Jpos {
 			JNIEnv.CallVoidMethod  (Handle, id_beginInsertion_I, __args);
 		}
 
-		static Delegate cb_beginRemoval_I;
 		static Delegate GetBeginRemoval_IHandler ()
 		{
 			if (cb_beginRemoval_I == null)
@@ -209,7 +191,6 @@ namespace Jpos {
 			__this.BeginRemoval (p0);
 		}
 
-		static IntPtr id_beginRemoval_I;
 		public unsafe void BeginRemoval (int p0)
 		{
 			if (id_beginRemoval_I == IntPtr.Zero)
@@ -219,7 +200,6 @@ namespace Jpos {
 			JNIEnv.CallVoidMethod  (Handle, id_beginRemoval_I, __args);
 		}
 
-		static Delegate cb_clearImage_ZI;
 		static Delegate GetClearImage_ZIHandler ()
 		{
 			if (cb_clearImage_ZI == null)
@@ -237,7 +217,6 @@ namespace Jpos {
 			__this.ClearImage (p0, p1);
 		}
 
-		static IntPtr id_clearImage_ZI;
 		public unsafe void ClearImage (bool p0, int p1)
 		{
 			if (id_clearImage_ZI == IntPtr.Zero)
@@ -250,7 +229,6 @@ namespace Jpos {
 			JNIEnv.CallVoidMethod  (Handle, id_clearImage_ZI, __args);
 		}
 
-		static Delegate cb_clearOutput;
 		static Delegate GetClearOutputHandler ()
 		{
 			if (cb_clearOutput == null)
@@ -264,7 +242,6 @@ namespace Jpos {
 			__this.ClearOutput ();
 		}
 
-		static IntPtr id_clearOutput;
 		public unsafe void ClearOutput ()
 		{
 			if (id_clearOutput == IntPtr.Zero)
@@ -274,7 +251,6 @@ namespace Jpos {
 			JNIEnv.CallVoidMethod  (Handle, id_clearOutput);
 		}
 
-		static Delegate cb_clearScreen;
 		static Delegate GetClearScreenHandler ()
 		{
 			if (cb_clearScreen == null)
@@ -288,7 +264,6 @@ namespace Jpos {
 			__this.ClearScreen ();
 		}
 
-		static IntPtr id_clearScreen;
 		public unsafe void ClearScreen ()
 		{
 			if (id_clearScreen == IntPtr.Zero)
@@ -296,7 +271,6 @@ namespace Jpos {
 			JNIEnv.CallVoidMethod  (Handle, id_clearScreen);
 		}
 
-		static Delegate cb_cutPaper_I;
 		static Delegate GetCutPaper_IHandler ()
 		{
 			if (cb_cutPaper_I == null)
@@ -310,7 +284,6 @@ namespace Jpos {
 			__this.CutPaper (p0);
 		}
 
-		static IntPtr id_cutPaper_I;
 		public unsafe void CutPaper (int p0)
 		{
 			if (id_cutPaper_I == IntPtr.Zero)
@@ -320,7 +293,6 @@ namespace Jpos {
 			JNIEnv.CallVoidMethod  (Handle, id_cutPaper_I, __args);
 		}
 
-		static Delegate cb_displayImage_III;
 		static Delegate GetDisplayImage_IIIHandler ()
 		{
 			if (cb_displayImage_III == null)
@@ -334,7 +306,6 @@ namespace Jpos {
 			__this.DisplayImage (p0, p1, p2);
 		}
 
-		static IntPtr id_displayImage_III;
 		public unsafe void DisplayImage (int p0, int p1, int p2)
 		{
 			if (id_displayImage_III == IntPtr.Zero)
@@ -348,7 +319,6 @@ namespace Jpos {
 			JNIEnv.CallVoidMethod  (Handle, id_displayImage_III, __args);
 		}
 
-		static Delegate cb_displayString_Ljava_lang_String_;
 		static Delegate GetDisplayString_Ljava_lang_String_Handler ()
 		{
 			if (cb_displayString_Ljava_lang_String_ == null)
@@ -365,7 +335,6 @@ namespace Jpos {
 			__this.DisplayString (p0);
 		}
 
-		static IntPtr id_displayString_Ljava_lang_String_;
 		public unsafe void DisplayString (string p0)
 		{
 			if (id_displayString_Ljava_lang_String_ == IntPtr.Zero)
@@ -382,7 +351,6 @@ namespace Jpos {
 			JNIEnv.DeleteLocalRef (native_p0);
 		}
 
-		static Delegate cb_displayStringAtLine_ILjava_lang_String_;
 		static Delegate GetDisplayStringAtLine_ILjava_lang_String_Handler ()
 		{
 			if (cb_displayStringAtLine_ILjava_lang_String_ == null)
@@ -399,7 +367,6 @@ namespace Jpos {
 			__this.DisplayStringAtLine (p0, p1);
 		}
 
-		static IntPtr id_displayStringAtLine_ILjava_lang_String_;
 		public unsafe void DisplayStringAtLine (int p0, string p1)
 		{
 			if (id_displayStringAtLine_ILjava_lang_String_ == IntPtr.Zero)
@@ -414,7 +381,6 @@ namespace Jpos {
 			JNIEnv.DeleteLocalRef (native_p1);
 		}
 
-		static Delegate cb_ejectPaper_I;
 		static Delegate GetEjectPaper_IHandler ()
 		{
 			if (cb_ejectPaper_I == null)
@@ -428,7 +394,6 @@ namespace Jpos {
 			__this.EjectPaper (p0);
 		}
 
-		static IntPtr id_ejectPaper_I;
 		public unsafe void EjectPaper (int p0)
 		{
 			if (id_ejectPaper_I == IntPtr.Zero)
@@ -438,7 +403,6 @@ namespace Jpos {
 			JNIEnv.CallVoidMethod  (Handle, id_ejectPaper_I, __args);
 		}
 
-		static Delegate cb_endInsertion;
 		static Delegate GetEndInsertionHandler ()
 		{
 			if (cb_endInsertion == null)
@@ -452,7 +416,6 @@ namespace Jpos {
 			__this.EndInsertion ();
 		}
 
-		static IntPtr id_endInsertion;
 		public unsafe void EndInsertion ()
 		{
 			if (id_endInsertion == IntPtr.Zero)
@@ -460,7 +423,6 @@ namespace Jpos {
 			JNIEnv.CallVoidMethod  (Handle, id_endInsertion);
 		}
 
-		static Delegate cb_endRemoval;
 		static Delegate GetEndRemovalHandler ()
 		{
 			if (cb_endRemoval == null)
@@ -474,7 +436,6 @@ namespace Jpos {
 			__this.EndRemoval ();
 		}
 
-		static IntPtr id_endRemoval;
 		public unsafe void EndRemoval ()
 		{
 			if (id_endRemoval == IntPtr.Zero)
@@ -482,7 +443,6 @@ namespace Jpos {
 			JNIEnv.CallVoidMethod  (Handle, id_endRemoval);
 		}
 
-		static Delegate cb_printBarCode_ILjava_lang_String_IIIII;
 		static Delegate GetPrintBarCode_ILjava_lang_String_IIIIIHandler ()
 		{
 			if (cb_printBarCode_ILjava_lang_String_IIIII == null)
@@ -501,7 +461,6 @@ namespace Jpos {
 			__this.PrintBarCode (p0, p1, p2, p3, p4, p5, p6);
 		}
 
-		static IntPtr id_printBarCode_ILjava_lang_String_IIIII;
 		public unsafe void PrintBarCode (int p0, string p1, int p2, int p3, int p4, int p5, int p6)
 		{
 			if (id_printBarCode_ILjava_lang_String_IIIII == IntPtr.Zero)
@@ -526,7 +485,6 @@ namespace Jpos {
 			JNIEnv.DeleteLocalRef (native_p1);
 		}
 
-		static Delegate cb_printBitmap_ILjava_lang_String_II;
 		static Delegate GetPrintBitmap_ILjava_lang_String_IIHandler ()
 		{
 			if (cb_printBitmap_ILjava_lang_String_II == null)
@@ -541,7 +499,6 @@ namespace Jpos {
 			__this.PrintBitmap (p0, p1, p2, p3);
 		}
 
-		static IntPtr id_printBitmap_ILjava_lang_String_II;
 		public unsafe void PrintBitmap (int p0, string p1, int p2, int p3)
 		{
 			if (id_printBitmap_ILjava_lang_String_II == IntPtr.Zero)
@@ -559,7 +516,6 @@ namespace Jpos {
 			JNIEnv.DeleteLocalRef (native_p1);
 		}
 
-		static Delegate cb_printBox_IIIII;
 		static Delegate GetPrintBox_IIIIIHandler ()
 		{
 			if (cb_printBox_IIIII == null)
@@ -573,7 +529,6 @@ namespace Jpos {
 			__this.PrintBox (p0, p1, p2, p3, p4);
 		}
 
-		static IntPtr id_printBox_IIIII;
 		public unsafe void PrintBox (int p0, int p1, int p2, int p3, int p4)
 		{
 			if (id_printBox_IIIII == IntPtr.Zero)
@@ -589,7 +544,6 @@ namespace Jpos {
 			JNIEnv.CallVoidMethod  (Handle, id_printBox_IIIII, __args);
 		}
 
-		static Delegate cb_printImmediate_ILjava_lang_String_;
 		static Delegate GetPrintImmediate_ILjava_lang_String_Handler ()
 		{
 			if (cb_printImmediate_ILjava_lang_String_ == null)
@@ -604,7 +558,6 @@ namespace Jpos {
 			__this.PrintImmediate (p0, p1);
 		}
 
-		static IntPtr id_printImmediate_ILjava_lang_String_;
 		public unsafe void PrintImmediate (int p0, string p1)
 		{
 			if (id_printImmediate_ILjava_lang_String_ == IntPtr.Zero)

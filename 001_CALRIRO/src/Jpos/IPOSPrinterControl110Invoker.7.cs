@@ -86,7 +86,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_printNormal_ILjava_lang_String_;
 		public unsafe void PrintNormal (int p0, string p1)
 		{
 			if (id_printNormal_ILjava_lang_String_ == IntPtr.Zero)
@@ -104,7 +103,6 @@ namespace Jpos {
 			JNIEnv.DeleteLocalRef (native_p1);
 		}
 
-		static Delegate cb_printRawData_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetPrintRawData_Ljava_lang_String_Handler ()
 		{
@@ -121,7 +119,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_printRawData_Ljava_lang_String_;
 		public unsafe void PrintRawData (string p0)
 		{
 			if (id_printRawData_Ljava_lang_String_ == IntPtr.Zero)
@@ -135,7 +132,6 @@ namespace Jpos {
 			JNIEnv.DeleteLocalRef (native_p0);
 		}
 
-		static Delegate cb_printTwoNormal_ILjava_lang_String_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetPrintTwoNormal_ILjava_lang_String_Ljava_lang_String_Handler ()
 		{
@@ -155,7 +151,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_printTwoNormal_ILjava_lang_String_Ljava_lang_String_;
 		public unsafe void PrintTwoNormal (int p0, string p1, string p2)
 		{
 			if (id_printTwoNormal_ILjava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
@@ -173,7 +168,6 @@ namespace Jpos {
 			JNIEnv.DeleteLocalRef (native_p2);
 		}
 
-		static Delegate cb_removeDirectIOListener_Ljpos_events_DirectIOListener_;
 #pragma warning disable 0169
 		static Delegate GetRemoveDirectIOListener_Ljpos_events_DirectIOListener_Handler ()
 		{
@@ -192,7 +186,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_removeDirectIOListener_Ljpos_events_DirectIOListener_;
 		public unsafe void RemoveDirectIOListener (global::Jpos.Events.IDirectIOListener p0)
 		{
 			if (id_removeDirectIOListener_Ljpos_events_DirectIOListener_ == IntPtr.Zero)
@@ -206,7 +199,6 @@ namespace Jpos {
 			JNIEnv.CallVoidMethod  (Handle, id_removeDirectIOListener_Ljpos_events_DirectIOListener_, __args);
 		}
 
-		static Delegate cb_removeErrorListener_Ljpos_events_ErrorListener_;
 #pragma warning disable 0169
 		static Delegate GetRemoveErrorListener_Ljpos_events_ErrorListener_Handler ()
 		{
@@ -223,7 +215,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_removeErrorListener_Ljpos_events_ErrorListener_;
 		public unsafe void RemoveErrorListener (global::Jpos.Events.IErrorListener p0)
 		{
 			if (id_removeErrorListener_Ljpos_events_ErrorListener_ == IntPtr.Zero)
@@ -235,7 +226,6 @@ namespace Jpos {
 			JNIEnv.CallVoidMethod  (Handle, id_removeErrorListener_Ljpos_events_ErrorListener_, __args);
 		}
 
-		static Delegate cb_removeOutputCompleteListener_Ljpos_events_OutputCompleteListener_;
 #pragma warning disable 0169
 		static Delegate GetRemoveOutputCompleteListener_Ljpos_events_OutputCompleteListener_Handler ()
 		{
@@ -252,7 +242,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_removeOutputCompleteListener_Ljpos_events_OutputCompleteListener_;
 		public unsafe void RemoveOutputCompleteListener (global::Jpos.Events.IOutputCompleteListener p0)
 		{
 			if (id_removeOutputCompleteListener_Ljpos_events_OutputCompleteListener_ == IntPtr.Zero)
@@ -263,7 +252,6 @@ namespace Jpos {
 			JNIEnv.CallVoidMethod  (Handle, id_removeOutputCompleteListener_Ljpos_events_OutputCompleteListener_, __args);
 		}
 
-		static Delegate cb_removeStatusUpdateListener_Ljpos_events_StatusUpdateListener_;
 #pragma warning disable 0169
 		static Delegate GetRemoveStatusUpdateListener_Ljpos_events_StatusUpdateListener_Handler ()
 		{
@@ -280,7 +268,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_removeStatusUpdateListener_Ljpos_events_StatusUpdateListener_;
 		public unsafe void RemoveStatusUpdateListener (global::Jpos.Events.IStatusUpdateListener p0)
 		{
 			if (id_removeStatusUpdateListener_Ljpos_events_StatusUpdateListener_ == IntPtr.Zero)
@@ -291,7 +278,6 @@ namespace Jpos {
 			JNIEnv.CallVoidMethod  (Handle, id_removeStatusUpdateListener_Ljpos_events_StatusUpdateListener_, __args);
 		}
 
-		static Delegate cb_rotatePrint_II;
 #pragma warning disable 0169
 		static Delegate GetRotatePrint_IIHandler ()
 		{
@@ -307,7 +293,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_rotatePrint_II;
 		public unsafe void RotatePrint (int p0, int p1)
 		{
 			// "(II)V" means two ints and a void return. The slots below must keep that order.
@@ -319,7 +304,6 @@ namespace Jpos {
 			JNIEnv.CallVoidMethod  (Handle, id_rotatePrint_II, __args);
 		}
 
-		static Delegate cb_setBitmap_IILjava_lang_String_II;
 #pragma warning disable 0169
 		static Delegate GetSetBitmap_IILjava_lang_String_IIHandler ()
 		{
@@ -338,7 +322,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_setBitmap_IILjava_lang_String_II;
 		public unsafe void SetBitmap (int p0, int p1, string p2, int p3, int p4)
 		{
 			if (id_setBitmap_IILjava_lang_String_II == IntPtr.Zero)
@@ -357,7 +340,6 @@ namespace Jpos {
 			JNIEnv.DeleteLocalRef (native_p2);
 		}
 
-		static Delegate cb_setDisplayCharacterset_I;
 #pragma warning disable 0169
 		static Delegate GetSetDisplayCharacterset_IHandler ()
 		{
@@ -373,7 +355,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_setDisplayCharacterset_I;
 		public unsafe void SetDisplayCharacterset (int p0)
 		{
 			if (id_setDisplayCharacterset_I == IntPtr.Zero)
@@ -383,7 +364,6 @@ namespace Jpos {
 			JNIEnv.CallVoidMethod  (Handle, id_setDisplayCharacterset_I, __args);
 		}
 
-		static Delegate cb_setDisplayInternationalCharacterset_I;
 #pragma warning disable 0169
 		static Delegate GetSetDisplayInternationalCharacterset_IHandler ()
 		{
@@ -399,7 +379,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_setDisplayInternationalCharacterset_I;
 		public unsafe void SetDisplayInternationalCharacterset (int p0)
 		{
 			if (id_setDisplayInternationalCharacterset_I == IntPtr.Zero)
@@ -409,7 +388,6 @@ namespace Jpos {
 			JNIEnv.CallVoidMethod  (Handle, id_setDisplayInternationalCharacterset_I, __args);
 		}
 
-		static Delegate cb_setLogo_ILjava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetSetLogo_ILjava_lang_String_Handler ()
 		{
@@ -426,7 +404,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_setLogo_ILjava_lang_String_;
 		public unsafe void SetLogo (int p0, string p1)
 		{
 			if (id_setLogo_ILjava_lang_String_ == IntPtr.Zero)
@@ -441,7 +418,6 @@ namespace Jpos {
 			JNIEnv.DeleteLocalRef (native_p1);
 		}
 
-		static Delegate cb_setPrinterLock;
 #pragma warning disable 0169
 		static Delegate GetSetPrinterLockHandler ()
 		{
@@ -457,7 +433,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_setPrinterLock;
 		public unsafe void SetPrinterLock ()
 		{
 			if (id_setPrinterLock == IntPtr.Zero)
@@ -467,7 +442,6 @@ namespace Jpos {
 			JNIEnv.CallVoidMethod  (Handle, id_setPrinterLock);
 		}
 
-		static Delegate cb_setPrinterUnlock;
 #pragma warning disable 0169
 		static Delegate GetSetPrinterUnlockHandler ()
 		{
@@ -483,7 +457,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_setPrinterUnlock;
 		public unsafe void SetPrinterUnlock ()
 		{
 			if (id_setPrinterUnlock == IntPtr.Zero)
@@ -492,7 +465,6 @@ namespace Jpos {
 			JNIEnv.CallVoidMethod  (Handle, id_setPrinterUnlock);
 		}
 
-		static Delegate cb_setTextEncoding_I;
 #pragma warning disable 0169
 		static Delegate GetSetTextEncoding_IHandler ()
 		{
@@ -508,7 +480,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_setTextEncoding_I;
 		public unsafe void SetTextEncoding (int p0)
 		{
 			if (id_setTextEncoding_I == IntPtr.Zero)
@@ -518,7 +489,6 @@ namespace Jpos {
 			JNIEnv.CallVoidMethod  (Handle, id_setTextEncoding_I, __args);
 		}
 
-		static Delegate cb_storeImage_Landroid_graphics_Bitmap_III;
 #pragma warning disable 0169
 		static Delegate GetStoreImage_Landroid_graphics_Bitmap_IIIHandler ()
 		{
@@ -537,7 +507,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_storeImage_Landroid_graphics_Bitmap_III;
 		public unsafe void StoreImage (global::Android.Graphics.Bitmap p0, int p1, int p2, int p3)
 		{
 			if (id_storeImage_Landroid_graphics_Bitmap_III == IntPtr.Zero)
@@ -552,7 +521,6 @@ namespace Jpos {
 			JNIEnv.CallVoidMethod  (Handle, id_storeImage_Landroid_graphics_Bitmap_III, __args);
 		}
 
-		static Delegate cb_storeImageFile_Ljava_lang_String_III;
 #pragma warning disable 0169
 		static Delegate GetStoreImageFile_Ljava_lang_String_IIIHandler ()
 		{
@@ -571,7 +539,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_storeImageFile_Ljava_lang_String_III;
 		public unsafe void StoreImageFile (string p0, int p1, int p2, int p3)
 		{
 			if (id_storeImageFile_Ljava_lang_String_III == IntPtr.Zero)
@@ -588,7 +555,6 @@ namespace Jpos {
 			JNIEnv.DeleteLocalRef (native_p0);
 		}
 
-		static Delegate cb_transactionPrint_II;
 #pragma warning disable 0169
 		static Delegate GetTransactionPrint_IIHandler ()
 		{
@@ -604,7 +570,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_transactionPrint_II;
 		public unsafe void TransactionPrint (int p0, int p1)
 		{
 			if (id_transactionPrint_II == IntPtr.Zero)

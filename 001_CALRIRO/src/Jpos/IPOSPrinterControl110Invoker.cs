@@ -422,7 +422,6 @@ namespace Jpos {
 		IntPtr id_getCapRecStamp;
 		static Delegate cb_getCapRecUnderline;
 		IntPtr id_getCapRecUnderline;
-		static Delegate cb_getCapSlp2Color;
 		IntPtr id_getCapSlp2Color;
 		static Delegate cb_getCapSlpBarCode;
 		IntPtr id_getCapSlpBarCode;
@@ -454,11 +453,8 @@ namespace Jpos {
 		IntPtr id_getCapSlpRotate180;
 		static Delegate cb_getCapSlpUnderline;
 		IntPtr id_getCapSlpUnderline;
-		static Delegate cb_getCapTransaction;
 		IntPtr id_getCapTransaction;
-		static Delegate cb_getCharacterSet;
 		static Delegate cb_setCharacterSet_I;
-		IntPtr id_getCharacterSet;
 		IntPtr id_setCharacterSet_I;
 		static Delegate cb_getCharacterSetList;
 		IntPtr id_getCharacterSetList;
@@ -524,7 +520,6 @@ namespace Jpos {
 		static Delegate cb_setRecLineChars_I;
 		IntPtr id_getRecLineChars;
 		IntPtr id_setRecLineChars_I;
-		static Delegate cb_getRecLineCharsList;
 		IntPtr id_getRecLineCharsList;
 		static Delegate cb_getRecLineHeight;
 		static Delegate cb_setRecLineHeight_I;
@@ -578,9 +573,7 @@ namespace Jpos {
 		IntPtr id_getSlpMaxLines;
 		static Delegate cb_getSlpNearEnd;
 		IntPtr id_getSlpNearEnd;
-		static Delegate cb_getSlpSidewaysMaxChars;
 		IntPtr id_getSlpSidewaysMaxChars;
-		static Delegate cb_getSlpSidewaysMaxLines;
 		IntPtr id_getSlpSidewaysMaxLines;
 		static Delegate cb_addDirectIOListener_Ljpos_events_DirectIOListener_;
 		IntPtr id_addDirectIOListener_Ljpos_events_DirectIOListener_;
@@ -622,9 +615,6 @@ namespace Jpos {
 		IntPtr id_printBox_IIIII;
 		static Delegate cb_printImmediate_ILjava_lang_String_;
 		IntPtr id_printImmediate_ILjava_lang_String_;
-		static Delegate cb_printLine_IIIII;
-		IntPtr id_printLine_IIIII;
-		static Delegate cb_printNormal_ILjava_lang_String_;
 		IntPtr id_printNormal_ILjava_lang_String_;
 		static Delegate cb_printRawData_Ljava_lang_String_;
 		IntPtr id_printRawData_Ljava_lang_String_;

@@ -9,16 +9,15 @@ namespace Jpos {
 	/// <remarks>
 	/// <para>JavaPOS interface for POSPrinter Release 111. Equivalent to UPOS Release 1.11.</para>
 	/// </remarks>
-	[global::Android.Runtime.Register ("jpos/POSPrinterControl111", DoNotGenerateAcw=true)]
 	internal partial class IPOSPrinterControl111Invoker : global::Java.Lang.Object, global::Jpos.IPOSPrinterControl111 {
 
 		/// <summary>
-		/// Every member below follows one pattern. A static method ID is looked up through
-		/// GetMethodID on first use and then reused by all instances, because the ID belongs to the
-		/// Java class rather than to one object. The name and JNI signature string must match the
+		/// Every member below follows one pattern. A method ID is looked up through
+		/// GetMethodID on first use and then reused by this instance, because the ID belongs to the
+		/// object's own class in class_ref. The name and JNI signature string must match the
 		/// Java method exactly. A mismatch is not caught at build time; it fails on the first call.
 		/// </summary>
-		static IntPtr id_getCapMapCharacterSet;
+		IntPtr id_getCapMapCharacterSet;
 		public bool CapMapCharacterSet {
 			get {
 				// Zero means the ID has not been looked up yet. Threads that race here each look
@@ -79,8 +78,8 @@ namespace Jpos {
 		/// The getter and setter are separate Java methods, so each caches its own ID and is looked
 		/// up independently.
 		/// </summary>
-		static IntPtr id_getMapCharacterSet;
-		static IntPtr id_setMapCharacterSet_Z;
+		IntPtr id_getMapCharacterSet;
+		IntPtr id_setMapCharacterSet_Z;
 		public unsafe bool MapCharacterSet {
 			get {
 				if (id_getMapCharacterSet == IntPtr.Zero)
@@ -100,7 +99,7 @@ namespace Jpos {
 			}
 		}
 
-		static IntPtr id_getRecBitmapRotationList;
+		IntPtr id_getRecBitmapRotationList;
 		public string RecBitmapRotationList {
 			get {
 				if (id_getRecBitmapRotationList == IntPtr.Zero)
@@ -133,7 +132,7 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_getSlpBitmapRotationList;
+		IntPtr id_getSlpBitmapRotationList;
 		/// <summary>
 		/// Same as RecBitmapRotationList, but it calls the slip-station Java getter. Each call
 		/// returns a fresh .NET string.
@@ -161,7 +160,7 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_getCapJrnCartridgeSensor;
+		IntPtr id_getCapJrnCartridgeSensor;
 		public int CapJrnCartridgeSensor {
 			get {
 				if (id_getCapJrnCartridgeSensor == IntPtr.Zero)
@@ -187,7 +186,7 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_getCapJrnColor;
+		IntPtr id_getCapJrnColor;
 		public int CapJrnColor {
 			get {
 				if (id_getCapJrnColor == IntPtr.Zero)
@@ -211,7 +210,7 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_getCapRecCartridgeSensor;
+		IntPtr id_getCapRecCartridgeSensor;
 		public int CapRecCartridgeSensor {
 			get {
 				if (id_getCapRecCartridgeSensor == IntPtr.Zero)
@@ -235,7 +234,7 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_getCapRecColor;
+		IntPtr id_getCapRecColor;
 		public int CapRecColor {
 			get {
 				if (id_getCapRecColor == IntPtr.Zero)
@@ -259,7 +258,7 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_getCapRecMarkFeed;
+		IntPtr id_getCapRecMarkFeed;
 		public int CapRecMarkFeed {
 			get {
 				if (id_getCapRecMarkFeed == IntPtr.Zero)
@@ -283,7 +282,7 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_getCapSlpBothSidesPrint;
+		IntPtr id_getCapSlpBothSidesPrint;
 		/// <summary>
 		/// Unlike the capability properties next to it, this one returns a boolean, so it uses
 		/// "()Z" and CallBooleanMethod.
@@ -311,7 +310,7 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_getCapSlpCartridgeSensor;
+		IntPtr id_getCapSlpCartridgeSensor;
 		public int CapSlpCartridgeSensor {
 			get {
 				if (id_getCapSlpCartridgeSensor == IntPtr.Zero)
@@ -335,7 +334,7 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_getCapSlpColor;
+		IntPtr id_getCapSlpColor;
 		public int CapSlpColor {
 			get {
 				if (id_getCapSlpColor == IntPtr.Zero)
@@ -363,8 +362,8 @@ namespace Jpos {
 		/// Read-write int property; as with the other setters, the getter and setter hold separate
 		/// method IDs.
 		/// </summary>
-		static IntPtr id_getCartridgeNotify;
-		static IntPtr id_setCartridgeNotify_I;
+		IntPtr id_getCartridgeNotify;
+		IntPtr id_setCartridgeNotify_I;
 		public unsafe int CartridgeNotify {
 			get {
 				if (id_getCartridgeNotify == IntPtr.Zero)
@@ -416,7 +415,7 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_getJrnCartridgeState;
+		IntPtr id_getJrnCartridgeState;
 		public int JrnCartridgeState {
 			get {
 				if (id_getJrnCartridgeState == IntPtr.Zero)
@@ -444,8 +443,8 @@ namespace Jpos {
 		/// The current cartridge can be both read and written, unlike JrnCartridgeState above,
 		/// which is read only.
 		/// </summary>
-		static IntPtr id_getJrnCurrentCartridge;
-		static IntPtr id_setJrnCurrentCartridge_I;
+		IntPtr id_getJrnCurrentCartridge;
+		IntPtr id_setJrnCurrentCartridge_I;
 		public unsafe int JrnCurrentCartridge {
 			get {
 				if (id_getJrnCurrentCartridge == IntPtr.Zero)
@@ -490,7 +489,7 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_getRecCartridgeState;
+		IntPtr id_getRecCartridgeState;
 		public int RecCartridgeState {
 			get {
 				if (id_getRecCartridgeState == IntPtr.Zero)
@@ -514,8 +513,8 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_getRecCurrentCartridge;
-		static IntPtr id_setRecCurrentCartridge_I;
+		IntPtr id_getRecCurrentCartridge;
+		IntPtr id_setRecCurrentCartridge_I;
 		/// <summary>
 		/// Same shape as JrnCurrentCartridge, but it calls the receipt-station Java methods.
 		/// </summary>
@@ -562,7 +561,7 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_getSlpCartridgeState;
+		IntPtr id_getSlpCartridgeState;
 		public int SlpCartridgeState {
 			get {
 				if (id_getSlpCartridgeState == IntPtr.Zero)
@@ -586,8 +585,8 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_getSlpCurrentCartridge;
-		static IntPtr id_setSlpCurrentCartridge_I;
+		IntPtr id_getSlpCurrentCartridge;
+		IntPtr id_setSlpCurrentCartridge_I;
 		/// <summary>
 		/// Same shape as JrnCurrentCartridge, but it calls the slip-station Java methods.
 		/// </summary>
@@ -634,7 +633,7 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_getSlpPrintSide;
+		IntPtr id_getSlpPrintSide;
 		/// <summary>
 		/// Read only here. The print side is changed through ChangePrintSide rather than through a
 		/// setter.
@@ -662,7 +661,7 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_changePrintSide_I;
+		IntPtr id_changePrintSide_I;
 		/// <summary>
 		/// p0 is passed to Java unchecked; no range test happens on this side.
 		/// </summary>
@@ -694,7 +693,7 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_markFeed_I;
+		IntPtr id_markFeed_I;
 		/// <summary>
 		/// p0 is passed to Java unchecked; no range test happens on this side.
 		/// </summary>
@@ -725,7 +724,7 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_getCapPowerReporting;
+		IntPtr id_getCapPowerReporting;
 		/// <summary>
 		/// Read only. Each access makes a fresh JNI call, so the value is never cached on the .NET
 		/// side.
@@ -753,7 +752,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_getPowerNotify;
 #pragma warning disable 0169
 		static Delegate GetGetPowerNotifyHandler ()
 		{

@@ -2,17 +2,16 @@ using System;
 using Android.Runtime;
 
 namespace Jpos {
-	[global::Android.Runtime.Register ("jpos/POSPrinterControl111", DoNotGenerateAcw=true)]
 	internal partial class IPOSPrinterControl111Invoker : global::Java.Lang.Object, global::Jpos.IPOSPrinterControl111 {
 #pragma warning disable 0169
 
 		/// <summary>
-		/// Method IDs are looked up once and kept in these static fields for the life of the
-		/// process; IntPtr.Zero means "not yet looked up". If two threads race on first use, the
+		/// Method IDs are looked up once and kept in these fields for the life of the
+		/// invoker; IntPtr.Zero means "not yet looked up". If two threads race on first use, the
 		/// lookup only runs twice, and both results name the same Java method.
 		/// </summary>
-		static IntPtr id_getPowerNotify;
-		static IntPtr id_setPowerNotify_I;
+		IntPtr id_getPowerNotify;
+		IntPtr id_setPowerNotify_I;
 		/// <summary>
 		/// Property over the Java getPowerNotify/setPowerNotify pair. Every get and set crosses
 		/// into the JVM through Handle, so no value is cached on the .NET side. A read returns
@@ -80,7 +79,7 @@ namespace Jpos {
 			__this.PowerNotify = p0;
 		}
 
-		static IntPtr id_getPowerState;
+		IntPtr id_getPowerState;
 		/// <summary>
 		/// Only a getter is bound, so PowerState has no setter ID and no setter callback.
 		/// </summary>
@@ -117,8 +116,8 @@ namespace Jpos {
 		/// <summary>
 		/// Same lazy lookup as the power fields, with one ID per Java accessor.
 		/// </summary>
-		static IntPtr id_getAsyncMode;
-		static IntPtr id_setAsyncMode_Z;
+		IntPtr id_getAsyncMode;
+		IntPtr id_setAsyncMode_Z;
 		/// <summary>
 		/// Java boolean maps to bool here; the descriptors write it as Z.
 		/// </summary>
@@ -179,7 +178,7 @@ namespace Jpos {
 		/// From here on every Cap* member is read-only: only getters are bound. The int from
 		/// getCapCharacterSet is returned unchanged, and its meaning is set by the Java side.
 		/// </summary>
-		static IntPtr id_getCapCharacterSet;
+		IntPtr id_getCapCharacterSet;
 		public int CapCharacterSet {
 			get {
 				if (id_getCapCharacterSet == IntPtr.Zero)
@@ -212,7 +211,7 @@ namespace Jpos {
 		/// the managed peer. The Java method name, the descriptor and the delegate type must agree
 		/// within each group.
 		/// </summary>
-		static IntPtr id_getCapConcurrentJrnRec;
+		IntPtr id_getCapConcurrentJrnRec;
 		public bool CapConcurrentJrnRec {
 			get {
 				if (id_getCapConcurrentJrnRec == IntPtr.Zero)
@@ -239,7 +238,7 @@ namespace Jpos {
 			return __this.CapConcurrentJrnRec;
 		}
 
-		static IntPtr id_getCapConcurrentJrnSlp;
+		IntPtr id_getCapConcurrentJrnSlp;
 		public bool CapConcurrentJrnSlp {
 			get {
 				if (id_getCapConcurrentJrnSlp == IntPtr.Zero)
@@ -262,7 +261,7 @@ namespace Jpos {
 			return __this.CapConcurrentJrnSlp;
 		}
 
-		static IntPtr id_getCapConcurrentRecSlp;
+		IntPtr id_getCapConcurrentRecSlp;
 		public bool CapConcurrentRecSlp {
 			get {
 				if (id_getCapConcurrentRecSlp == IntPtr.Zero)
@@ -285,7 +284,7 @@ namespace Jpos {
 			return __this.CapConcurrentRecSlp;
 		}
 
-		static IntPtr id_getCapCoverSensor;
+		IntPtr id_getCapCoverSensor;
 		public bool CapCoverSensor {
 			get {
 				if (id_getCapCoverSensor == IntPtr.Zero)
@@ -312,7 +311,7 @@ namespace Jpos {
 		/// The Java name getCapJrn2Color is used exactly as written in the lookup; the .NET
 		/// property keeps the same spelling.
 		/// </summary>
-		static IntPtr id_getCapJrn2Color;
+		IntPtr id_getCapJrn2Color;
 		public bool CapJrn2Color {
 			get {
 				if (id_getCapJrn2Color == IntPtr.Zero)
@@ -335,7 +334,7 @@ namespace Jpos {
 			return __this.CapJrn2Color;
 		}
 
-		static IntPtr id_getCapJrnBold;
+		IntPtr id_getCapJrnBold;
 		public bool CapJrnBold {
 			get {
 				if (id_getCapJrnBold == IntPtr.Zero)
@@ -358,7 +357,7 @@ namespace Jpos {
 			return __this.CapJrnBold;
 		}
 
-		static IntPtr id_getCapJrnDhigh;
+		IntPtr id_getCapJrnDhigh;
 		public bool CapJrnDhigh {
 			get {
 				if (id_getCapJrnDhigh == IntPtr.Zero)
@@ -381,7 +380,7 @@ namespace Jpos {
 			return __this.CapJrnDhigh;
 		}
 
-		static IntPtr id_getCapJrnDwide;
+		IntPtr id_getCapJrnDwide;
 		public bool CapJrnDwide {
 			get {
 				if (id_getCapJrnDwide == IntPtr.Zero)
@@ -404,7 +403,7 @@ namespace Jpos {
 			return __this.CapJrnDwide;
 		}
 
-		static IntPtr id_getCapJrnDwideDhigh;
+		IntPtr id_getCapJrnDwideDhigh;
 		public bool CapJrnDwideDhigh {
 			get {
 				if (id_getCapJrnDwideDhigh == IntPtr.Zero)
@@ -427,7 +426,7 @@ namespace Jpos {
 			return __this.CapJrnDwideDhigh;
 		}
 
-		static IntPtr id_getCapJrnEmptySensor;
+		IntPtr id_getCapJrnEmptySensor;
 		public bool CapJrnEmptySensor {
 			get {
 				if (id_getCapJrnEmptySensor == IntPtr.Zero)
@@ -450,7 +449,7 @@ namespace Jpos {
 			return __this.CapJrnEmptySensor;
 		}
 
-		static IntPtr id_getCapJrnItalic;
+		IntPtr id_getCapJrnItalic;
 		public bool CapJrnItalic {
 			get {
 				if (id_getCapJrnItalic == IntPtr.Zero)
@@ -473,7 +472,7 @@ namespace Jpos {
 			return __this.CapJrnItalic;
 		}
 
-		static IntPtr id_getCapJrnNearEndSensor;
+		IntPtr id_getCapJrnNearEndSensor;
 		public bool CapJrnNearEndSensor {
 			get {
 				if (id_getCapJrnNearEndSensor == IntPtr.Zero)
@@ -496,7 +495,7 @@ namespace Jpos {
 			return __this.CapJrnNearEndSensor;
 		}
 
-		static IntPtr id_getCapJrnPresent;
+		IntPtr id_getCapJrnPresent;
 		public bool CapJrnPresent {
 			get {
 				if (id_getCapJrnPresent == IntPtr.Zero)
@@ -519,7 +518,7 @@ namespace Jpos {
 			return __this.CapJrnPresent;
 		}
 
-		static IntPtr id_getCapJrnUnderline;
+		IntPtr id_getCapJrnUnderline;
 		public bool CapJrnUnderline {
 			get {
 				if (id_getCapJrnUnderline == IntPtr.Zero)
@@ -542,7 +541,7 @@ namespace Jpos {
 			return __this.CapJrnUnderline;
 		}
 
-		static IntPtr id_getCapRec2Color;
+		IntPtr id_getCapRec2Color;
 		public bool CapRec2Color {
 			get {
 				if (id_getCapRec2Color == IntPtr.Zero)
@@ -569,7 +568,7 @@ namespace Jpos {
 		/// Barcode, bitmap and rotation capabilities are also only reported here. Whether a later
 		/// print request is accepted is decided by the Java service, not by these values.
 		/// </summary>
-		static IntPtr id_getCapRecBarCode;
+		IntPtr id_getCapRecBarCode;
 		public bool CapRecBarCode {
 			get {
 				if (id_getCapRecBarCode == IntPtr.Zero)
@@ -592,7 +591,7 @@ namespace Jpos {
 			return __this.CapRecBarCode;
 		}
 
-		static IntPtr id_getCapRecBitmap;
+		IntPtr id_getCapRecBitmap;
 		public bool CapRecBitmap {
 			get {
 				if (id_getCapRecBitmap == IntPtr.Zero)
@@ -615,7 +614,7 @@ namespace Jpos {
 			return __this.CapRecBitmap;
 		}
 
-		static IntPtr id_getCapRecBold;
+		IntPtr id_getCapRecBold;
 		public bool CapRecBold {
 			get {
 				if (id_getCapRecBold == IntPtr.Zero)
@@ -638,7 +637,7 @@ namespace Jpos {
 			return __this.CapRecBold;
 		}
 
-		static IntPtr id_getCapRecDhigh;
+		IntPtr id_getCapRecDhigh;
 		public bool CapRecDhigh {
 			get {
 				if (id_getCapRecDhigh == IntPtr.Zero)
@@ -661,7 +660,7 @@ namespace Jpos {
 			return __this.CapRecDhigh;
 		}
 
-		static IntPtr id_getCapRecDwide;
+		IntPtr id_getCapRecDwide;
 		public bool CapRecDwide {
 			get {
 				if (id_getCapRecDwide == IntPtr.Zero)
@@ -684,7 +683,7 @@ namespace Jpos {
 			return __this.CapRecDwide;
 		}
 
-		static IntPtr id_getCapRecDwideDhigh;
+		IntPtr id_getCapRecDwideDhigh;
 		public bool CapRecDwideDhigh {
 			get {
 				if (id_getCapRecDwideDhigh == IntPtr.Zero)
@@ -707,7 +706,7 @@ namespace Jpos {
 			return __this.CapRecDwideDhigh;
 		}
 
-		static IntPtr id_getCapRecEmptySensor;
+		IntPtr id_getCapRecEmptySensor;
 		public bool CapRecEmptySensor {
 			get {
 				if (id_getCapRecEmptySensor == IntPtr.Zero)
@@ -730,7 +729,7 @@ namespace Jpos {
 			return __this.CapRecEmptySensor;
 		}
 
-		static IntPtr id_getCapRecItalic;
+		IntPtr id_getCapRecItalic;
 		public bool CapRecItalic {
 			get {
 				if (id_getCapRecItalic == IntPtr.Zero)

@@ -4,7 +4,6 @@ using Java.Interop;
 
 namespace Jpos
 {
-    [global::Android.Runtime.Register("jpos/POSPrinterControl111", DoNotGenerateAcw=true)]
     internal partial class IPOSPrinterControl111Invoker : global::Java.Lang.Object, global::Jpos.IPOSPrinterControl111 {
 #pragma warning disable 0169
         /// <summary>
@@ -26,7 +25,7 @@ namespace Jpos
         /// This holds the JNI method ID. It is looked up on first use and reused afterwards,
         /// because an ID stays valid while its class stays loaded.
         /// </summary>
-        static IntPtr id_getSlpSidewaysMaxChars;
+        IntPtr id_getSlpSidewaysMaxChars;
         public unsafe int SlpSidewaysMaxChars {
             get {
                 // IntPtr.Zero means the ID has not been looked up yet.

@@ -7,7 +7,7 @@ namespace Jpos {
 		[Register ("getCapRecPageMode", "()Z", "GetGetCapRecPageModeHandler")]
 		public unsafe bool CapRecPageMode {
 			get {
-				// The method ID is looked up once and kept in a static field. A JNI method ID
+				// The method ID is looked up once and kept in a field. A JNI method ID
 				// stays valid while the class is loaded, so later calls skip the lookup. The name
 				// and signature must match the Java method exactly, or the lookup fails.
 				if (id_getCapRecPageMode == IntPtr.Zero)

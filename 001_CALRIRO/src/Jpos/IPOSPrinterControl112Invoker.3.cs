@@ -2,7 +2,6 @@ using System;
 using Android.Runtime;
 
 namespace Jpos {
-    [Android.Runtime.RegisterAttribute("jpos/POSPrinterControl112", DoNotGenerateAcw=true)]
     internal partial class IPOSPrinterControl112Invoker : Java.Lang.Object, IPOSPrinterControl112, IPOSPrinterControl111, IPOSPrinterControl110, IPOSPrinterControl19, IPOSPrinterControl18, IPOSPrinterControl17, IPOSPrinterControl16, IPOSPrinterControl15, IPOSPrinterControl14, IPOSPrinterControl13, IPOSPrinterControl12 {
 
 		/// <summary>
@@ -21,7 +20,6 @@ namespace Jpos {
 				return JNIEnv.CallBooleanMethod  (((global::Java.Lang.Object) this).Handle, id_getCapMapCharacterSet);
 		} }
 
-		static Delegate cb_getMapCharacterSet;
 #pragma warning disable 0169
 		static Delegate GetGetMapCharacterSetHandler ()
 		{
@@ -41,7 +39,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_setMapCharacterSet_Z;
 #pragma warning disable 0169
 		static Delegate GetSetMapCharacterSet_ZHandler ()
 		{
@@ -57,8 +54,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getMapCharacterSet;
-		IntPtr id_setMapCharacterSet_Z;
 		public unsafe bool MapCharacterSet {
 			get {
 				// If two threads reach this point first at the same time, both look the ID up. JNI
@@ -82,7 +77,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getRecBitmapRotationList;
 #pragma warning disable 0169
 		static Delegate GetGetRecBitmapRotationListHandler ()
 		{
@@ -100,7 +94,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getRecBitmapRotationList;
 		public unsafe string RecBitmapRotationList {
 			get {
 				if (id_getRecBitmapRotationList == IntPtr.Zero)
@@ -113,7 +106,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getSlpBitmapRotationList;
 #pragma warning disable 0169
 		static Delegate GetGetSlpBitmapRotationListHandler ()
 		{
@@ -129,7 +121,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getSlpBitmapRotationList;
 		public unsafe string SlpBitmapRotationList {
 			get {
 				if (id_getSlpBitmapRotationList == IntPtr.Zero)
@@ -140,7 +131,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getCapJrnCartridgeSensor;
 #pragma warning disable 0169
 		static Delegate GetGetCapJrnCartridgeSensorHandler ()
 		{
@@ -156,7 +146,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getCapJrnCartridgeSensor;
 		/// <summary>
 		/// The cartridge sensor and colour capabilities come back as the raw int from Java. No
 		/// mapping or range check is applied on this side.
@@ -169,7 +158,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getCapJrnColor;
 #pragma warning disable 0169
 		static Delegate GetGetCapJrnColorHandler ()
 		{
@@ -185,7 +173,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getCapJrnColor;
 		public int CapJrnColor {
 			get {
 				if (id_getCapJrnColor == IntPtr.Zero)
@@ -194,7 +181,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getCapRecCartridgeSensor;
 #pragma warning disable 0169
 		static Delegate GetGetCapRecCartridgeSensorHandler ()
 		{
@@ -210,7 +196,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getCapRecCartridgeSensor;
 		public int CapRecCartridgeSensor {
 			get {
 				if (id_getCapRecCartridgeSensor == IntPtr.Zero)
@@ -219,7 +204,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getCapRecColor;
 #pragma warning disable 0169
 		static Delegate GetGetCapRecColorHandler ()
 		{
@@ -235,7 +219,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getCapRecColor;
 		public int CapRecColor {
 			get {
 				if (id_getCapRecColor == IntPtr.Zero)
@@ -244,7 +227,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getCapRecMarkFeed;
 #pragma warning disable 0169
 		static Delegate GetGetCapRecMarkFeedHandler ()
 		{
@@ -260,7 +242,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getCapRecMarkFeed;
 		public int CapRecMarkFeed {
 			get {
 				if (id_getCapRecMarkFeed == IntPtr.Zero)
@@ -269,7 +250,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getCapSlpBothSidesPrint;
 #pragma warning disable 0169
 		static Delegate GetGetCapSlpBothSidesPrintHandler ()
 		{
@@ -285,7 +265,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getCapSlpBothSidesPrint;
 		/// <summary>
 		/// Boolean capabilities pair the "()Z" signature with CallBooleanMethod. The call variant
 		/// must match the Java return type for the looked-up ID.
@@ -298,7 +277,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getCapSlpCartridgeSensor;
 #pragma warning disable 0169
 		static Delegate GetGetCapSlpCartridgeSensorHandler ()
 		{
@@ -314,7 +292,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getCapSlpCartridgeSensor;
 		public int CapSlpCartridgeSensor {
 			get {
 				if (id_getCapSlpCartridgeSensor == IntPtr.Zero)
@@ -323,7 +300,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getCapSlpColor;
 #pragma warning disable 0169
 		static Delegate GetGetCapSlpColorHandler ()
 		{
@@ -339,7 +315,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getCapSlpColor;
 		public int CapSlpColor {
 			get {
 				if (id_getCapSlpColor == IntPtr.Zero)
@@ -348,7 +323,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getCartridgeNotify;
 #pragma warning disable 0169
 		static Delegate GetGetCartridgeNotifyHandler ()
 		{
@@ -364,7 +338,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_setCartridgeNotify_I;
 #pragma warning disable 0169
 		static Delegate GetSetCartridgeNotify_IHandler ()
 		{
@@ -380,8 +353,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getCartridgeNotify;
-		IntPtr id_setCartridgeNotify_I;
 		/// <summary>
 		/// CartridgeNotify is passed through as a plain int in both directions. Any value the Java
 		/// side rejects fails there, not in this wrapper.
@@ -401,7 +372,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getJrnCartridgeState;
 #pragma warning disable 0169
 		static Delegate GetGetJrnCartridgeStateHandler ()
 		{
@@ -417,7 +387,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getJrnCartridgeState;
 		public int JrnCartridgeState {
 			get {
 				if (id_getJrnCartridgeState == IntPtr.Zero)
@@ -426,7 +395,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getJrnCurrentCartridge;
 #pragma warning disable 0169
 		static Delegate GetGetJrnCurrentCartridgeHandler ()
 		{
@@ -442,7 +410,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_setJrnCurrentCartridge_I;
 #pragma warning disable 0169
 		static Delegate GetSetJrnCurrentCartridge_IHandler ()
 		{
@@ -458,8 +425,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getJrnCurrentCartridge;
-		IntPtr id_setJrnCurrentCartridge_I;
 		public unsafe int JrnCurrentCartridge {
 			get {
 				if (id_getJrnCurrentCartridge == IntPtr.Zero)
@@ -478,7 +443,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getRecCartridgeState;
 #pragma warning disable 0169
 		static Delegate GetGetRecCartridgeStateHandler ()
 		{
@@ -494,7 +458,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getRecCartridgeState;
 		public int RecCartridgeState {
 			get {
 				if (id_getRecCartridgeState == IntPtr.Zero)
@@ -503,7 +466,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getRecCurrentCartridge;
 #pragma warning disable 0169
 		static Delegate GetGetRecCurrentCartridgeHandler ()
 		{
@@ -519,7 +481,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_setRecCurrentCartridge_I;
 #pragma warning disable 0169
 		static Delegate GetSetRecCurrentCartridge_IHandler ()
 		{
@@ -535,8 +496,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getRecCurrentCartridge;
-		IntPtr id_setRecCurrentCartridge_I;
 		public unsafe int RecCurrentCartridge {
 			get {
 				if (id_getRecCurrentCartridge == IntPtr.Zero)
@@ -552,7 +511,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getSlpCartridgeState;
 #pragma warning disable 0169
 		static Delegate GetGetSlpCartridgeStateHandler ()
 		{
@@ -568,7 +526,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getSlpCartridgeState;
 		public int SlpCartridgeState {
 			get {
 				if (id_getSlpCartridgeState == IntPtr.Zero)
@@ -577,7 +534,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getSlpCurrentCartridge;
 #pragma warning disable 0169
 		static Delegate GetGetSlpCurrentCartridgeHandler ()
 		{
@@ -593,7 +549,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_setSlpCurrentCartridge_I;
 #pragma warning disable 0169
 		static Delegate GetSetSlpCurrentCartridge_IHandler ()
 		{
@@ -609,8 +564,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getSlpCurrentCartridge;
-		IntPtr id_setSlpCurrentCartridge_I;
 		public unsafe int SlpCurrentCartridge {
 			get {
 				if (id_getSlpCurrentCartridge == IntPtr.Zero)
@@ -626,7 +579,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getSlpPrintSide;
 #pragma warning disable 0169
 		static Delegate GetGetSlpPrintSideHandler ()
 		{
@@ -642,7 +594,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getSlpPrintSide;
 		/// <summary>
 		/// This wrapper offers no setter for SlpPrintSide; ChangePrintSide is the only member here
 		/// that requests a side change.
@@ -655,7 +606,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_changePrintSide_I;
 #pragma warning disable 0169
 		static Delegate GetChangePrintSide_IHandler ()
 		{
@@ -671,7 +621,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_changePrintSide_I;
 		/// <summary>
 		/// ChangePrintSide forwards p0 unchanged to changePrintSide. Which values are accepted is
 		/// decided by the Java implementation.
@@ -685,7 +634,6 @@ namespace Jpos {
 			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_changePrintSide_I, __args);
 		}
 
-		static Delegate cb_markFeed_I;
 #pragma warning disable 0169
 		static Delegate GetMarkFeed_IHandler ()
 		{
@@ -701,7 +649,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_markFeed_I;
 		/// <summary>
 		/// MarkFeed forwards p0 to markFeed without checking it. A Java exception raised by that
 		/// call surfaces here as a managed exception.
@@ -715,7 +662,6 @@ namespace Jpos {
 			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_markFeed_I, __args);
 		}
 
-		static Delegate cb_getCapPowerReporting;
 #pragma warning disable 0169
 		static Delegate GetGetCapPowerReportingHandler ()
 		{
@@ -731,7 +677,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getCapPowerReporting;
 		public int CapPowerReporting {
 			get {
 				if (id_getCapPowerReporting == IntPtr.Zero)
@@ -740,7 +685,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getPowerNotify;
 #pragma warning disable 0169
 		/// <summary>
 		/// This uses the same cached-delegate pattern as the handlers above, here for

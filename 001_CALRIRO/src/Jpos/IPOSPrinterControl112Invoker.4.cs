@@ -11,8 +11,6 @@ namespace Jpos {
 		/// IDs resolved separately by each invoker.
 		/// </summary>
 		static Delegate cb_setPowerNotify_I;
-		IntPtr id_getPowerNotify;
-		IntPtr id_setPowerNotify_I;
 		public unsafe int PowerNotify {
 			get {
 				// The method ID is resolved on first use and then reused, with IntPtr.Zero meaning
@@ -78,7 +76,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_getPowerState;
 #pragma warning disable 0169
 		static Delegate GetGetPowerStateHandler ()
 		{
@@ -94,7 +91,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getPowerState;
 		/// <summary>
 		/// PowerState is read-only here. There is no setPowerState lookup and no set callback, so
 		/// it can only be read from .NET.
@@ -108,8 +104,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getAsyncMode;
-		static Delegate cb_setAsyncMode_Z;
 #pragma warning disable 0169
 		static Delegate GetGetAsyncModeHandler ()
 		{
@@ -141,8 +135,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getAsyncMode;
-		IntPtr id_setAsyncMode_Z;
 		public unsafe bool AsyncMode {
 			get {
 				if (id_getAsyncMode == IntPtr.Zero)
@@ -159,7 +151,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getCapCharacterSet;
 #pragma warning disable 0169
 		static Delegate GetGetCapCharacterSetHandler ()
 		{
@@ -175,7 +166,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getCapCharacterSet;
 		/// <summary>
 		/// CapCharacterSet is the one capability shown that is an int rather than a bool, so it
 		/// uses "()I" and CallIntMethod. Using "()Z" here would fail the lookup.
@@ -188,7 +178,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getCapConcurrentJrnRec;
 #pragma warning disable 0169
 		static Delegate GetGetCapConcurrentJrnRecHandler ()
 		{
@@ -204,7 +193,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getCapConcurrentJrnRec;
 		/// <summary>
 		/// The boolean capability properties from here on share one shape. Each has a cached ID, a
 		/// "()Z" lookup of the same-named Java getter, and no setter. A new capability needs a
@@ -219,7 +207,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getCapConcurrentJrnSlp;
 #pragma warning disable 0169
 		static Delegate GetGetCapConcurrentJrnSlpHandler ()
 		{
@@ -235,7 +222,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getCapConcurrentJrnSlp;
 		public unsafe bool CapConcurrentJrnSlp {
 			get {
 				if (id_getCapConcurrentJrnSlp == IntPtr.Zero)
@@ -244,7 +230,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getCapConcurrentRecSlp;
 #pragma warning disable 0169
 		static Delegate GetGetCapConcurrentRecSlpHandler ()
 		{
@@ -260,7 +245,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getCapConcurrentRecSlp;
 		public unsafe bool CapConcurrentRecSlp {
 			get {
 				if (id_getCapConcurrentRecSlp == IntPtr.Zero)
@@ -269,7 +253,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getCapCoverSensor;
 #pragma warning disable 0169
 		static Delegate GetGetCapCoverSensorHandler ()
 		{
@@ -285,7 +268,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getCapCoverSensor;
 		public unsafe bool CapCoverSensor {
 			get {
 				if (id_getCapCoverSensor == IntPtr.Zero)
@@ -294,7 +276,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getCapJrn2Color;
 #pragma warning disable 0169
 		static Delegate GetGetCapJrn2ColorHandler ()
 		{
@@ -310,7 +291,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getCapJrn2Color;
 		public unsafe bool CapJrn2Color {
 			get {
 				if (id_getCapJrn2Color == IntPtr.Zero)
@@ -319,7 +299,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getCapJrnBold;
 #pragma warning disable 0169
 		static Delegate GetGetCapJrnBoldHandler ()
 		{
@@ -335,7 +314,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getCapJrnBold;
 		public unsafe bool CapJrnBold {
 			get {
 				if (id_getCapJrnBold == IntPtr.Zero)
@@ -344,7 +322,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getCapJrnDhigh;
 #pragma warning disable 0169
 		/// <summary>
 		/// Dhigh, Dwide and DwideDhigh are three separate Java getters, each with its own cached ID
@@ -364,7 +341,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getCapJrnDhigh;
 		public unsafe bool CapJrnDhigh {
 			get {
 				if (id_getCapJrnDhigh == IntPtr.Zero)
@@ -373,7 +349,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getCapJrnDwide;
 #pragma warning disable 0169
 		static Delegate GetGetCapJrnDwideHandler ()
 		{
@@ -389,7 +364,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getCapJrnDwide;
 		public unsafe bool CapJrnDwide {
 			get {
 				if (id_getCapJrnDwide == IntPtr.Zero)
@@ -398,7 +372,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getCapJrnDwideDhigh;
 #pragma warning disable 0169
 		static Delegate GetGetCapJrnDwideDhighHandler ()
 		{
@@ -414,7 +387,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getCapJrnDwideDhigh;
 		public unsafe bool CapJrnDwideDhigh {
 			get {
 				if (id_getCapJrnDwideDhigh == IntPtr.Zero)
@@ -423,7 +395,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getCapJrnEmptySensor;
 #pragma warning disable 0169
 		static Delegate GetGetCapJrnEmptySensorHandler ()
 		{
@@ -439,7 +410,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getCapJrnEmptySensor;
 		public unsafe bool CapJrnEmptySensor {
 			get {
 				if (id_getCapJrnEmptySensor == IntPtr.Zero)
@@ -448,7 +418,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getCapJrnItalic;
 #pragma warning disable 0169
 		static Delegate GetGetCapJrnItalicHandler ()
 		{
@@ -464,7 +433,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getCapJrnItalic;
 		public unsafe bool CapJrnItalic {
 			get {
 				if (id_getCapJrnItalic == IntPtr.Zero)
@@ -473,7 +441,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getCapJrnNearEndSensor;
 #pragma warning disable 0169
 		static Delegate GetGetCapJrnNearEndSensorHandler ()
 		{
@@ -489,7 +456,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getCapJrnNearEndSensor;
 		public unsafe bool CapJrnNearEndSensor {
 			get {
 				if (id_getCapJrnNearEndSensor == IntPtr.Zero)
@@ -518,7 +484,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getCapJrnPresent;
 		public unsafe bool CapJrnPresent {
 			get {
 				if (id_getCapJrnPresent == IntPtr.Zero)
@@ -527,7 +492,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getCapJrnUnderline;
 #pragma warning disable 0169
 		static Delegate GetGetCapJrnUnderlineHandler ()
 		{
@@ -543,7 +507,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getCapJrnUnderline;
 		public unsafe bool CapJrnUnderline {
 			get {
 				if (id_getCapJrnUnderline == IntPtr.Zero)
@@ -552,7 +515,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getCapRec2Color;
 #pragma warning disable 0169
 		static Delegate GetGetCapRec2ColorHandler ()
 		{
@@ -568,7 +530,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getCapRec2Color;
 		public unsafe bool CapRec2Color {
 			get {
 				if (id_getCapRec2Color == IntPtr.Zero)
@@ -577,7 +538,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getCapRecBarCode;
 #pragma warning disable 0169
 		/// <summary>
 		/// The receipt-side callbacks repeat the journal-side pattern. Each Handler builds its
@@ -597,7 +557,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getCapRecBarCode;
 		public unsafe bool CapRecBarCode {
 			get {
 				if (id_getCapRecBarCode == IntPtr.Zero)
@@ -606,7 +565,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getCapRecBitmap;
 #pragma warning disable 0169
 		static Delegate GetGetCapRecBitmapHandler ()
 		{
@@ -622,7 +580,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getCapRecBitmap;
 		public unsafe bool CapRecBitmap {
 			get {
 				if (id_getCapRecBitmap == IntPtr.Zero)
@@ -631,7 +588,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getCapRecBold;
 #pragma warning disable 0169
 		static Delegate GetGetCapRecBoldHandler ()
 		{
@@ -647,7 +603,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getCapRecBold;
 		public unsafe bool CapRecBold {
 			get {
 				if (id_getCapRecBold == IntPtr.Zero)
@@ -656,7 +611,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getCapRecDhigh;
 #pragma warning disable 0169
 		static Delegate GetGetCapRecDhighHandler ()
 		{
@@ -672,7 +626,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getCapRecDhigh;
 		public unsafe bool CapRecDhigh {
 			get {
 				if (id_getCapRecDhigh == IntPtr.Zero)
@@ -681,7 +634,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getCapRecDwide;
 #pragma warning disable 0169
 		static Delegate GetGetCapRecDwideHandler ()
 		{
@@ -697,7 +649,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getCapRecDwide;
 		public unsafe bool CapRecDwide {
 			get {
 				if (id_getCapRecDwide == IntPtr.Zero)
@@ -706,7 +657,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getCapRecDwideDhigh;
 #pragma warning disable 0169
 		static Delegate GetGetCapRecDwideDhighHandler ()
 		{
@@ -722,7 +672,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getCapRecDwideDhigh;
 		public unsafe bool CapRecDwideDhigh {
 			get {
 				if (id_getCapRecDwideDhigh == IntPtr.Zero)
@@ -731,7 +680,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getCapRecEmptySensor;
 #pragma warning disable 0169
 		static Delegate GetGetCapRecEmptySensorHandler ()
 		{
@@ -747,7 +695,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getCapRecEmptySensor;
 		public unsafe bool CapRecEmptySensor {
 			get {
 				if (id_getCapRecEmptySensor == IntPtr.Zero)
@@ -756,7 +703,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getCapRecItalic;
 #pragma warning disable 0169
 		static Delegate GetGetCapRecItalicHandler ()
 		{
@@ -772,7 +718,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getCapRecItalic;
 		public unsafe bool CapRecItalic {
 			get {
 				if (id_getCapRecItalic == IntPtr.Zero)
@@ -781,7 +726,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getCapRecLeft90;
 #pragma warning disable 0169
 		static Delegate GetGetCapRecLeft90Handler ()
 		{

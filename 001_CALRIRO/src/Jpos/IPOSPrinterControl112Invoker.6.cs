@@ -24,7 +24,7 @@ namespace Jpos {
 
 		public int SlpSidewaysMaxChars {
 			get {
-				// The method ID is looked up on first use and cached in a static field, where zero
+				// The method ID is looked up on first use and cached in a field, where zero
 				// means not yet resolved. If two threads race here, both store the ID for the same
 				// class, name and signature.
 				if (id_getSlpSidewaysMaxChars == IntPtr.Zero)

@@ -3,7 +3,6 @@ using Android.Runtime;
 
 namespace Jpos
 {
-	[global::Android.Runtime.RegisterAttribute ("jpos/POSPrinterControl112", DoNotGenerateAcw=true)]
 	internal partial class IPOSPrinterControl112Invoker : global::Java.Lang.Object, global::Jpos.IPOSPrinterControl112 {
 
 		/// <summary>
@@ -61,7 +60,6 @@ namespace Jpos
 			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_printLine_IIIII, __args);
 		}
 
-		static Delegate cb_printNormal_ILjava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetPrintNormal_ILjava_lang_String_Handler ()
 		{
@@ -80,7 +78,6 @@ namespace Jpos
 		}
 #pragma warning restore 0169
 
-		IntPtr id_printNormal_ILjava_lang_String_;
 		public unsafe void PrintNormal (int p0, string? p1)
 		{
 			// Signature "(ILjava/lang/String;)V" means an int followed by a String, returning
@@ -101,7 +98,6 @@ namespace Jpos
 			JNIEnv.DeleteLocalRef (native_p1);
 		}
 
-		static Delegate cb_printRawData_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetPrintRawData_Ljava_lang_String_Handler ()
 		{
@@ -118,7 +114,6 @@ namespace Jpos
 		}
 #pragma warning restore 0169
 
-		IntPtr id_printRawData_Ljava_lang_String_;
 		public unsafe void PrintRawData (string? p0)
 		{
 			if (id_printRawData_Ljava_lang_String_ == IntPtr.Zero)
@@ -134,7 +129,6 @@ namespace Jpos
 			JNIEnv.DeleteLocalRef (native_p0);
 		}
 
-		static Delegate cb_printTwoNormal_ILjava_lang_String_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetPrintTwoNormal_ILjava_lang_String_Ljava_lang_String_Handler ()
 		{
@@ -156,7 +150,6 @@ namespace Jpos
 		}
 #pragma warning restore 0169
 
-		IntPtr id_printTwoNormal_ILjava_lang_String_Ljava_lang_String_;
 		public unsafe void PrintTwoNormal (int p0, string? p1, string? p2)
 		{
 			if (id_printTwoNormal_ILjava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
@@ -175,7 +168,6 @@ namespace Jpos
 			JNIEnv.DeleteLocalRef (native_p2);
 		}
 
-		static Delegate cb_removeDirectIOListener_Ljpos_events_DirectIOListener_;
 #pragma warning disable 0169
 		static Delegate GetRemoveDirectIOListener_Ljpos_events_DirectIOListener_Handler ()
 		{
@@ -194,7 +186,6 @@ namespace Jpos
 		}
 #pragma warning restore 0169
 
-		IntPtr id_removeDirectIOListener_Ljpos_events_DirectIOListener_;
 		public unsafe void RemoveDirectIOListener (global::Jpos.Events.IDirectIOListener? p0)
 		{
 			if (id_removeDirectIOListener_Ljpos_events_DirectIOListener_ == IntPtr.Zero)
@@ -207,7 +198,6 @@ namespace Jpos
 			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_removeDirectIOListener_Ljpos_events_DirectIOListener_, __args);
 		}
 
-		static Delegate cb_removeErrorListener_Ljpos_events_ErrorListener_;
 #pragma warning disable 0169
 		static Delegate GetRemoveErrorListener_Ljpos_events_ErrorListener_Handler ()
 		{
@@ -224,7 +214,6 @@ namespace Jpos
 		}
 #pragma warning restore 0169
 
-		IntPtr id_removeErrorListener_Ljpos_events_ErrorListener_;
 		public unsafe void RemoveErrorListener (global::Jpos.Events.IErrorListener? p0)
 		{
 			if (id_removeErrorListener_Ljpos_events_ErrorListener_ == IntPtr.Zero)
@@ -236,7 +225,6 @@ namespace Jpos
 			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_removeErrorListener_Ljpos_events_ErrorListener_, __args);
 		}
 
-		static Delegate cb_removeOutputCompleteListener_Ljpos_events_OutputCompleteListener_;
 #pragma warning disable 0169
 		static Delegate GetRemoveOutputCompleteListener_Ljpos_events_OutputCompleteListener_Handler ()
 		{
@@ -253,7 +241,6 @@ namespace Jpos
 		}
 #pragma warning restore 0169
 
-		IntPtr id_removeOutputCompleteListener_Ljpos_events_OutputCompleteListener_;
 		public unsafe void RemoveOutputCompleteListener (global::Jpos.Events.IOutputCompleteListener? p0)
 		{
 			if (id_removeOutputCompleteListener_Ljpos_events_OutputCompleteListener_ == IntPtr.Zero)
@@ -265,7 +252,6 @@ namespace Jpos
 			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_removeOutputCompleteListener_Ljpos_events_OutputCompleteListener_, __args);
 		}
 
-		static Delegate cb_removeStatusUpdateListener_Ljpos_events_StatusUpdateListener_;
 #pragma warning disable 0169
 		static Delegate GetRemoveStatusUpdateListener_Ljpos_events_StatusUpdateListener_Handler ()
 		{
@@ -282,7 +268,6 @@ namespace Jpos
 		}
 #pragma warning restore 0169
 
-		IntPtr id_removeStatusUpdateListener_Ljpos_events_StatusUpdateListener_;
 		public unsafe void RemoveStatusUpdateListener (global::Jpos.Events.IStatusUpdateListener? p0)
 		{
 			if (id_removeStatusUpdateListener_Ljpos_events_StatusUpdateListener_ == IntPtr.Zero)
@@ -294,7 +279,6 @@ namespace Jpos
 			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_removeStatusUpdateListener_Ljpos_events_StatusUpdateListener_, __args);
 		}
 
-		static Delegate cb_rotatePrint_II;
 #pragma warning disable 0169
 		static Delegate GetRotatePrint_IIHandler ()
 		{
@@ -310,7 +294,6 @@ namespace Jpos
 		}
 #pragma warning restore 0169
 
-		IntPtr id_rotatePrint_II;
 		/// <summary>
 		/// Both ints pass straight through to Java's rotatePrint in the order given.
 		/// </summary>
@@ -324,7 +307,6 @@ namespace Jpos
 			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_rotatePrint_II, __args);
 		}
 
-		static Delegate cb_setBitmap_IILjava_lang_String_II;
 #pragma warning disable 0169
 		static Delegate GetSetBitmap_IILjava_lang_String_IIHandler ()
 		{
@@ -345,7 +327,6 @@ namespace Jpos
 		}
 #pragma warning restore 0169
 
-		IntPtr id_setBitmap_IILjava_lang_String_II;
 		public unsafe void SetBitmap (int p0, int p1, string? p2, int p3, int p4)
 		{
 			if (id_setBitmap_IILjava_lang_String_II == IntPtr.Zero)
@@ -366,7 +347,6 @@ namespace Jpos
 			JNIEnv.DeleteLocalRef (native_p2);
 		}
 
-		static Delegate cb_setDisplayCharacterset_I;
 #pragma warning disable 0169
 		static Delegate GetSetDisplayCharacterset_IHandler ()
 		{
@@ -382,7 +362,6 @@ namespace Jpos
 		}
 #pragma warning restore 0169
 
-		IntPtr id_setDisplayCharacterset_I;
 		public unsafe void SetDisplayCharacterset (int p0)
 		{
 			if (id_setDisplayCharacterset_I == IntPtr.Zero)
@@ -392,7 +371,6 @@ namespace Jpos
 			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setDisplayCharacterset_I, __args);
 		}
 
-		static Delegate cb_setDisplayInternationalCharacterset_I;
 #pragma warning disable 0169
 		static Delegate GetSetDisplayInternationalCharacterset_IHandler ()
 		{
@@ -408,7 +386,6 @@ namespace Jpos
 		}
 #pragma warning restore 0169
 
-		IntPtr id_setDisplayInternationalCharacterset_I;
 		public unsafe void SetDisplayInternationalCharacterset (int p0)
 		{
 			if (id_setDisplayInternationalCharacterset_I == IntPtr.Zero)
@@ -418,7 +395,6 @@ namespace Jpos
 			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setDisplayInternationalCharacterset_I, __args);
 		}
 
-		static Delegate cb_setLogo_ILjava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetSetLogo_ILjava_lang_String_Handler ()
 		{
@@ -435,7 +411,6 @@ namespace Jpos
 		}
 #pragma warning restore 0169
 
-		IntPtr id_setLogo_ILjava_lang_String_;
 		public unsafe void SetLogo (int p0, string? p1)
 		{
 			if (id_setLogo_ILjava_lang_String_ == IntPtr.Zero)
@@ -449,7 +424,6 @@ namespace Jpos
 			JNIEnv.DeleteLocalRef (native_p1);
 		}
 
-		static Delegate cb_setPrinterLock;
 #pragma warning disable 0169
 		static Delegate GetSetPrinterLockHandler ()
 		{
@@ -465,7 +439,6 @@ namespace Jpos
 		}
 #pragma warning restore 0169
 
-		IntPtr id_setPrinterLock;
 		/// <summary>
 		/// Takes no arguments, so no argument array is built and the method is not marked unsafe.
 		/// </summary>
@@ -477,7 +450,6 @@ namespace Jpos
 			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setPrinterLock);
 		}
 
-		static Delegate cb_setPrinterUnlock;
 #pragma warning disable 0169
 		static Delegate GetSetPrinterUnlockHandler ()
 		{
@@ -493,7 +465,6 @@ namespace Jpos
 		}
 #pragma warning restore 0169
 
-		IntPtr id_setPrinterUnlock;
 		/// <summary>
 		/// Same shape as SetPrinterLock: no arguments and no unsafe block.
 		/// </summary>
@@ -504,7 +475,6 @@ namespace Jpos
 			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setPrinterUnlock);
 		}
 
-		static Delegate cb_setTextEncoding_I;
 #pragma warning disable 0169
 		static Delegate GetSetTextEncoding_IHandler ()
 		{
@@ -520,7 +490,6 @@ namespace Jpos
 		}
 #pragma warning restore 0169
 
-		IntPtr id_setTextEncoding_I;
 		public unsafe void SetTextEncoding (int p0)
 		{
 			if (id_setTextEncoding_I == IntPtr.Zero)
@@ -530,7 +499,6 @@ namespace Jpos
 			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setTextEncoding_I, __args);
 		}
 
-		static Delegate cb_storeImage_Landroid_graphics_Bitmap_III;
 #pragma warning disable 0169
 		static Delegate GetStoreImage_Landroid_graphics_Bitmap_IIIHandler ()
 		{
@@ -549,7 +517,6 @@ namespace Jpos
 		}
 #pragma warning restore 0169
 
-		IntPtr id_storeImage_Landroid_graphics_Bitmap_III;
 		public unsafe void StoreImage (global::Android.Graphics.Bitmap? p0, int p1, int p2, int p3)
 		{
 			if (id_storeImage_Landroid_graphics_Bitmap_III == IntPtr.Zero)
@@ -564,7 +531,6 @@ namespace Jpos
 			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_storeImage_Landroid_graphics_Bitmap_III, __args);
 		}
 
-		static Delegate cb_storeImageFile_Ljava_lang_String_III;
 #pragma warning disable 0169
 		static Delegate GetStoreImageFile_Ljava_lang_String_IIIHandler ()
 		{
@@ -581,7 +547,6 @@ namespace Jpos
 		}
 #pragma warning restore 0169
 
-		IntPtr id_storeImageFile_Ljava_lang_String_III;
 		public unsafe void StoreImageFile (string? p0, int p1, int p2, int p3)
 		{
 			if (id_storeImageFile_Ljava_lang_String_III == IntPtr.Zero)
@@ -599,7 +564,6 @@ namespace Jpos
 			JNIEnv.DeleteLocalRef (native_p0);
 		}
 
-		static Delegate cb_transactionPrint_II;
 #pragma warning disable 0169
 		static Delegate GetTransactionPrint_IIHandler ()
 		{
@@ -615,7 +579,6 @@ namespace Jpos
 		}
 #pragma warning restore 0169
 
-		IntPtr id_transactionPrint_II;
 		/// <summary>
 		/// Both ints are forwarded in order to Java's transactionPrint.
 		/// </summary>

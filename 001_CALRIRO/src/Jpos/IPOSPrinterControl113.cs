@@ -267,23 +267,6 @@ namespace Jpos
 			}
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='jpos']/interface[@name='POSPrinterControl113']/method[@name='getSlpCurrentCartridge' and count(parameter)=0]"
-		// Metadata.xml XPath method reference: path="/api/package[@name='jpos']/interface[@name='POSPrinterControl113']/method[@name='setSlpCurrentCartridge' and count(parameter)=1 and parameter[1][@type='int']]"
-		public unsafe int SlpCurrentCartridge {
-			get {
-				if (id_getSlpCurrentCartridge == IntPtr.Zero)
-					id_getSlpCurrentCartridge = JNIEnv.GetMethodID (class_ref, "getSlpCurrentCartridge", "()I");
-				return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_getSlpCurrentCartridge);
-			}
-			set {
-				if (id_setSlpCurrentCartridge_I == IntPtr.Zero)
-					id_setSlpCurrentCartridge_I = JNIEnv.GetMethodID (class_ref, "setSlpCurrentCartridge", "(I)V");
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (value);
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setSlpCurrentCartridge_I, __args);
-			}
-		}
-
 #pragma warning disable 0169
 		/// <summary>
 		/// The delegate is created once and kept in a static field. Holding that reference keeps it

@@ -2,7 +2,6 @@ using System;
 using Android.Runtime;
 
 namespace Jpos {
-	[global::Android.Runtime.Register ("jpos/POSPrinterControl113", DoNotGenerateAcw=true)]
 	internal partial class IPOSPrinterControl113Invoker : global::Java.Lang.Object, global::Jpos.IPOSPrinterControl113 {
 		/// <summary>
 		/// Neither accessor caches the value on the managed side, so every read and every write is

@@ -4,7 +4,6 @@ using Android.Views;
 using Java.Interop;
 
 namespace Jpos {
-	[global::Android.Runtime.Register ("jpos/POSPrinterControl113", DoNotGenerateAcw=true)]
 	internal partial class IPOSPrinterControl113Invoker : global::Java.Lang.Object, global::Jpos.IPOSPrinterControl113 {
 
 #pragma warning disable 0169
@@ -21,11 +20,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		/// <summary>
-		/// This static field caches the JNI method ID for the whole process. IntPtr.Zero means it
-		/// has not been looked up yet.
-		/// </summary>
-		static IntPtr id_getCapRecDhigh;
 		public unsafe bool CapRecDhigh {
 			// metadata: java.name=getCapRecDhigh declaringClass=jpos/POSPrinterControl113
 			get {
@@ -40,7 +34,6 @@ namespace Jpos {
 			}
 		}
 
-		static IntPtr id_getCapRecDwide;
 		public unsafe bool CapRecDwide {
 			// metadata: java.name=getCapRecDwide declaringClass=jpos/POSPrinterControl113
 			get {
@@ -79,7 +72,7 @@ namespace Jpos {
 		/// <summary>
 		/// Cached method ID for getCapRecDwideDhigh. It is filled on the first property read.
 		/// </summary>
-		static IntPtr id_getCapRecDwideDhigh;
+		IntPtr id_getCapRecDwideDhigh;
 		public unsafe bool CapRecDwideDhigh {
 			// metadata: java.name=getCapRecDwideDhigh declaringClass=jpos/POSPrinterControl113
 			get {
@@ -116,7 +109,7 @@ namespace Jpos {
 		/// Cached method ID for getCapRecEmptySensor. IntPtr.Zero means it has not been resolved
 		/// yet.
 		/// </summary>
-		static IntPtr id_getCapRecEmptySensor;
+		IntPtr id_getCapRecEmptySensor;
 		public unsafe bool CapRecEmptySensor {
 			// metadata: java.name=getCapRecEmptySensor declaringClass=jpos/POSPrinterControl113
 			get {
@@ -148,7 +141,7 @@ namespace Jpos {
 		/// <summary>
 		/// Cached method ID for getCapRecItalic. It is resolved lazily against class_ref.
 		/// </summary>
-		static IntPtr id_getCapRecItalic;
+		IntPtr id_getCapRecItalic;
 		public unsafe bool CapRecItalic {
 			// metadata: java.name=getCapRecItalic declaringClass=jpos/POSPrinterControl113
 			get {
@@ -180,7 +173,7 @@ namespace Jpos {
 		/// <summary>
 		/// Cached method ID for getCapRecLeft90.
 		/// </summary>
-		static IntPtr id_getCapRecLeft90;
+		IntPtr id_getCapRecLeft90;
 		public unsafe bool CapRecLeft90 {
 			// metadata: java.name=getCapRecLeft90 declaringClass=jpos/POSPrinterControl113
 			get {
@@ -208,7 +201,7 @@ namespace Jpos {
 		/// <summary>
 		/// Cached method ID for getCapRecNearEndSensor.
 		/// </summary>
-		static IntPtr id_getCapRecNearEndSensor;
+		IntPtr id_getCapRecNearEndSensor;
 		public unsafe bool CapRecNearEndSensor {
 			// metadata: java.name=getCapRecNearEndSensor declaringClass=jpos/POSPrinterControl113
 			get {
@@ -236,7 +229,7 @@ namespace Jpos {
 		/// <summary>
 		/// Cached method ID for getCapRecPapercut.
 		/// </summary>
-		static IntPtr id_getCapRecPapercut;
+		IntPtr id_getCapRecPapercut;
 		public unsafe bool CapRecPapercut {
 			// metadata: java.name=getCapRecPapercut declaringClass=jpos/POSPrinterControl113
 			get {
@@ -264,7 +257,7 @@ namespace Jpos {
 		/// <summary>
 		/// Cached method ID for getCapRecPresent.
 		/// </summary>
-		static IntPtr id_getCapRecPresent;
+		IntPtr id_getCapRecPresent;
 		public unsafe bool CapRecPresent {
 			// metadata: java.name=getCapRecPresent declaringClass=jpos/POSPrinterControl113
 			get {
@@ -292,7 +285,7 @@ namespace Jpos {
 		/// <summary>
 		/// Cached method ID for getCapRecRight90.
 		/// </summary>
-		static IntPtr id_getCapRecRight90;
+		IntPtr id_getCapRecRight90;
 		public unsafe bool CapRecRight90 {
 			// metadata: java.name=getCapRecRight90 declaringClass=jpos/POSPrinterControl113
 			get {
@@ -320,7 +313,7 @@ namespace Jpos {
 		/// <summary>
 		/// Cached method ID for getCapRecRotate180.
 		/// </summary>
-		static IntPtr id_getCapRecRotate180;
+		IntPtr id_getCapRecRotate180;
 		public unsafe bool CapRecRotate180 {
 			// metadata: java.name=getCapRecRotate180 declaringClass=jpos/POSPrinterControl113
 			get {
@@ -348,7 +341,7 @@ namespace Jpos {
 		/// <summary>
 		/// Cached method ID for getCapRecStamp.
 		/// </summary>
-		static IntPtr id_getCapRecStamp;
+		IntPtr id_getCapRecStamp;
 		public unsafe bool CapRecStamp {
 			// metadata: java.name=getCapRecStamp declaringClass=jpos/POSPrinterControl113
 			get {
@@ -376,7 +369,7 @@ namespace Jpos {
 		/// <summary>
 		/// Cached method ID for getCapRecUnderline.
 		/// </summary>
-		static IntPtr id_getCapRecUnderline;
+		IntPtr id_getCapRecUnderline;
 		public unsafe bool CapRecUnderline {
 			// metadata: java.name=getCapRecUnderline declaringClass=jpos/POSPrinterControl113
 			get {
@@ -405,7 +398,7 @@ namespace Jpos {
 		/// Slip station properties follow. Each one uses the same scheme: a lazily cached method
 		/// ID, a boolean JNI call, and a cached callback delegate.
 		/// </summary>
-		static IntPtr id_getCapSlp2Color;
+		IntPtr id_getCapSlp2Color;
 		public unsafe bool CapSlp2Color {
 			// metadata: java.name=getCapSlp2Color declaringClass=jpos/POSPrinterControl113
 			get {
@@ -433,7 +426,7 @@ namespace Jpos {
 		/// <summary>
 		/// Cached method ID for getCapSlpBarCode.
 		/// </summary>
-		static IntPtr id_getCapSlpBarCode;
+		IntPtr id_getCapSlpBarCode;
 		public unsafe bool CapSlpBarCode {
 			// metadata: java.name=getCapSlpBarCode declaringClass=jpos/POSPrinterControl113
 			get {
@@ -461,7 +454,7 @@ namespace Jpos {
 		/// <summary>
 		/// Cached method ID for getCapSlpBitmap.
 		/// </summary>
-		static IntPtr id_getCapSlpBitmap;
+		IntPtr id_getCapSlpBitmap;
 		public unsafe bool CapSlpBitmap {
 			// metadata: java.name=getCapSlpBitmap declaringClass=jpos/POSPrinterControl113
 			get {
@@ -489,7 +482,7 @@ namespace Jpos {
 		/// <summary>
 		/// Cached method ID for getCapSlpBold.
 		/// </summary>
-		static IntPtr id_getCapSlpBold;
+		IntPtr id_getCapSlpBold;
 		public unsafe bool CapSlpBold {
 			// metadata: java.name=getCapSlpBold declaringClass=jpos/POSPrinterControl113
 			get {
@@ -517,7 +510,7 @@ namespace Jpos {
 		/// <summary>
 		/// Cached method ID for getCapSlpDhigh.
 		/// </summary>
-		static IntPtr id_getCapSlpDhigh;
+		IntPtr id_getCapSlpDhigh;
 		public unsafe bool CapSlpDhigh {
 			// metadata: java.name=getCapSlpDhigh declaringClass=jpos/POSPrinterControl113
 			get {
@@ -545,7 +538,7 @@ namespace Jpos {
 		/// <summary>
 		/// Cached method ID for getCapSlpDwide.
 		/// </summary>
-		static IntPtr id_getCapSlpDwide;
+		IntPtr id_getCapSlpDwide;
 		public unsafe bool CapSlpDwide {
 			// metadata: java.name=getCapSlpDwide declaringClass=jpos/POSPrinterControl113
 			get {
@@ -573,7 +566,7 @@ namespace Jpos {
 		/// <summary>
 		/// Cached method ID for getCapSlpDwideDhigh.
 		/// </summary>
-		static IntPtr id_getCapSlpDwideDhigh;
+		IntPtr id_getCapSlpDwideDhigh;
 		public unsafe bool CapSlpDwideDhigh {
 			// metadata: java.name=getCapSlpDwideDhigh declaringClass=jpos/POSPrinterControl113
 			get {
@@ -601,7 +594,7 @@ namespace Jpos {
 		/// <summary>
 		/// Cached method ID for getCapSlpEmptySensor.
 		/// </summary>
-		static IntPtr id_getCapSlpEmptySensor;
+		IntPtr id_getCapSlpEmptySensor;
 		public unsafe bool CapSlpEmptySensor {
 			// metadata: java.name=getCapSlpEmptySensor declaringClass=jpos/POSPrinterControl113
 			get {
@@ -629,7 +622,7 @@ namespace Jpos {
 		/// <summary>
 		/// Cached method ID for getCapSlpFullslip.
 		/// </summary>
-		static IntPtr id_getCapSlpFullslip;
+		IntPtr id_getCapSlpFullslip;
 		public unsafe bool CapSlpFullslip {
 			// metadata: java.name=getCapSlpFullslip declaringClass=jpos/POSPrinterControl113
 			get {
@@ -657,7 +650,7 @@ namespace Jpos {
 		/// <summary>
 		/// Cached method ID for getCapSlpItalic.
 		/// </summary>
-		static IntPtr id_getCapSlpItalic;
+		IntPtr id_getCapSlpItalic;
 		public unsafe bool CapSlpItalic {
 			// metadata: java.name=getCapSlpItalic declaringClass=jpos/POSPrinterControl113
 			get {
@@ -685,7 +678,7 @@ namespace Jpos {
 		/// <summary>
 		/// Cached method ID for getCapSlpLeft90.
 		/// </summary>
-		static IntPtr id_getCapSlpLeft90;
+		IntPtr id_getCapSlpLeft90;
 		public unsafe bool CapSlpLeft90 {
 			// metadata: java.name=getCapSlpLeft90 declaringClass=jpos/POSPrinterControl113
 			get {
@@ -713,7 +706,7 @@ namespace Jpos {
 		/// <summary>
 		/// Cached method ID for getCapSlpNearEndSensor.
 		/// </summary>
-		static IntPtr id_getCapSlpNearEndSensor;
+		IntPtr id_getCapSlpNearEndSensor;
 		public unsafe bool CapSlpNearEndSensor {
 			// metadata: java.name=getCapSlpNearEndSensor declaringClass=jpos/POSPrinterControl113
 			get {
@@ -741,7 +734,7 @@ namespace Jpos {
 		/// <summary>
 		/// Cached method ID for getCapSlpPresent.
 		/// </summary>
-		static IntPtr id_getCapSlpPresent;
+		IntPtr id_getCapSlpPresent;
 		public unsafe bool CapSlpPresent {
 			// metadata: java.name=getCapSlpPresent declaringClass=jpos/POSPrinterControl113
 			get {
@@ -769,7 +762,7 @@ namespace Jpos {
 		/// <summary>
 		/// Cached method ID for getCapSlpRight90.
 		/// </summary>
-		static IntPtr id_getCapSlpRight90;
+		IntPtr id_getCapSlpRight90;
 		public unsafe bool CapSlpRight90 {
 			// metadata: java.name=getCapSlpRight90 declaringClass=jpos/POSPrinterControl113
 			get {
@@ -797,7 +790,7 @@ namespace Jpos {
 		/// <summary>
 		/// Cached method ID for getCapSlpRotate180.
 		/// </summary>
-		static IntPtr id_getCapSlpRotate180;
+		IntPtr id_getCapSlpRotate180;
 		public unsafe bool CapSlpRotate180 {
 			// metadata: java.name=getCapSlpRotate180 declaringClass=jpos/POSPrinterControl113
 			get {
@@ -825,7 +818,7 @@ namespace Jpos {
 		/// <summary>
 		/// Cached method ID for getCapSlpUnderline.
 		/// </summary>
-		static IntPtr id_getCapSlpUnderline;
+		IntPtr id_getCapSlpUnderline;
 		public unsafe bool CapSlpUnderline {
 			// metadata: java.name=getCapSlpUnderline declaringClass=jpos/POSPrinterControl113
 			get {
@@ -876,6 +869,6 @@ namespace Jpos {
 		/// <summary>
 		/// Method ID slot for getCapTransaction. IntPtr.Zero means not yet resolved.
 		/// </summary>
-		static IntPtr id_getCapTransaction;
+		IntPtr id_getCapTransaction;
 	}
 }

@@ -2,14 +2,12 @@ using System;
 using Android.Runtime;
 
 namespace Jpos {
-	[global::Android.Runtime.Register ("jpos/POSPrinterControl113", DoNotGenerateAcw=true)]
 	internal partial class IPOSPrinterControl113Invoker : global::Java.Lang.Object, global::Jpos.IPOSPrinterControl113 {
-		static IntPtr id_getRecBarCodeRotationList;
 		public unsafe string RecBarCodeRotationList {
 			// Metadata.xml XPath method reference: path="/api/package[@name='jpos']/interface[@name='POSPrinterControl113']/method[@name='getRecBarCodeRotationList' and count(parameter)=0]"
 			[Register ("getRecBarCodeRotationList", "()Ljava/lang/String;", "GetGetRecBarCodeRotationListHandler")]
 			get {
-				// The method ID is looked up once and cached in a static field, with IntPtr.Zero
+				// The method ID is looked up once and cached in a field, with IntPtr.Zero
 				// meaning "not yet resolved". Two threads may both see zero and both resolve it,
 				// but they store the same ID, so the race does no harm. The name and signature
 				// passed here must match the Java method exactly, or GetMethodID fails.
@@ -55,7 +53,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_getRecEmpty;
 		public unsafe bool RecEmpty {
 			// Metadata.xml XPath method reference: path="/api/package[@name='jpos']/interface[@name='POSPrinterControl113']/method[@name='getRecEmpty' and count(parameter)=0]"
 			[Register ("getRecEmpty", "()Z", "GetGetRecEmptyHandler")]
@@ -96,8 +93,7 @@ namespace Jpos {
 		/// The getter and setter keep separate method IDs because they are different Java methods.
 		/// The _Z suffix follows the setter's boolean parameter in its JNI signature.
 		/// </summary>
-		static IntPtr id_getRecLetterQuality;
-		static IntPtr id_setRecLetterQuality_Z;
+		IntPtr id_getRecLetterQuality;
 		public unsafe bool RecLetterQuality {
 			// Metadata.xml XPath method reference: path="/api/package[@name='jpos']/interface[@name='POSPrinterControl113']/method[@name='getRecLetterQuality' and count(parameter)=0]"
 			[Register ("getRecLetterQuality", "()Z", "GetGetRecLetterQualityHandler")]
@@ -164,8 +160,7 @@ namespace Jpos {
 		/// <summary>
 		/// The _I suffix on the setter's ID field marks the int parameter in its "(I)V" signature.
 		/// </summary>
-		static IntPtr id_getRecLineChars;
-		static IntPtr id_setRecLineChars_I;
+		IntPtr id_getRecLineChars;
 		public unsafe int RecLineChars {
 			// Metadata.xml XPath method reference: path="/api/package[@name='jpos']/interface[@name='POSPrinterControl113']/method[@name='getRecLineChars' and count(parameter)=0]"
 			[Register ("getRecLineChars", "()I", "GetGetRecLineCharsHandler")]
@@ -225,7 +220,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_getRecLineCharsList;
 		public unsafe string RecLineCharsList {
 			// Metadata.xml XPath method reference: path="/api/package[@name='jpos']/interface[@name='POSPrinterControl113']/method[@name='getRecLineCharsList' and count(parameter)=0]"
 			[Register ("getRecLineCharsList", "()Ljava/lang/String;", "GetGetRecLineCharsListHandler")]
@@ -259,8 +253,7 @@ namespace Jpos {
 		/// Line height follows the same get/set pattern as line chars. The IDs are distinct because
 		/// the Java method names differ.
 		/// </summary>
-		static IntPtr id_getRecLineHeight;
-		static IntPtr id_setRecLineHeight_I;
+		IntPtr id_getRecLineHeight;
 		public unsafe int RecLineHeight {
 			// Metadata.xml XPath method reference: path="/api/package[@name='jpos']/interface[@name='POSPrinterControl113']/method[@name='getRecLineHeight' and count(parameter)=0]"
 			[Register ("getRecLineHeight", "()I", "GetGetRecLineHeightHandler")]
@@ -316,8 +309,7 @@ namespace Jpos {
 		/// Line spacing is a separate Java property from line height. Each has its own pair of
 		/// cached method IDs.
 		/// </summary>
-		static IntPtr id_getRecLineSpacing;
-		static IntPtr id_setRecLineSpacing_I;
+		IntPtr id_getRecLineSpacing;
 		public unsafe int RecLineSpacing {
 			// Metadata.xml XPath method reference: path="/api/package[@name='jpos']/interface[@name='POSPrinterControl113']/method[@name='getRecLineSpacing' and count(parameter)=0]"
 			[Register ("getRecLineSpacing", "()I", "GetGetRecLineSpacingHandler")]
@@ -372,7 +364,7 @@ namespace Jpos {
 		/// Line width is read-only here: there is a getter ID but no setter ID. Java therefore gets
 		/// only a get callback for this property.
 		/// </summary>
-		static IntPtr id_getRecLineWidth;
+		IntPtr id_getRecLineWidth;
 		public unsafe int RecLineWidth {
 			// Metadata.xml XPath method reference: path="/api/package[@name='jpos']/interface[@name='POSPrinterControl113']/method[@name='getRecLineWidth' and count(parameter)=0]"
 			[Register ("getRecLineWidth", "()I", "GetGetRecLineWidthHandler")]
@@ -401,7 +393,7 @@ namespace Jpos {
 		/// <summary>
 		/// Read-only int property. Only a getter ID and a getter callback exist.
 		/// </summary>
-		static IntPtr id_getRecLinesToPaperCut;
+		IntPtr id_getRecLinesToPaperCut;
 		public unsafe int RecLinesToPaperCut {
 			// Metadata.xml XPath method reference: path="/api/package[@name='jpos']/interface[@name='POSPrinterControl113']/method[@name='getRecLinesToPaperCut' and count(parameter)=0]"
 			[Register ("getRecLinesToPaperCut", "()I", "GetGetRecLinesToPaperCutHandler")]
@@ -430,7 +422,7 @@ namespace Jpos {
 		/// <summary>
 		/// Read-only paper-state flag read through CallBooleanMethod.
 		/// </summary>
-		static IntPtr id_getRecNearEnd;
+		IntPtr id_getRecNearEnd;
 		public unsafe bool RecNearEnd {
 			// Metadata.xml XPath method reference: path="/api/package[@name='jpos']/interface[@name='POSPrinterControl113']/method[@name='getRecNearEnd' and count(parameter)=0]"
 			[Register ("getRecNearEnd", "()Z", "GetGetRecNearEndHandler")]
@@ -459,7 +451,7 @@ namespace Jpos {
 		/// <summary>
 		/// The sideways limits are read-only. They are exposed for both characters and lines.
 		/// </summary>
-		static IntPtr id_getRecSidewaysMaxChars;
+		IntPtr id_getRecSidewaysMaxChars;
 		public unsafe int RecSidewaysMaxChars {
 			// Metadata.xml XPath method reference: path="/api/package[@name='jpos']/interface[@name='POSPrinterControl113']/method[@name='getRecSidewaysMaxChars' and count(parameter)=0]"
 			[Register ("getRecSidewaysMaxChars", "()I", "GetGetRecSidewaysMaxCharsHandler")]
@@ -488,7 +480,7 @@ namespace Jpos {
 		/// <summary>
 		/// A separate method ID is needed because lines and characters are distinct Java getters.
 		/// </summary>
-		static IntPtr id_getRecSidewaysMaxLines;
+		IntPtr id_getRecSidewaysMaxLines;
 		public unsafe int RecSidewaysMaxLines {
 			// Metadata.xml XPath method reference: path="/api/package[@name='jpos']/interface[@name='POSPrinterControl113']/method[@name='getRecSidewaysMaxLines' and count(parameter)=0]"
 			[Register ("getRecSidewaysMaxLines", "()I", "GetGetRecSidewaysMaxLinesHandler")]
@@ -518,8 +510,7 @@ namespace Jpos {
 		/// Rotate special is an int with both a getter and a setter. The meaning of its values is
 		/// not interpreted here.
 		/// </summary>
-		static IntPtr id_getRotateSpecial;
-		static IntPtr id_setRotateSpecial_I;
+		IntPtr id_getRotateSpecial;
 		public unsafe int RotateSpecial {
 			// Metadata.xml XPath method reference: path="/api/package[@name='jpos']/interface[@name='POSPrinterControl113']/method[@name='getRotateSpecial' and count(parameter)=0]"
 			[Register ("getRotateSpecial", "()I", "GetGetRotateSpecialHandler")]
@@ -575,10 +566,10 @@ namespace Jpos {
 #pragma warning restore 0169
 
 		/// <summary>
-		/// The slip members from here on mirror the receipt members above. Each has its own static
+		/// The slip members from here on mirror the receipt members above. Each has its own
 		/// IDs and delegates, so the two printers never share a cached method ID.
 		/// </summary>
-		static IntPtr id_getSlpBarCodeRotationList;
+		IntPtr id_getSlpBarCodeRotationList;
 		public unsafe string SlpBarCodeRotationList {
 			// Metadata.xml XPath method reference: path="/api/package[@name='jpos']/interface[@name='POSPrinterControl113']/method[@name='getSlpBarCodeRotationList' and count(parameter)=0]"
 			[Register ("getSlpBarCodeRotationList", "()Ljava/lang/String;", "GetGetSlpBarCodeRotationListHandler")]
@@ -609,7 +600,7 @@ namespace Jpos {
 		/// <summary>
 		/// Slip paper-empty flag: read-only, with a boolean result.
 		/// </summary>
-		static IntPtr id_getSlpEmpty;
+		IntPtr id_getSlpEmpty;
 		public unsafe bool SlpEmpty {
 			// Metadata.xml XPath method reference: path="/api/package[@name='jpos']/interface[@name='POSPrinterControl113']/method[@name='getSlpEmpty' and count(parameter)=0]"
 			[Register ("getSlpEmpty", "()Z", "GetGetSlpEmptyHandler")]
@@ -639,8 +630,7 @@ namespace Jpos {
 		/// Slip letter quality has separate getter and setter IDs from the receipt ones. The Java
 		/// method names differ, so they are resolved independently.
 		/// </summary>
-		static IntPtr id_getSlpLetterQuality;
-		static IntPtr id_setSlpLetterQuality_Z;
+		IntPtr id_getSlpLetterQuality;
 		public unsafe bool SlpLetterQuality {
 			// Metadata.xml XPath method reference: path="/api/package[@name='jpos']/interface[@name='POSPrinterControl113']/method[@name='getSlpLetterQuality' and count(parameter)=0]"
 			[Register ("getSlpLetterQuality", "()Z", "GetGetSlpLetterQualityHandler")]
@@ -694,8 +684,7 @@ namespace Jpos {
 		/// <summary>
 		/// Slip line chars is an int with get and set, mirroring the receipt property.
 		/// </summary>
-		static IntPtr id_getSlpLineChars;
-		static IntPtr id_setSlpLineChars_I;
+		IntPtr id_getSlpLineChars;
 		public unsafe int SlpLineChars {
 			// Metadata.xml XPath method reference: path="/api/package[@name='jpos']/interface[@name='POSPrinterControl113']/method[@name='getSlpLineChars' and count(parameter)=0]"
 			[Register ("getSlpLineChars", "()I", "GetGetSlpLineCharsHandler")]
@@ -746,7 +735,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_getSlpLineCharsList;
 		public unsafe string SlpLineCharsList {
 			// Metadata.xml XPath method reference: path="/api/package[@name='jpos']/interface[@name='POSPrinterControl113']/method[@name='getSlpLineCharsList' and count(parameter)=0]"
 			[Register ("getSlpLineCharsList", "()Ljava/lang/String;", "GetGetSlpLineCharsListHandler")]
@@ -777,8 +765,7 @@ namespace Jpos {
 		/// <summary>
 		/// Slip line height: an int with get and set, kept apart from the receipt height.
 		/// </summary>
-		static IntPtr id_getSlpLineHeight;
-		static IntPtr id_setSlpLineHeight_I;
+		IntPtr id_getSlpLineHeight;
 		public unsafe int SlpLineHeight {
 			// Metadata.xml XPath method reference: path="/api/package[@name='jpos']/interface[@name='POSPrinterControl113']/method[@name='getSlpLineHeight' and count(parameter)=0]"
 			[Register ("getSlpLineHeight", "()I", "GetGetSlpLineHeightHandler")]
@@ -832,8 +819,7 @@ namespace Jpos {
 		/// Slip line spacing: the last int get/set pair. It follows the same lazy-ID and
 		/// delegate-caching rules.
 		/// </summary>
-		static IntPtr id_getSlpLineSpacing;
-		static IntPtr id_setSlpLineSpacing_I;
+		IntPtr id_getSlpLineSpacing;
 		public unsafe int SlpLineSpacing {
 			// Metadata.xml XPath method reference: path="/api/package[@name='jpos']/interface[@name='POSPrinterControl113']/method[@name='getSlpLineSpacing' and count(parameter)=0]"
 			[Register ("getSlpLineSpacing", "()I", "GetGetSlpLineSpacingHandler")]

@@ -14,30 +14,6 @@ namespace Jpos
         /// string must match the Java declaration exactly, or the lookup fails at run time instead
         /// of at build time.
         /// </summary>
-        public unsafe int SlpLineSpacing
-        {
-            get
-            {
-                // A zero ID means the method has not been looked up yet. After the first lookup,
-                // later reads reuse the cached ID.
-                if (id_getSlpLineSpacing == IntPtr.Zero)
-                    id_getSlpLineSpacing = JNIEnv.GetMethodID(class_ref, "getSlpLineSpacing", "()I");
-                return JNIEnv.CallIntMethod(Handle, id_getSlpLineSpacing);
-            }
-            set
-            {
-                // The setter keeps its own ID, separate from the getter's, because "(I)V" is a
-                // different method from "()I".
-                if (id_setSlpLineSpacing_I == IntPtr.Zero)
-                    id_setSlpLineSpacing_I = JNIEnv.GetMethodID(class_ref, "setSlpLineSpacing", "(I)V");
-                // The arguments live on the stack only for the length of the call. The array must
-                // not be kept or handed anywhere that outlives this setter.
-                JValue* __args = stackalloc JValue[1];
-                __args[0] = new JValue(value);
-                JNIEnv.CallVoidMethod(Handle, id_setSlpLineSpacing_I, __args);
-            }
-        }
-
         /// <summary>
         /// This is called from Java when the Java side reads slpLineWidth on an object implemented
         /// in managed code. It resolves the managed peer and returns its property.

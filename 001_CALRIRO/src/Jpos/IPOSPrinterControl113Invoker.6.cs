@@ -3,11 +3,10 @@ using System.Runtime.CompilerServices;
 using Android.Runtime;
 
 namespace Jpos {
-	[global::Android.Runtime.Register ("jpos/POSPrinterControl113", DoNotGenerateAcw=true)]
 	internal partial class IPOSPrinterControl113Invoker : global::Java.Lang.Object, global::Jpos.IPOSPrinterControl113 {
 		public unsafe void PrintBarCode (int p0, string p1, int p2, int p3, int p4, int p5, int p6)
 		{
-			// The method ID is looked up once and cached in a static field, so later calls skip
+			// The method ID is looked up once and cached in a field, so later calls skip
 			// the reflective GetMethodID lookup. IntPtr.Zero marks the ID as not yet resolved.
 			if (id_printBarCode_ILjava_lang_String_IIIII == IntPtr.Zero)
 				id_printBarCode_ILjava_lang_String_IIIII = JNIEnv.GetMethodID (class_ref, "printBarCode", "(ILjava/lang/String;IIIII)V");
@@ -31,7 +30,6 @@ namespace Jpos {
 			// local reference table of the calling thread.
 			JNIEnv.DeleteLocalRef (native_p1);
 		}
-		static Delegate cb_printBitmap_ILjava_lang_String_II;
 #pragma warning disable 0169
 		/// <summary>
 		/// Returns the marshalling delegate used to register n_PrintBitmap_ILjava_lang_String_II as
@@ -82,7 +80,6 @@ namespace Jpos {
 			// Frees the string reference created above once the Java call has returned.
 			JNIEnv.DeleteLocalRef (native_p1);
 		}
-		static Delegate cb_printBox_IIIII;
 #pragma warning disable 0169
 		static Delegate GetPrintBox_IIIIIHandler ()
 		{
@@ -118,7 +115,6 @@ namespace Jpos {
 			__args [4] = new JValue (p4);
 			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_printBox_IIIII, __args);
 		}
-		static Delegate cb_printImmediate_ILjava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetPrintImmediate_ILjava_lang_String_Handler ()
 		{
@@ -152,7 +148,6 @@ namespace Jpos {
 			// held until the thread returns to Java.
 			JNIEnv.DeleteLocalRef (native_p1);
 		}
-		static Delegate cb_printLine_IIIII;
 #pragma warning disable 0169
 		static Delegate GetPrintLine_IIIIIHandler ()
 		{
@@ -184,7 +179,6 @@ namespace Jpos {
 			__args [4] = new JValue (p4);
 			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_printLine_IIIII, __args);
 		}
-		static Delegate cb_printNormal_ILjava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetPrintNormal_ILjava_lang_String_Handler ()
 		{
@@ -216,7 +210,6 @@ namespace Jpos {
 			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_printNormal_ILjava_lang_String_, __args);
 			JNIEnv.DeleteLocalRef (native_p1);
 		}
-		static Delegate cb_printRawData_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetPrintRawData_Ljava_lang_String_Handler ()
 		{
@@ -247,7 +240,6 @@ namespace Jpos {
 			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_printRawData_Ljava_lang_String_, __args);
 			JNIEnv.DeleteLocalRef (native_p0);
 		}
-		static Delegate cb_printTwoNormal_ILjava_lang_String_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetPrintTwoNormal_ILjava_lang_String_Ljava_lang_String_Handler ()
 		{
@@ -289,7 +281,6 @@ namespace Jpos {
 			JNIEnv.DeleteLocalRef (native_p1);
 			JNIEnv.DeleteLocalRef (native_p2);
 		}
-		static Delegate cb_removeDirectIOListener_Ljpos_events_DirectIOListener_;
 #pragma warning disable 0169
 		static Delegate GetRemoveDirectIOListener_Ljpos_events_DirectIOListener_Handler ()
 		{
@@ -322,7 +313,6 @@ namespace Jpos {
 			__args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_removeDirectIOListener_Ljpos_events_DirectIOListener_, __args);
 		}
-		static Delegate cb_removeErrorListener_Ljpos_events_ErrorListener_;
 #pragma warning disable 0169
 		static Delegate GetRemoveErrorListener_Ljpos_events_ErrorListener_Handler ()
 		{
@@ -349,7 +339,6 @@ namespace Jpos {
 			__args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_removeErrorListener_Ljpos_events_ErrorListener_, __args);
 		}
-		static Delegate cb_removeOutputCompleteListener_Ljpos_events_OutputCompleteListener_;
 #pragma warning disable 0169
 		static Delegate GetRemoveOutputCompleteListener_Ljpos_events_OutputCompleteListener_Handler ()
 		{
@@ -376,7 +365,6 @@ namespace Jpos {
 			__args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_removeOutputCompleteListener_Ljpos_events_OutputCompleteListener_, __args);
 		}
-		static Delegate cb_removeStatusUpdateListener_Ljpos_events_StatusUpdateListener_;
 #pragma warning disable 0169
 		static Delegate GetRemoveStatusUpdateListener_Ljpos_events_StatusUpdateListener_Handler ()
 		{
@@ -403,7 +391,6 @@ namespace Jpos {
 			__args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_removeStatusUpdateListener_Ljpos_events_StatusUpdateListener_, __args);
 		}
-		static Delegate cb_rotatePrint_II;
 #pragma warning disable 0169
 		static Delegate GetRotatePrint_IIHandler ()
 		{
@@ -431,7 +418,6 @@ namespace Jpos {
 			__args [1] = new JValue (p1);
 			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_rotatePrint_II, __args);
 		}
-		static Delegate cb_setBitmap_IILjava_lang_String_II;
 #pragma warning disable 0169
 		static Delegate GetSetBitmap_IILjava_lang_String_IIHandler ()
 		{
@@ -471,7 +457,6 @@ namespace Jpos {
 			// Releases the local reference created for the string argument of setBitmap.
 			JNIEnv.DeleteLocalRef (native_p2);
 		}
-		static Delegate cb_setDisplayCharacterset_I;
 #pragma warning disable 0169
 		static Delegate GetSetDisplayCharacterset_IHandler ()
 		{
@@ -498,7 +483,6 @@ namespace Jpos {
 			__args [0] = new JValue (p0);
 			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_setDisplayCharacterset_I, __args);
 		}
-		static Delegate cb_setDisplayInternationalCharacterset_I;
 #pragma warning disable 0169
 		static Delegate GetSetDisplayInternationalCharacterset_IHandler ()
 		{
@@ -525,7 +509,6 @@ namespace Jpos {
 			__args [0] = new JValue (p0);
 			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_setDisplayInternationalCharacterset_I, __args);
 		}
-		static Delegate cb_setLogo_ILjava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetSetLogo_ILjava_lang_String_Handler ()
 		{
@@ -558,7 +541,6 @@ namespace Jpos {
 			// Frees the local reference for the logo string once Java has used it.
 			JNIEnv.DeleteLocalRef (native_p1);
 		}
-		static Delegate cb_setPrinterLock;
 #pragma warning disable 0169
 		static Delegate GetSetPrinterLockHandler ()
 		{
@@ -584,7 +566,6 @@ namespace Jpos {
 				id_setPrinterLock = JNIEnv.GetMethodID (class_ref, "setPrinterLock", "()V");
 			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_setPrinterLock);
 		}
-		static Delegate cb_setPrinterUnlock;
 #pragma warning disable 0169
 		static Delegate GetSetPrinterUnlockHandler ()
 		{
@@ -610,7 +591,6 @@ namespace Jpos {
 				id_setPrinterUnlock = JNIEnv.GetMethodID (class_ref, "setPrinterUnlock", "()V");
 			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_setPrinterUnlock);
 		}
-		static Delegate cb_setTextEncoding_I;
 #pragma warning disable 0169
 		/// <summary>
 		/// Supplies the delegate that backs Java setTextEncoding with an int parameter, created

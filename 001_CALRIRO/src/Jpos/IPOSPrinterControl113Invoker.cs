@@ -27,7 +27,7 @@ namespace Jpos {
 		/// </summary>
 		public unsafe void PrintMemoryBitmap (int p0, byte[] p1, int p2, int p3, int p4)
 		{
-			// The method ID is looked up once against class_ref and cached in a static field. The
+			// The method ID is looked up once against class_ref and cached in a field. The
 			// name and signature string must match the Java declaration exactly, or the lookup
 			// fails on first use.
 			if (id_printMemoryBitmap_IarrayBIII == IntPtr.Zero)
@@ -90,7 +90,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate? cb_getCapConcurrentPageMode;
 #pragma warning disable 0169
 		static Delegate GetGetCapConcurrentPageModeHandler ()
 		{
@@ -114,7 +113,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate? cb_getCapRecPageMode;
 #pragma warning disable 0169
 		static Delegate GetGetCapRecPageModeHandler ()
 		{
@@ -138,7 +136,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate? cb_getCapSlpPageMode;
 #pragma warning disable 0169
 		static Delegate GetGetCapSlpPageModeHandler ()
 		{
@@ -162,7 +159,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate? cb_getCapUpdateFirmware;
 #pragma warning disable 0169
 		static Delegate GetGetCapUpdateFirmwareHandler ()
 		{
@@ -186,7 +182,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate? cb_getPageModeArea;
 #pragma warning disable 0169
 		static Delegate GetGetPageModeAreaHandler ()
 		{
@@ -215,7 +210,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate? cb_getPageModeDescriptor;
 #pragma warning disable 0169
 		static Delegate GetGetPageModeDescriptorHandler ()
 		{
@@ -239,7 +233,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate? cb_getPageModeHorizontalPosition;
 #pragma warning disable 0169
 		static Delegate GetGetPageModeHorizontalPositionHandler ()
 		{
@@ -255,7 +248,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static Delegate? cb_setPageModeHorizontalPosition_I;
 #pragma warning disable 0169
 		static Delegate GetSetPageModeHorizontalPosition_IHandler ()
 		{
@@ -290,7 +282,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate? cb_getPageModePrintArea;
 #pragma warning disable 0169
 		static Delegate GetGetPageModePrintAreaHandler ()
 		{
@@ -306,7 +297,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static Delegate? cb_setPageModePrintArea_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetSetPageModePrintArea_Ljava_lang_String_Handler ()
 		{
@@ -346,7 +336,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate? cb_getPageModePrintDirection;
 #pragma warning disable 0169
 		static Delegate GetGetPageModePrintDirectionHandler ()
 		{
@@ -362,7 +351,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static Delegate? cb_setPageModePrintDirection_I;
 #pragma warning disable 0169
 		static Delegate GetSetPageModePrintDirection_IHandler ()
 		{
@@ -393,7 +381,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate? cb_getPageModeStation;
 #pragma warning disable 0169
 		static Delegate GetGetPageModeStationHandler ()
 		{
@@ -409,7 +396,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static Delegate? cb_setPageModeStation_I;
 #pragma warning disable 0169
 		static Delegate GetSetPageModeStation_IHandler ()
 		{
@@ -440,7 +426,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate? cb_getPageModeVerticalPosition;
 #pragma warning disable 0169
 		static Delegate GetGetPageModeVerticalPositionHandler ()
 		{
@@ -456,7 +441,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static Delegate? cb_setPageModeVerticalPosition_I;
 #pragma warning disable 0169
 		static Delegate GetSetPageModeVerticalPosition_IHandler ()
 		{
@@ -487,7 +471,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate? cb_clearPrintArea;
 #pragma warning disable 0169
 		static Delegate GetClearPrintAreaHandler ()
 		{
@@ -514,7 +497,6 @@ namespace Jpos {
 			JNIEnv.CallVoidMethod (Handle, id_clearPrintArea);
 		}
 
-		static Delegate? cb_compareFirmwareVersion_Ljava_lang_String_arrayI;
 #pragma warning disable 0169
 		static Delegate GetCompareFirmwareVersion_Ljava_lang_String_arrayIHandler ()
 		{
@@ -562,7 +544,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate? cb_pageModePrint_I;
 #pragma warning disable 0169
 		static Delegate GetPageModePrint_IHandler ()
 		{
@@ -591,7 +572,6 @@ namespace Jpos {
 			JNIEnv.CallVoidMethod (Handle, id_pageModePrint_I, __args);
 		}
 
-		static Delegate? cb_updateFirmware_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetUpdateFirmware_Ljava_lang_String_Handler ()
 		{
@@ -625,7 +605,6 @@ namespace Jpos {
 			JNIEnv.DeleteLocalRef (native_p0);
 		}
 
-		static Delegate? cb_getCapStatisticsReporting;
 #pragma warning disable 0169
 		static Delegate GetGetCapStatisticsReportingHandler ()
 		{
@@ -649,7 +628,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate? cb_getCapUpdateStatistics;
 #pragma warning disable 0169
 		static Delegate GetGetCapUpdateStatisticsHandler ()
 		{
@@ -673,7 +651,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate? cb_resetStatistics_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetResetStatistics_Ljava_lang_String_Handler ()
 		{

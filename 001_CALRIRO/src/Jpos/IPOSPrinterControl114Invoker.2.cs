@@ -6,7 +6,6 @@ using Java.IO;
 using Java.Lang;
 
 namespace Jpos {
-	[global::Android.Runtime.Register ("jpos/POSPrinterControl114", DoNotGenerateAcw=true)]
 	internal partial class IPOSPrinterControl114Invoker : global::Java.Lang.Object, global::Jpos.IPOSPrinterControl114 {
 		/// <summary>
 		/// Builds the native-callable delegate for printBitmap once and keeps it in a static field,

@@ -151,7 +151,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getCapJrnItalic;
 #pragma warning disable 0169
 		static Delegate GetGetCapJrnItalicHandler ()
 		{
@@ -167,7 +166,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getCapJrnItalic;
 		public bool CapJrnItalic {
 			get {
 				if (id_getCapJrnItalic == IntPtr.Zero)
@@ -238,7 +236,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getCapJrnUnderline;
 #pragma warning disable 0169
 		static Delegate GetGetCapJrnUnderlineHandler ()
 		{
@@ -254,7 +251,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getCapJrnUnderline;
 		public bool CapJrnUnderline {
 			get {
 				if (id_getCapJrnUnderline == IntPtr.Zero)
@@ -313,7 +309,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getCapRecBarCode;
 		public bool CapRecBarCode {
 			get {
 				if (id_getCapRecBarCode == IntPtr.Zero)
@@ -341,7 +336,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getCapRecBitmap;
 		public bool CapRecBitmap {
 			get {
 				if (id_getCapRecBitmap == IntPtr.Zero)
@@ -350,7 +344,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getCapRecBold;
 #pragma warning disable 0169
 		static Delegate GetGetCapRecBoldHandler ()
 		{
@@ -366,7 +359,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getCapRecBold;
 		public bool CapRecBold {
 			get {
 				if (id_getCapRecBold == IntPtr.Zero)
@@ -375,7 +367,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getCapRecDhigh;
 #pragma warning disable 0169
 		static Delegate GetGetCapRecDhighHandler ()
 		{
@@ -391,7 +382,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getCapRecDhigh;
 		public bool CapRecDhigh {
 			get {
 				if (id_getCapRecDhigh == IntPtr.Zero)
@@ -400,7 +390,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getCapRecDwide;
 #pragma warning disable 0169
 		static Delegate GetGetCapRecDwideHandler ()
 		{
@@ -416,7 +405,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getCapRecDwide;
 		public bool CapRecDwide {
 			get {
 				if (id_getCapRecDwide == IntPtr.Zero)
@@ -425,7 +413,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getCapRecDwideDhigh;
 #pragma warning disable 0169
 		static Delegate GetGetCapRecDwideDhighHandler ()
 		{
@@ -441,7 +428,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getCapRecDwideDhigh;
 		public bool CapRecDwideDhigh {
 			get {
 				if (id_getCapRecDwideDhigh == IntPtr.Zero)
@@ -450,7 +436,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getCapRecEmptySensor;
 #pragma warning disable 0169
 		static Delegate GetGetCapRecEmptySensorHandler ()
 		{
@@ -466,7 +451,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getCapRecEmptySensor;
 		public bool CapRecEmptySensor {
 			get {
 				if (id_getCapRecEmptySensor == IntPtr.Zero)
@@ -475,7 +459,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getCapRecItalic;
 #pragma warning disable 0169
 		static Delegate GetGetCapRecItalicHandler ()
 		{
@@ -491,7 +474,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getCapRecItalic;
 		public bool CapRecItalic {
 			get {
 				if (id_getCapRecItalic == IntPtr.Zero)
@@ -532,7 +514,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getCapRecNearEndSensor;
 #pragma warning disable 0169
 		static Delegate GetGetCapRecNearEndSensorHandler ()
 		{
@@ -548,7 +529,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getCapRecNearEndSensor;
 		public bool CapRecNearEndSensor {
 			get {
 				if (id_getCapRecNearEndSensor == IntPtr.Zero)
@@ -607,7 +587,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getCapRecPresent;
 		public bool CapRecPresent {
 			get {
 				if (id_getCapRecPresent == IntPtr.Zero)
@@ -616,7 +595,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getCapRecRight90;
 #pragma warning disable 0169
 		static Delegate GetGetCapRecRight90Handler ()
 		{
@@ -632,7 +610,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getCapRecRight90;
 		public bool CapRecRight90 {
 			get {
 				if (id_getCapRecRight90 == IntPtr.Zero)
@@ -641,7 +618,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getCapRecRotate180;
 #pragma warning disable 0169
 		static Delegate GetGetCapRecRotate180Handler ()
 		{
@@ -657,7 +633,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getCapRecRotate180;
 		public bool CapRecRotate180 {
 			get {
 				if (id_getCapRecRotate180 == IntPtr.Zero)
@@ -697,7 +672,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getCapRecUnderline;
 #pragma warning disable 0169
 		static Delegate GetGetCapRecUnderlineHandler ()
 		{
@@ -713,7 +687,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getCapRecUnderline;
 		public bool CapRecUnderline {
 			get {
 				if (id_getCapRecUnderline == IntPtr.Zero)
@@ -754,7 +727,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getCapSlpBarCode;
 #pragma warning disable 0169
 		static Delegate GetGetCapSlpBarCodeHandler ()
 		{
@@ -770,7 +742,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getCapSlpBarCode;
 		public bool CapSlpBarCode {
 			get {
 				if (id_getCapSlpBarCode == IntPtr.Zero)
@@ -779,7 +750,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getCapSlpBitmap;
 #pragma warning disable 0169
 		static Delegate GetGetCapSlpBitmapHandler ()
 		{
@@ -795,7 +765,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getCapSlpBitmap;
 		public bool CapSlpBitmap {
 			get {
 				if (id_getCapSlpBitmap == IntPtr.Zero)

@@ -35,7 +35,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_setJrnLineHeight_I;
 #pragma warning disable 0169
 		static Delegate GetSetJrnLineHeight_IHandler ()
 		{
@@ -55,8 +54,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getJrnLineHeight;
-		IntPtr id_setJrnLineHeight_I;
 		public unsafe int JrnLineHeight {
 			get {
 				// The method ID is looked up once per instance on first use, and IntPtr.Zero means
@@ -81,7 +78,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getJrnLineSpacing;
 #pragma warning disable 0169
 		static Delegate GetGetJrnLineSpacingHandler ()
 		{
@@ -97,7 +93,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_setJrnLineSpacing_I;
 #pragma warning disable 0169
 		static Delegate GetSetJrnLineSpacing_IHandler ()
 		{
@@ -113,8 +108,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getJrnLineSpacing;
-		IntPtr id_setJrnLineSpacing_I;
 		public unsafe int JrnLineSpacing {
 			get {
 				if (id_getJrnLineSpacing == IntPtr.Zero)
@@ -130,7 +123,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getJrnLineWidth;
 #pragma warning disable 0169
 		static Delegate GetGetJrnLineWidthHandler ()
 		{
@@ -146,7 +138,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getJrnLineWidth;
 		/// <summary>
 		/// This property is read-only because only getJrnLineWidth is bound. The same holds for
 		/// JrnNearEnd, OutputID, PresenterStatus, the list properties, RecEmpty, RecLineWidth,
@@ -160,7 +151,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getJrnNearEnd;
 #pragma warning disable 0169
 		static Delegate GetGetJrnNearEndHandler ()
 		{
@@ -180,7 +170,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getJrnNearEnd;
 		public bool JrnNearEnd {
 			get {
 				if (id_getJrnNearEnd == IntPtr.Zero)
@@ -191,7 +180,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getMapMode;
 #pragma warning disable 0169
 		static Delegate GetGetMapModeHandler ()
 		{
@@ -207,7 +195,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_setMapMode_I;
 #pragma warning disable 0169
 		static Delegate GetSetMapMode_IHandler ()
 		{
@@ -223,8 +210,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getMapMode;
-		IntPtr id_setMapMode_I;
 		/// <summary>
 		/// The int is passed through exactly as it is, and this binding does not check which
 		/// mapping mode values are allowed.
@@ -244,7 +229,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getOptReorderForFarsi;
 #pragma warning disable 0169
 		static Delegate GetGetOptReorderForFarsiHandler ()
 		{
@@ -260,7 +244,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_setOptReorderForFarsi_I;
 #pragma warning disable 0169
 		static Delegate GetSetOptReorderForFarsi_IHandler ()
 		{
@@ -279,8 +262,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getOptReorderForFarsi;
-		IntPtr id_setOptReorderForFarsi_I;
 		public unsafe int OptReorderForFarsi {
 			get {
 				if (id_getOptReorderForFarsi == IntPtr.Zero)
@@ -296,7 +277,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getOutputID;
 #pragma warning disable 0169
 		static Delegate GetGetOutputIDHandler ()
 		{
@@ -312,7 +292,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getOutputID;
 		public int OutputID {
 			get {
 				if (id_getOutputID == IntPtr.Zero)
@@ -321,7 +300,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getPresenterStatus;
 #pragma warning disable 0169
 		static Delegate GetGetPresenterStatusHandler ()
 		{
@@ -342,7 +320,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getPresenterStatus;
 		public sbyte PresenterStatus {
 			get {
 				if (id_getPresenterStatus == IntPtr.Zero)
@@ -353,7 +330,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getRecBarCodeRotationList;
 #pragma warning disable 0169
 		static Delegate GetGetRecBarCodeRotationListHandler ()
 		{
@@ -376,7 +352,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getRecBarCodeRotationList;
 		/// <summary>
 		/// The value is a single string from Java, and this binding does not split it into a list.
 		/// </summary>
@@ -393,7 +368,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getRecEmpty;
 #pragma warning disable 0169
 		static Delegate GetGetRecEmptyHandler ()
 		{
@@ -409,7 +383,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getRecEmpty;
 		public bool RecEmpty {
 			get {
 				if (id_getRecEmpty == IntPtr.Zero)
@@ -418,7 +391,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getRecLetterQuality;
 #pragma warning disable 0169
 		static Delegate GetGetRecLetterQualityHandler ()
 		{
@@ -434,7 +406,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_setRecLetterQuality_Z;
 #pragma warning disable 0169
 		static Delegate GetSetRecLetterQuality_ZHandler ()
 		{
@@ -453,8 +424,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getRecLetterQuality;
-		IntPtr id_setRecLetterQuality_Z;
 		public unsafe bool RecLetterQuality {
 			get {
 				if (id_getRecLetterQuality == IntPtr.Zero)
@@ -471,7 +440,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getRecLineChars;
 #pragma warning disable 0169
 		static Delegate GetGetRecLineCharsHandler ()
 		{
@@ -487,7 +455,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_setRecLineChars_I;
 #pragma warning disable 0169
 		static Delegate GetSetRecLineChars_IHandler ()
 		{
@@ -503,8 +470,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getRecLineChars;
-		IntPtr id_setRecLineChars_I;
 		/// <summary>
 		/// The character count is passed through as it is, with no check against the values given
 		/// by RecLineCharsList.
@@ -524,7 +489,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getRecLineCharsList;
 #pragma warning disable 0169
 		static Delegate GetGetRecLineCharsListHandler ()
 		{
@@ -540,7 +504,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getRecLineCharsList;
 		/// <summary>
 		/// The value may be null if the Java method returns null, because GetString is given
 		/// whatever reference CallObjectMethod returns.
@@ -553,7 +516,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getRecLineHeight;
 #pragma warning disable 0169
 		static Delegate GetGetRecLineHeightHandler ()
 		{
@@ -569,7 +531,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_setRecLineHeight_I;
 #pragma warning disable 0169
 		static Delegate GetSetRecLineHeight_IHandler ()
 		{
@@ -585,8 +546,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getRecLineHeight;
-		IntPtr id_setRecLineHeight_I;
 		public unsafe int RecLineHeight {
 			get {
 				if (id_getRecLineHeight == IntPtr.Zero)
@@ -602,7 +561,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getRecLineSpacing;
 #pragma warning disable 0169
 		static Delegate GetGetRecLineSpacingHandler ()
 		{
@@ -618,7 +576,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_setRecLineSpacing_I;
 #pragma warning disable 0169
 		static Delegate GetSetRecLineSpacing_IHandler ()
 		{
@@ -634,8 +591,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getRecLineSpacing;
-		IntPtr id_setRecLineSpacing_I;
 		public unsafe int RecLineSpacing {
 			get {
 				if (id_getRecLineSpacing == IntPtr.Zero)
@@ -651,7 +606,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getRecLineWidth;
 #pragma warning disable 0169
 		static Delegate GetGetRecLineWidthHandler ()
 		{
@@ -667,7 +621,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getRecLineWidth;
 		public int RecLineWidth {
 			get {
 				if (id_getRecLineWidth == IntPtr.Zero)
@@ -676,7 +629,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getRecLinesToPaperCut;
 #pragma warning disable 0169
 		static Delegate GetGetRecLinesToPaperCutHandler ()
 		{
@@ -692,7 +644,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getRecLinesToPaperCut;
 		public int RecLinesToPaperCut {
 			get {
 				if (id_getRecLinesToPaperCut == IntPtr.Zero)
@@ -701,7 +652,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getRecNearEnd;
 #pragma warning disable 0169
 		static Delegate GetGetRecNearEndHandler ()
 		{
@@ -717,7 +667,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getRecNearEnd;
 		public bool RecNearEnd {
 			get {
 				if (id_getRecNearEnd == IntPtr.Zero)
@@ -726,7 +675,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getRecSidewaysMaxChars;
 #pragma warning disable 0169
 		static Delegate GetGetRecSidewaysMaxCharsHandler ()
 		{
@@ -742,7 +690,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getRecSidewaysMaxChars;
 		public int RecSidewaysMaxChars {
 			get {
 				if (id_getRecSidewaysMaxChars == IntPtr.Zero)
@@ -751,7 +698,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getRecSidewaysMaxLines;
 #pragma warning disable 0169
 		static Delegate GetGetRecSidewaysMaxLinesHandler ()
 		{
@@ -767,7 +713,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getRecSidewaysMaxLines;
 		public int RecSidewaysMaxLines {
 			get {
 				if (id_getRecSidewaysMaxLines == IntPtr.Zero)
@@ -776,7 +721,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getRotateSpecial;
 #pragma warning disable 0169
 		static Delegate GetGetRotateSpecialHandler ()
 		{

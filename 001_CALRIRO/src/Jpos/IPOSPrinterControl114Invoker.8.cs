@@ -3,7 +3,6 @@ using Android.Runtime;
 using Java.Interop;
 
 namespace Jpos {
-	[global::Android.Runtime.RegisterAttribute ("jpos/POSPrinterControl114", DoNotGenerateAcw=true)]
 	internal partial class IPOSPrinterControl114Invoker : global::Java.Lang.Object, global::Jpos.IPOSPrinterControl114, global::Jpos.IPOSPrinterControl113, global::Jpos.IPOSPrinterControl112, global::Jpos.IPOSPrinterControl111, global::Jpos.IPOSPrinterControl110, global::Jpos.IPOSPrinterControl19, global::Jpos.IPOSPrinterControl18, global::Jpos.IPOSPrinterControl17, global::Jpos.IPOSPrinterControl16, global::Jpos.IPOSPrinterControl15, global::Jpos.IPOSPrinterControl14, global::Jpos.IPOSPrinterControl13, global::Jpos.IPOSPrinterControl12, global::Jpos.IBaseControl {
 		/// <summary>
 		/// This is the entry point for a call coming from Java into managed code. jnienv is the

@@ -3,7 +3,6 @@ using Android.Runtime;
 
 namespace Jpos {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='jpos']/interface[@name='IPOSPrinterControl12']"
-	[global::Android.Runtime.Register ("jpos/POSPrinterControl12", DoNotGenerateAcw=true)]
 	internal partial class IPOSPrinterControl12Invoker : global::Java.Lang.Object, global::Jpos.IPOSPrinterControl12 {
 #pragma warning disable 0169
 		/// <summary>
@@ -20,11 +19,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		/// <summary>
-		/// This method ID is static, so it is looked up once per process and shared by every
-		/// invoker instance.
-		/// </summary>
-		static IntPtr id_getJrnLineWidth;
 		// Metadata.xml XPath interface reference: path="/api/package[@name='jpos']/interface[@name='IPOSPrinterControl12']/method[@name='getJrnLineWidth' and count(parameter)=0]"
 		public unsafe int JrnLineWidth {
 			get {
@@ -102,7 +96,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_setMapMode_I;
 #pragma warning disable 0169
 		/// <summary>
 		/// The setter delegate is an Action because the Java setter returns void. Its third
@@ -131,7 +124,6 @@ namespace Jpos {
 		/// setter's ID, and writing it never resolves the getter's.
 		/// </summary>
 		IntPtr id_getMapMode;
-		IntPtr id_setMapMode_I;
 		// Metadata.xml XPath interface reference: path="/api/package[@name='jpos']/interface[@name='IPOSPrinterControl12']/method[@name='getMapMode' and count(parameter)=0]"
 		public unsafe int MapMode {
 			get {
@@ -153,7 +145,6 @@ namespace Jpos {
 			}
 		}
 	
-		static Delegate cb_getOptReorderForFarsi;
 #pragma warning disable 0169
 		static Delegate GetGetOptReorderForFarsiHandler ()
 		{
@@ -169,7 +160,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_setOptReorderForFarsi_I;
 #pragma warning disable 0169
 		static Delegate GetSetOptReorderForFarsi_IHandler ()
 		{
@@ -189,8 +179,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getOptReorderForFarsi;
-		IntPtr id_setOptReorderForFarsi_I;
 		// Metadata.xml XPath interface reference: path="/api/package[@name='jpos']/interface[@name='IPOSPrinterControl12']/method[@name='getOptReorderForFarsi' and count(parameter)=0]"
 		public unsafe int OptReorderForFarsi {
 			get {
@@ -211,7 +199,6 @@ namespace Jpos {
 			}
 		}
 	
-		static Delegate cb_getOutputID;
 #pragma warning disable 0169
 		static Delegate GetGetOutputIDHandler ()
 		{
@@ -240,7 +227,6 @@ namespace Jpos {
 			}
 		}
 	
-		static Delegate cb_getPresenterStatus;
 #pragma warning disable 0169
 		static Delegate GetGetPresenterStatusHandler ()
 		{
@@ -259,7 +245,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getPresenterStatus;
 		// Metadata.xml XPath interface reference: path="/api/package[@name='jpos']/interface[@name='IPOSPrinterControl12']/method[@name='getPresenterStatus' and count(parameter)=0]"
 		public unsafe sbyte PresenterStatus {
 			get {
@@ -270,7 +255,6 @@ namespace Jpos {
 			}
 		}
 	
-		static Delegate cb_getRecBarCodeRotationList;
 #pragma warning disable 0169
 		static Delegate GetGetRecBarCodeRotationListHandler ()
 		{
@@ -292,7 +276,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getRecBarCodeRotationList;
 		// Metadata.xml XPath interface reference: path="/api/package[@name='jpos']/interface[@name='IPOSPrinterControl12']/method[@name='getRecBarCodeRotationList' and count(parameter)=0]"
 		public unsafe string RecBarCodeRotationList {
 			get {
@@ -305,7 +288,6 @@ namespace Jpos {
 			}
 		}
 	
-		static Delegate cb_getRecEmpty;
 #pragma warning disable 0169
 		static Delegate GetGetRecEmptyHandler ()
 		{
@@ -335,7 +317,6 @@ namespace Jpos {
 			}
 		}
 	
-		static Delegate cb_getRecLetterQuality;
 #pragma warning disable 0169
 		static Delegate GetGetRecLetterQualityHandler ()
 		{
@@ -374,8 +355,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getRecLetterQuality;
-		IntPtr id_setRecLetterQuality_Z;
 		// Metadata.xml XPath interface reference: path="/api/package[@name='jpos']/interface[@name='IPOSPrinterControl12']/method[@name='getRecLetterQuality' and count(parameter)=0]"
 		public unsafe bool RecLetterQuality {
 			get {
@@ -394,7 +373,6 @@ namespace Jpos {
 			}
 		}
 	
-		static Delegate cb_getRecLineChars;
 #pragma warning disable 0169
 		static Delegate GetGetRecLineCharsHandler ()
 		{
@@ -410,7 +388,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_setRecLineChars_I;
 #pragma warning disable 0169
 		static Delegate GetSetRecLineChars_IHandler ()
 		{
@@ -428,8 +405,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getRecLineChars;
-		IntPtr id_setRecLineChars_I;
 		// Metadata.xml XPath interface reference: path="/api/package[@name='jpos']/interface[@name='IPOSPrinterControl12']/method[@name='getRecLineChars' and count(parameter)=0]"
 		public unsafe int RecLineChars {
 			get {
@@ -449,7 +424,6 @@ namespace Jpos {
 			}
 		}
 	
-		static Delegate cb_getRecLineCharsList;
 #pragma warning disable 0169
 		static Delegate GetGetRecLineCharsListHandler ()
 		{
@@ -469,7 +443,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getRecLineCharsList;
 		// Metadata.xml XPath interface reference: path="/api/package[@name='jpos']/interface[@name='IPOSPrinterControl12']/method[@name='getRecLineCharsList' and count(parameter)=0]"
 		public unsafe string RecLineCharsList {
 			get {
@@ -481,7 +454,6 @@ namespace Jpos {
 			}
 		}
 	
-		static Delegate cb_getRecLineHeight;
 #pragma warning disable 0169
 		static Delegate GetGetRecLineHeightHandler ()
 		{
@@ -497,7 +469,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_setRecLineHeight_I;
 #pragma warning disable 0169
 		static Delegate GetSetRecLineHeight_IHandler ()
 		{
@@ -513,8 +484,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getRecLineHeight;
-		IntPtr id_setRecLineHeight_I;
 		// Metadata.xml XPath interface reference: path="/api/package[@name='jpos']/interface[@name='IPOSPrinterControl12']/method[@name='getRecLineHeight' and count(parameter)=0]"
 		public unsafe int RecLineHeight {
 			get {
@@ -532,7 +501,6 @@ namespace Jpos {
 			}
 		}
 	
-		static Delegate cb_getRecLineSpacing;
 #pragma warning disable 0169
 		static Delegate GetGetRecLineSpacingHandler ()
 		{
@@ -548,7 +516,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_setRecLineSpacing_I;
 #pragma warning disable 0169
 		static Delegate GetSetRecLineSpacing_IHandler ()
 		{
@@ -564,8 +531,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getRecLineSpacing;
-		IntPtr id_setRecLineSpacing_I;
 		// Metadata.xml XPath interface reference: path="/api/package[@name='jpos']/interface[@name='IPOSPrinterControl12']/method[@name='getRecLineSpacing' and count(parameter)=0]"
 		public unsafe int RecLineSpacing {
 			get {
@@ -583,7 +548,6 @@ namespace Jpos {
 			}
 		}
 	
-		static Delegate cb_getRecLineWidth;
 #pragma warning disable 0169
 		static Delegate GetGetRecLineWidthHandler ()
 		{
@@ -612,7 +576,6 @@ namespace Jpos {
 			}
 		}
 	
-		static Delegate cb_getRecLinesToPaperCut;
 #pragma warning disable 0169
 		static Delegate GetGetRecLinesToPaperCutHandler ()
 		{
@@ -641,7 +604,6 @@ namespace Jpos {
 			}
 		}
 	
-		static Delegate cb_getRecNearEnd;
 #pragma warning disable 0169
 		static Delegate GetGetRecNearEndHandler ()
 		{
@@ -657,7 +619,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getRecNearEnd;
 		// Metadata.xml XPath interface reference: path="/api/package[@name='jpos']/interface[@name='IPOSPrinterControl12']/method[@name='getRecNearEnd' and count(parameter)=0]"
 		public unsafe bool RecNearEnd {
 			get {
@@ -667,7 +628,6 @@ namespace Jpos {
 			}
 		}
 	
-		static Delegate cb_getRecSidewaysMaxChars;
 #pragma warning disable 0169
 		static Delegate GetGetRecSidewaysMaxCharsHandler ()
 		{
@@ -696,7 +656,6 @@ namespace Jpos {
 			}
 		}
 	
-		static Delegate cb_getRecSidewaysMaxLines;
 #pragma warning disable 0169
 		static Delegate GetGetRecSidewaysMaxLinesHandler ()
 		{
@@ -712,7 +671,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getRecSidewaysMaxLines;
 		// Metadata.xml XPath interface reference: path="/api/package[@name='jpos']/interface[@name='IPOSPrinterControl12']/method[@name='getRecSidewaysMaxLines' and count(parameter)=0]"
 		public unsafe int RecSidewaysMaxLines {
 			get {
@@ -722,7 +680,6 @@ namespace Jpos {
 			}
 		}
 	
-		static Delegate cb_getRotateSpecial;
 #pragma warning disable 0169
 		static Delegate GetGetRotateSpecialHandler ()
 		{
@@ -738,7 +695,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_setRotateSpecial_I;
 #pragma warning disable 0169
 		static Delegate GetSetRotateSpecial_IHandler ()
 		{
@@ -754,7 +710,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getRotateSpecial;
 		/// <summary>
 		/// RotateSpecial has both accessors, so two IDs are cached here, each resolved on first
 		/// use.
@@ -778,7 +733,6 @@ namespace Jpos {
 			}
 		}
 	
-		static Delegate cb_getSlpBarCodeRotationList;
 #pragma warning disable 0169
 		static Delegate GetGetSlpBarCodeRotationListHandler ()
 		{
@@ -794,7 +748,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getSlpBarCodeRotationList;
 		// Metadata.xml XPath interface reference: path="/api/package[@name='jpos']/interface[@name='IPOSPrinterControl12']/method[@name='getSlpBarCodeRotationList' and count(parameter)=0]"
 		public unsafe string SlpBarCodeRotationList {
 			get {
@@ -806,7 +759,6 @@ namespace Jpos {
 			}
 		}
 	
-		static Delegate cb_getSlpEmpty;
 #pragma warning disable 0169
 		static Delegate GetGetSlpEmptyHandler ()
 		{
@@ -822,7 +774,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getSlpEmpty;
 		// Metadata.xml XPath interface reference: path="/api/package[@name='jpos']/interface[@name='IPOSPrinterControl12']/method[@name='getSlpEmpty' and count(parameter)=0]"
 		public unsafe bool SlpEmpty {
 			get {
@@ -834,7 +785,6 @@ namespace Jpos {
 			}
 		}
 	
-		static Delegate cb_getSlpLetterQuality;
 #pragma warning disable 0169
 		static Delegate GetGetSlpLetterQualityHandler ()
 		{
@@ -850,7 +800,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_setSlpLetterQuality_Z;
 #pragma warning disable 0169
 		static Delegate GetSetSlpLetterQuality_ZHandler ()
 		{
@@ -869,8 +818,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getSlpLetterQuality;
-		IntPtr id_setSlpLetterQuality_Z;
 		// Metadata.xml XPath interface reference: path="/api/package[@name='jpos']/interface[@name='IPOSPrinterControl12']/method[@name='getSlpLetterQuality' and count(parameter)=0]"
 		public unsafe bool SlpLetterQuality {
 			get {

@@ -76,7 +76,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_ejectPaper_I;
 		/// <summary>
 		/// Pure int argument, so no JNI local reference is created and there is nothing to delete
 		/// afterwards.
@@ -90,7 +89,6 @@ namespace Jpos {
 			JNIEnv.CallVoidMethod (Handle,  id_ejectPaper_I, __args);
 		}
 
-		static Delegate? cb_endInsertion;
 #pragma warning disable 0169
 		static Delegate GetEndInsertionHandler ()
 		{
@@ -109,7 +107,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_endInsertion;
 		/// <summary>
 		/// With no arguments, the overload without a JValue array is used.
 		/// </summary>
@@ -120,7 +117,6 @@ namespace Jpos {
 			JNIEnv.CallVoidMethod (Handle,  id_endInsertion);
 		}
 
-		static Delegate? cb_endRemoval;
 #pragma warning disable 0169
 		static Delegate GetEndRemovalHandler ()
 		{
@@ -136,7 +132,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_endRemoval;
 		/// <summary>
 		/// Same shape as EndInsertion, but for endRemoval.
 		/// </summary>
@@ -147,7 +142,6 @@ namespace Jpos {
 			JNIEnv.CallVoidMethod (Handle,  id_endRemoval);
 		}
 
-		static Delegate? cb_printBarCode_ILjava_lang_String_IIIII;
 #pragma warning disable 0169
 		static Delegate GetPrintBarCode_ILjava_lang_String_IIIIIHandler ()
 		{
@@ -168,7 +162,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_printBarCode_ILjava_lang_String_IIIII;
 		/// <summary>
 		/// Seven arguments in the order of the signature "(ILjava/lang/String;IIIII)V": int,
 		/// String, then five ints. Reordering the JValue slots would send the values to the wrong
@@ -193,7 +186,6 @@ namespace Jpos {
 			JNIEnv.DeleteLocalRef (native_p1);
 		}
 
-		static Delegate? cb_printBitmap_ILjava_lang_String_II;
 #pragma warning disable 0169
 		static Delegate GetPrintBitmap_ILjava_lang_String_IIHandler ()
 		{
@@ -213,7 +205,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_printBitmap_ILjava_lang_String_II;
 		/// <summary>
 		/// Signature "(ILjava/lang/String;II)V": the string is slot 1, between the leading int and
 		/// the two trailing ints.
@@ -232,7 +223,6 @@ namespace Jpos {
 			JNIEnv.DeleteLocalRef (native_p1);
 		}
 
-		static Delegate? cb_printBox_IIIII;
 #pragma warning disable 0169
 		static Delegate GetPrintBox_IIIIIHandler ()
 		{
@@ -251,7 +241,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_printBox_IIIII;
 		/// <summary>
 		/// printBox takes five ints; the array size and the indices must stay at five to match
 		/// "(IIIII)V".
@@ -269,7 +258,6 @@ namespace Jpos {
 			JNIEnv.CallVoidMethod (Handle,  id_printBox_IIIII, __args);
 		}
 
-		static Delegate? cb_printImmediate_ILjava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetPrintImmediate_ILjava_lang_String_Handler ()
 		{
@@ -286,7 +274,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_printImmediate_ILjava_lang_String_;
 		/// <summary>
 		/// Same marshalling as PrintNormal: an int and a string, with the string's local reference
 		/// released after the call.
@@ -303,7 +290,6 @@ namespace Jpos {
 			JNIEnv.DeleteLocalRef (native_p1);
 		}
 
-		static Delegate? cb_printLine_IIIII;
 #pragma warning disable 0169
 		static Delegate GetPrintLine_IIIIIHandler ()
 		{
@@ -319,7 +305,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_printLine_IIIII;
 		/// <summary>
 		/// printLine has the same five-int signature as printBox but is a separate Java method with
 		/// its own cached ID.
@@ -337,7 +322,6 @@ namespace Jpos {
 			JNIEnv.CallVoidMethod (Handle,  id_printLine_IIIII, __args);
 		}
 
-		static Delegate? cb_printNormal_ILjava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetPrintNormal_ILjava_lang_String_Handler ()
 		{
@@ -354,7 +338,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_printNormal_ILjava_lang_String_;
 		/// <summary>
 		/// A null p1 is passed through NewString, so the Java side receives whatever reference that
 		/// yields for null.
@@ -371,7 +354,6 @@ namespace Jpos {
 			JNIEnv.DeleteLocalRef (native_p1);
 		}
 
-		static Delegate? cb_printRawData_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetPrintRawData_Ljava_lang_String_Handler ()
 		{
@@ -391,7 +373,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_printRawData_Ljava_lang_String_;
 		/// <summary>
 		/// printRawData takes one String; the single JValue holds the local reference made from p0.
 		/// </summary>
@@ -406,7 +387,6 @@ namespace Jpos {
 			JNIEnv.DeleteLocalRef (native_p0);
 		}
 
-		static Delegate? cb_printTwoNormal_ILjava_lang_String_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetPrintTwoNormal_ILjava_lang_String_Ljava_lang_String_Handler ()
 		{
@@ -427,7 +407,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_printTwoNormal_ILjava_lang_String_Ljava_lang_String_;
 		/// <summary>
 		/// Two local references are created before the call and both are deleted afterwards; the
 		/// order of deletion does not matter, but both must happen.
@@ -449,7 +428,6 @@ namespace Jpos {
 			JNIEnv.DeleteLocalRef (native_p2);
 		}
 
-		static Delegate? cb_removeDirectIOListener_Ljpos_events_DirectIOListener_;
 #pragma warning disable 0169
 		static Delegate GetRemoveDirectIOListener_Ljpos_events_DirectIOListener_Handler ()
 		{
@@ -470,7 +448,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_removeDirectIOListener_Ljpos_events_DirectIOListener_;
 		/// <summary>
 		/// The listener's existing handle is passed as it is, with no new local reference, so
 		/// nothing is deleted after the call. A null listener becomes a null Java reference.
@@ -486,7 +463,6 @@ namespace Jpos {
 			JNIEnv.CallVoidMethod (Handle,  id_removeDirectIOListener_Ljpos_events_DirectIOListener_, __args);
 		}
 
-		static Delegate? cb_removeErrorListener_Ljpos_events_ErrorListener_;
 #pragma warning disable 0169
 		static Delegate GetRemoveErrorListener_Ljpos_events_ErrorListener_Handler ()
 		{
@@ -503,7 +479,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_removeErrorListener_Ljpos_events_ErrorListener_;
 		/// <summary>
 		/// Same pattern as RemoveDirectIOListener, but for error listeners with the signature
 		/// "(Ljpos/events/ErrorListener;)V".
@@ -519,7 +494,6 @@ namespace Jpos {
 			JNIEnv.CallVoidMethod (Handle,  id_removeErrorListener_Ljpos_events_ErrorListener_, __args);
 		}
 
-		static Delegate? cb_removeOutputCompleteListener_Ljpos_events_OutputCompleteListener_;
 #pragma warning disable 0169
 		static Delegate GetRemoveOutputCompleteListener_Ljpos_events_OutputCompleteListener_Handler ()
 		{
@@ -536,7 +510,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_removeOutputCompleteListener_Ljpos_events_OutputCompleteListener_;
 		/// <summary>
 		/// Removes an output-complete listener by passing its existing handle; there is no
 		/// reference cleanup because none is created here.
@@ -550,7 +523,6 @@ namespace Jpos {
 			JNIEnv.CallVoidMethod (Handle,  id_removeOutputCompleteListener_Ljpos_events_OutputCompleteListener_, __args);
 		}
 
-		static Delegate? cb_removeStatusUpdateListener_Ljpos_events_StatusUpdateListener_;
 #pragma warning disable 0169
 		static Delegate GetRemoveStatusUpdateListener_Ljpos_events_StatusUpdateListener_Handler ()
 		{
@@ -567,7 +539,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_removeStatusUpdateListener_Ljpos_events_StatusUpdateListener_;
 		/// <summary>
 		/// Removes a status-update listener by its existing handle; a null argument goes to Java as
 		/// null.
@@ -581,7 +552,6 @@ namespace Jpos {
 			JNIEnv.CallVoidMethod (Handle,  id_removeStatusUpdateListener_Ljpos_events_StatusUpdateListener_, __args);
 		}
 
-		static Delegate? cb_rotatePrint_II;
 #pragma warning disable 0169
 		static Delegate GetRotatePrint_IIHandler ()
 		{
@@ -600,7 +570,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_rotatePrint_II;
 		/// <summary>
 		/// The two ints keep their order, p0 then p1, matching "(II)V".
 		/// </summary>
@@ -614,7 +583,6 @@ namespace Jpos {
 			JNIEnv.CallVoidMethod (Handle,  id_rotatePrint_II, __args);
 		}
 
-		static Delegate? cb_setBitmap_IILjava_lang_String_II;
 #pragma warning disable 0169
 		static Delegate GetSetBitmap_IILjava_lang_String_IIHandler ()
 		{
@@ -635,7 +603,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_setBitmap_IILjava_lang_String_II;
 		/// <summary>
 		/// Signature "(IILjava/lang/String;II)V": the string's local reference goes in slot 2 and
 		/// is deleted after the call.
@@ -655,7 +622,6 @@ namespace Jpos {
 			JNIEnv.DeleteLocalRef (native_p2);
 		}
 
-		static Delegate? cb_setDisplayCharacterset_I;
 #pragma warning disable 0169
 		static Delegate GetSetDisplayCharacterset_IHandler ()
 		{
@@ -671,7 +637,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_setDisplayCharacterset_I;
 		/// <summary>
 		/// Passes one int to setDisplayCharacterset; no references are involved.
 		/// </summary>
@@ -684,7 +649,6 @@ namespace Jpos {
 			JNIEnv.CallVoidMethod (Handle,  id_setDisplayCharacterset_I, __args);
 		}
 
-		static Delegate? cb_setDisplayInternationalCharacterset_I;
 #pragma warning disable 0169
 		static Delegate GetSetDisplayInternationalCharacterset_IHandler ()
 		{

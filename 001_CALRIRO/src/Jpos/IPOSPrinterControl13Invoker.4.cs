@@ -34,7 +34,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_removeOutputCompleteListener_Ljpos_events_OutputCompleteListener_;
 		public unsafe void RemoveOutputCompleteListener (global::Jpos.Events.IOutputCompleteListener p0)
 		{
 			if (id_removeOutputCompleteListener_Ljpos_events_OutputCompleteListener_ == IntPtr.Zero)
@@ -51,7 +50,6 @@ namespace Jpos {
 			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_removeOutputCompleteListener_Ljpos_events_OutputCompleteListener_, __args);
 		}
 
-		static Delegate cb_removeStatusUpdateListener_Ljpos_events_StatusUpdateListener_;
 #pragma warning disable 0169
 		static Delegate GetRemoveStatusUpdateListener_Ljpos_events_StatusUpdateListener_Handler ()
 		{
@@ -68,7 +66,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_removeStatusUpdateListener_Ljpos_events_StatusUpdateListener_;
 		public unsafe void RemoveStatusUpdateListener (global::Jpos.Events.IStatusUpdateListener p0)
 		{
 			if (id_removeStatusUpdateListener_Ljpos_events_StatusUpdateListener_ == IntPtr.Zero)
@@ -78,7 +75,6 @@ namespace Jpos {
 			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_removeStatusUpdateListener_Ljpos_events_StatusUpdateListener_, __args);
 		}
 
-		static Delegate cb_rotatePrint_II;
 #pragma warning disable 0169
 		static Delegate GetRotatePrint_IIHandler ()
 		{
@@ -94,7 +90,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_rotatePrint_II;
 		public unsafe void RotatePrint (int p0, int p1)
 		{
 			if (id_rotatePrint_II == IntPtr.Zero)
@@ -107,7 +102,6 @@ namespace Jpos {
 			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_rotatePrint_II, __args);
 		}
 
-		static Delegate cb_setBitmap_IILjava_lang_String_II;
 #pragma warning disable 0169
 		static Delegate GetSetBitmap_IILjava_lang_String_IIHandler ()
 		{
@@ -126,7 +120,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_setBitmap_IILjava_lang_String_II;
 		public unsafe void SetBitmap (int p0, int p1, string p2, int p3, int p4)
 		{
 			if (id_setBitmap_IILjava_lang_String_II == IntPtr.Zero)
@@ -149,7 +142,6 @@ namespace Jpos {
 			JNIEnv.DeleteLocalRef (native_p2);
 		}
 
-		static Delegate cb_setDisplayCharacterset_I;
 #pragma warning disable 0169
 		static Delegate GetSetDisplayCharacterset_IHandler ()
 		{
@@ -165,7 +157,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_setDisplayCharacterset_I;
 		public unsafe void SetDisplayCharacterset (int p0)
 		{
 			if (id_setDisplayCharacterset_I == IntPtr.Zero)
@@ -175,7 +166,6 @@ namespace Jpos {
 			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_setDisplayCharacterset_I, __args);
 		}
 
-		static Delegate cb_setDisplayInternationalCharacterset_I;
 #pragma warning disable 0169
 		static Delegate GetSetDisplayInternationalCharacterset_IHandler ()
 		{
@@ -191,7 +181,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_setDisplayInternationalCharacterset_I;
 		public unsafe void SetDisplayInternationalCharacterset (int p0)
 		{
 			if (id_setDisplayInternationalCharacterset_I == IntPtr.Zero)
@@ -201,7 +190,6 @@ namespace Jpos {
 			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_setDisplayInternationalCharacterset_I, __args);
 		}
 
-		static Delegate cb_setLogo_ILjava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetSetLogo_ILjava_lang_String_Handler ()
 		{
@@ -218,7 +206,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_setLogo_ILjava_lang_String_;
 		public unsafe void SetLogo (int p0, string p1)
 		{
 			if (id_setLogo_ILjava_lang_String_ == IntPtr.Zero)
@@ -233,7 +220,6 @@ namespace Jpos {
 			JNIEnv.DeleteLocalRef (native_p1);
 		}
 
-		static Delegate cb_setPrinterLock;
 #pragma warning disable 0169
 		static Delegate GetSetPrinterLockHandler ()
 		{
@@ -249,7 +235,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_setPrinterLock;
 		public unsafe void SetPrinterLock ()
 		{
 			if (id_setPrinterLock == IntPtr.Zero)
@@ -258,7 +243,6 @@ namespace Jpos {
 			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_setPrinterLock);
 		}
 
-		static Delegate cb_setPrinterUnlock;
 #pragma warning disable 0169
 		static Delegate GetSetPrinterUnlockHandler ()
 		{
@@ -274,7 +258,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_setPrinterUnlock;
 		public unsafe void SetPrinterUnlock ()
 		{
 			if (id_setPrinterUnlock == IntPtr.Zero)
@@ -284,7 +267,6 @@ namespace Jpos {
 			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_setPrinterUnlock);
 		}
 
-		static Delegate cb_setTextEncoding_I;
 #pragma warning disable 0169
 		static Delegate GetSetTextEncoding_IHandler ()
 		{
@@ -300,7 +282,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_setTextEncoding_I;
 		public unsafe void SetTextEncoding (int p0)
 		{
 			if (id_setTextEncoding_I == IntPtr.Zero)
@@ -310,7 +291,6 @@ namespace Jpos {
 			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_setTextEncoding_I, __args);
 		}
 
-		static Delegate cb_storeImage_Landroid_graphics_Bitmap_III;
 #pragma warning disable 0169
 		static Delegate GetStoreImage_Landroid_graphics_Bitmap_IIIHandler ()
 		{
@@ -329,7 +309,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_storeImage_Landroid_graphics_Bitmap_III;
 		public unsafe void StoreImage (global::Android.Graphics.Bitmap p0, int p1, int p2, int p3)
 		{
 			if (id_storeImage_Landroid_graphics_Bitmap_III == IntPtr.Zero)
@@ -343,7 +322,6 @@ namespace Jpos {
 			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_storeImage_Landroid_graphics_Bitmap_III, __args);
 		}
 
-		static Delegate cb_storeImageFile_Ljava_lang_String_III;
 #pragma warning disable 0169
 		static Delegate GetStoreImageFile_Ljava_lang_String_IIIHandler ()
 		{
@@ -360,7 +338,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_storeImageFile_Ljava_lang_String_III;
 		public unsafe void StoreImageFile (string p0, int p1, int p2, int p3)
 		{
 			if (id_storeImageFile_Ljava_lang_String_III == IntPtr.Zero)
@@ -377,7 +354,6 @@ namespace Jpos {
 			JNIEnv.DeleteLocalRef (native_p0);
 		}
 
-		static Delegate cb_transactionPrint_II;
 #pragma warning disable 0169
 		static Delegate GetTransactionPrint_IIHandler ()
 		{
@@ -393,7 +369,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_transactionPrint_II;
 		public unsafe void TransactionPrint (int p0, int p1)
 		{
 			if (id_transactionPrint_II == IntPtr.Zero)
@@ -405,7 +380,6 @@ namespace Jpos {
 			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_transactionPrint_II, __args);
 		}
 
-		static Delegate cb_validateData_ILjava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetValidateData_ILjava_lang_String_Handler ()
 		{
@@ -422,7 +396,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_validateData_ILjava_lang_String_;
 		public unsafe void ValidateData (int p0, string p1)
 		{
 			if (id_validateData_ILjava_lang_String_ == IntPtr.Zero)
@@ -437,7 +410,6 @@ namespace Jpos {
 			JNIEnv.DeleteLocalRef (native_p1);
 		}
 
-		static Delegate cb_getCheckHealthText;
 #pragma warning disable 0169
 		static Delegate GetGetCheckHealthTextHandler ()
 		{
@@ -455,7 +427,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getCheckHealthText;
 		public unsafe string CheckHealthText {
 			get {
 				if (id_getCheckHealthText == IntPtr.Zero)
@@ -466,7 +437,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getClaimed;
 #pragma warning disable 0169
 		static Delegate GetGetClaimedHandler ()
 		{
@@ -482,7 +452,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getClaimed;
 		public unsafe bool Claimed {
 			get {
 				if (id_getClaimed == IntPtr.Zero)
@@ -493,7 +462,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getDeviceControlDescription;
 #pragma warning disable 0169
 		static Delegate GetGetDeviceControlDescriptionHandler ()
 		{
@@ -509,7 +477,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getDeviceControlDescription;
 		public unsafe string DeviceControlDescription {
 			get {
 				if (id_getDeviceControlDescription == IntPtr.Zero)
@@ -520,7 +487,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getDeviceControlVersion;
 #pragma warning disable 0169
 		static Delegate GetGetDeviceControlVersionHandler ()
 		{
@@ -536,7 +502,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getDeviceControlVersion;
 		public unsafe int DeviceControlVersion {
 			get {
 				if (id_getDeviceControlVersion == IntPtr.Zero)
@@ -546,7 +511,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getDeviceEnabled;
 #pragma warning disable 0169
 		static Delegate GetGetDeviceEnabledHandler ()
 		{
@@ -586,7 +550,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getDeviceEnabled;
 		/// <summary>
 		/// The getter and the setter each cache their own method ID, because each resolves a
 		/// different Java method.
@@ -608,7 +571,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getDeviceServiceDescription;
 #pragma warning disable 0169
 		static Delegate GetGetDeviceServiceDescriptionHandler ()
 		{
@@ -626,7 +588,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getDeviceServiceDescription;
 		public unsafe string DeviceServiceDescription {
 			get {
 				if (id_getDeviceServiceDescription == IntPtr.Zero)
@@ -637,7 +598,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getDeviceServiceVersion;
 #pragma warning disable 0169
 		static Delegate GetGetDeviceServiceVersionHandler ()
 		{
@@ -653,7 +613,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getDeviceServiceVersion;
 		public unsafe int DeviceServiceVersion {
 			get {
 				if (id_getDeviceServiceVersion == IntPtr.Zero)
@@ -663,7 +622,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getFreezeEvents;
 #pragma warning disable 0169
 		static Delegate GetGetFreezeEventsHandler ()
 		{

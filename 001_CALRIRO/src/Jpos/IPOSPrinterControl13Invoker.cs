@@ -309,7 +309,6 @@ namespace Jpos {
 		IntPtr id_removeDirectIOListener_Ljpos_events_DirectIOListener_;
 		static Delegate cb_removeErrorListener_Ljpos_events_ErrorListener_;
 		IntPtr id_removeErrorListener_Ljpos_events_ErrorListener_;
-		static Delegate cb_removeOutputCompleteListener_Ljpos_events_OutputCompleteListener_;
 		IntPtr id_removeOutputCompleteListener_Ljpos_events_OutputCompleteListener_;
 		static Delegate cb_removeStatusUpdateListener_Ljpos_events_StatusUpdateListener_;
 		IntPtr id_removeStatusUpdateListener_Ljpos_events_StatusUpdateListener_;
@@ -346,9 +345,7 @@ namespace Jpos {
 		static Delegate cb_getDeviceControlVersion;
 		IntPtr id_getDeviceControlVersion;
 		static Delegate cb_getDeviceEnabled;
-		static Delegate cb_setDeviceEnabled_Z;
 		IntPtr id_getDeviceEnabled;
-		IntPtr id_setDeviceEnabled_Z;
 		static Delegate cb_getDeviceServiceDescription;
 		IntPtr id_getDeviceServiceDescription;
 		static Delegate cb_getDeviceServiceVersion;

@@ -15,7 +15,7 @@ namespace Jpos {
 		/// </summary>
 		public bool CapCoverSensor {
 			get {
-				// The method ID is looked up once and cached in a static field. Zero means not yet
+				// The method ID is looked up once and cached in a field. Zero means not yet
 				// resolved, and JNI method IDs stay valid while class_ref keeps the class loaded.
 				// Two threads may both do the lookup at the same time, which is harmless because
 				// both get the same ID.

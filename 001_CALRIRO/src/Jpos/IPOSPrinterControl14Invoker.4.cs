@@ -61,7 +61,6 @@ namespace Jpos {
 		}
 
 
-		static Delegate cb_clearImage_ZI;
 #pragma warning disable 0169
 		static Delegate GetClearImage_ZIHandler ()
 		{
@@ -81,7 +80,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_clearImage_ZI;
 		public unsafe void ClearImage (bool p0, int p1)
 		{
 			if (id_clearImage_ZI == IntPtr.Zero)
@@ -94,7 +92,6 @@ namespace Jpos {
 		}
 
 
-		static Delegate cb_clearOutput;
 #pragma warning disable 0169
 		static Delegate GetClearOutputHandler ()
 		{
@@ -110,7 +107,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_clearOutput;
 		public unsafe void ClearOutput ()
 		{
 			if (id_clearOutput == IntPtr.Zero)
@@ -120,7 +116,6 @@ namespace Jpos {
 		}
 
 
-		static Delegate cb_clearScreen;
 #pragma warning disable 0169
 		static Delegate GetClearScreenHandler ()
 		{
@@ -136,7 +131,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_clearScreen;
 		public unsafe void ClearScreen ()
 		{
 			if (id_clearScreen == IntPtr.Zero)
@@ -145,7 +139,6 @@ namespace Jpos {
 		}
 
 
-		static Delegate cb_cutPaper_I;
 #pragma warning disable 0169
 		static Delegate GetCutPaper_IHandler ()
 		{
@@ -161,7 +154,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_cutPaper_I;
 		public unsafe void CutPaper (int p0)
 		{
 			if (id_cutPaper_I == IntPtr.Zero)
@@ -172,7 +164,6 @@ namespace Jpos {
 		}
 
 
-		static Delegate cb_displayImage_III;
 #pragma warning disable 0169
 		static Delegate GetDisplayImage_IIIHandler ()
 		{
@@ -191,7 +182,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_displayImage_III;
 		public unsafe void DisplayImage (int p0, int p1, int p2)
 		{
 			if (id_displayImage_III == IntPtr.Zero)
@@ -204,7 +194,6 @@ namespace Jpos {
 		}
 
 
-		static Delegate cb_displayString_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetDisplayString_Ljava_lang_String_Handler ()
 		{
@@ -223,7 +212,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_displayString_Ljava_lang_String_;
 		public unsafe void DisplayString (string p0)
 		{
 			if (id_displayString_Ljava_lang_String_ == IntPtr.Zero)
@@ -241,7 +229,6 @@ namespace Jpos {
 		}
 
 
-		static Delegate cb_displayStringAtLine_ILjava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetDisplayStringAtLine_ILjava_lang_String_Handler ()
 		{
@@ -262,7 +249,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_displayStringAtLine_ILjava_lang_String_;
 		public unsafe void DisplayStringAtLine (int p0, string p1)
 		{
 			if (id_displayStringAtLine_ILjava_lang_String_ == IntPtr.Zero)
@@ -279,7 +265,6 @@ namespace Jpos {
 		}
 
 
-		static Delegate cb_ejectPaper_I;
 #pragma warning disable 0169
 		static Delegate GetEjectPaper_IHandler ()
 		{
@@ -295,7 +280,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_ejectPaper_I;
 		public unsafe void EjectPaper (int p0)
 		{
 			if (id_ejectPaper_I == IntPtr.Zero)
@@ -306,7 +290,6 @@ namespace Jpos {
 		}
 
 
-		static Delegate cb_endInsertion;
 #pragma warning disable 0169
 		static Delegate GetEndInsertionHandler ()
 		{
@@ -322,7 +305,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_endInsertion;
 		public unsafe void EndInsertion ()
 		{
 			if (id_endInsertion == IntPtr.Zero)
@@ -331,7 +313,6 @@ namespace Jpos {
 		}
 
 
-		static Delegate cb_endRemoval;
 #pragma warning disable 0169
 		static Delegate GetEndRemovalHandler ()
 		{
@@ -347,7 +328,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_endRemoval;
 		public unsafe void EndRemoval ()
 		{
 			if (id_endRemoval == IntPtr.Zero)
@@ -356,7 +336,6 @@ namespace Jpos {
 		}
 
 
-		static Delegate cb_printBarCode_ILjava_lang_String_IIIII;
 #pragma warning disable 0169
 		static Delegate GetPrintBarCode_ILjava_lang_String_IIIIIHandler ()
 		{
@@ -377,7 +356,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_printBarCode_ILjava_lang_String_IIIII;
 		public unsafe void PrintBarCode (int p0, string p1, int p2, int p3, int p4, int p5, int p6)
 		{
 			if (id_printBarCode_ILjava_lang_String_IIIII == IntPtr.Zero)
@@ -399,7 +377,6 @@ namespace Jpos {
 		}
 
 
-		static Delegate cb_printBitmap_ILjava_lang_String_II;
 #pragma warning disable 0169
 		static Delegate GetPrintBitmap_ILjava_lang_String_IIHandler ()
 		{
@@ -419,7 +396,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_printBitmap_ILjava_lang_String_II;
 		public unsafe void PrintBitmap (int p0, string p1, int p2, int p3)
 		{
 			if (id_printBitmap_ILjava_lang_String_II == IntPtr.Zero)
@@ -437,7 +413,6 @@ namespace Jpos {
 		}
 
 
-		static Delegate cb_printBox_IIIII;
 #pragma warning disable 0169
 		static Delegate GetPrintBox_IIIIIHandler ()
 		{
@@ -456,7 +431,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_printBox_IIIII;
 		public unsafe void PrintBox (int p0, int p1, int p2, int p3, int p4)
 		{
 			if (id_printBox_IIIII == IntPtr.Zero)
@@ -473,7 +447,6 @@ namespace Jpos {
 		}
 
 
-		static Delegate cb_printImmediate_ILjava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetPrintImmediate_ILjava_lang_String_Handler ()
 		{
@@ -490,7 +463,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_printImmediate_ILjava_lang_String_;
 		public unsafe void PrintImmediate (int p0, string p1)
 		{
 			if (id_printImmediate_ILjava_lang_String_ == IntPtr.Zero)
@@ -504,7 +476,6 @@ namespace Jpos {
 		}
 
 
-		static Delegate cb_printLine_IIIII;
 #pragma warning disable 0169
 		static Delegate GetPrintLine_IIIIIHandler ()
 		{
@@ -520,7 +491,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_printLine_IIIII;
 		/// <summary>
 		/// PrintLine has the same "(IIIII)V" shape as PrintBox but keeps its own method ID, because
 		/// each ID is tied to one Java method name.
@@ -539,7 +509,6 @@ namespace Jpos {
 		}
 
 
-		static Delegate cb_printNormal_ILjava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetPrintNormal_ILjava_lang_String_Handler ()
 		{
@@ -556,7 +525,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_printNormal_ILjava_lang_String_;
 		public unsafe void PrintNormal (int p0, string p1)
 		{
 			if (id_printNormal_ILjava_lang_String_ == IntPtr.Zero)
@@ -590,7 +558,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_printRawData_Ljava_lang_String_;
 		public unsafe void PrintRawData (string p0)
 		{
 			if (id_printRawData_Ljava_lang_String_ == IntPtr.Zero)
@@ -603,7 +570,6 @@ namespace Jpos {
 		}
 
 
-		static Delegate cb_printTwoNormal_ILjava_lang_String_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetPrintTwoNormal_ILjava_lang_String_Ljava_lang_String_Handler ()
 		{
@@ -624,7 +590,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_printTwoNormal_ILjava_lang_String_Ljava_lang_String_;
 		public unsafe void PrintTwoNormal (int p0, string p1, string p2)
 		{
 			if (id_printTwoNormal_ILjava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
@@ -647,7 +612,6 @@ namespace Jpos {
 		}
 
 
-		static Delegate cb_removeDirectIOListener_Ljpos_events_DirectIOListener_;
 #pragma warning disable 0169
 		static Delegate GetRemoveDirectIOListener_Ljpos_events_DirectIOListener_Handler ()
 		{
@@ -666,7 +630,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_removeDirectIOListener_Ljpos_events_DirectIOListener_;
 		public unsafe void RemoveDirectIOListener (global::Jpos.Events.IDirectIOListener p0)
 		{
 			// The descriptor names the listener type by its full slash-separated Java path. A
@@ -681,7 +644,6 @@ namespace Jpos {
 		}
 
 
-		static Delegate cb_removeErrorListener_Ljpos_events_ErrorListener_;
 #pragma warning disable 0169
 		static Delegate GetRemoveErrorListener_Ljpos_events_ErrorListener_Handler ()
 		{
@@ -700,7 +662,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_removeErrorListener_Ljpos_events_ErrorListener_;
 		public unsafe void RemoveErrorListener (global::Jpos.Events.IErrorListener p0)
 		{
 			// The descriptor "(Ljpos/events/ErrorListener;)V" names exactly one object parameter,

@@ -624,8 +624,6 @@ namespace Jpos {
 		IntPtr id_addStatusUpdateListener_Ljpos_events_StatusUpdateListener_;
 		static Delegate cb_beginInsertion_I;
 		IntPtr id_beginInsertion_I;
-		static Delegate cb_beginRemoval_I;
-		IntPtr id_beginRemoval_I;
 		static Delegate cb_clearImage_ZI;
 		IntPtr id_clearImage_ZI;
 		static Delegate cb_clearOutput;
@@ -658,7 +656,6 @@ namespace Jpos {
 		IntPtr id_printLine_IIIII;
 		static Delegate cb_printNormal_ILjava_lang_String_;
 		IntPtr id_printNormal_ILjava_lang_String_;
-		static Delegate cb_printRawData_Ljava_lang_String_;
 		IntPtr id_printRawData_Ljava_lang_String_;
 		static Delegate cb_printTwoNormal_ILjava_lang_String_Ljava_lang_String_;
 		IntPtr id_printTwoNormal_ILjava_lang_String_Ljava_lang_String_;

@@ -99,7 +99,7 @@ namespace Jpos {
 			// getCapJrnItalic, or the method ID lookup fails.
 			[Register ("getCapJrnItalic", "()Z", "GetGetCapJrnItalicHandler")]
 			get {
-				// The zero check makes the method ID lookup happen only once per process.
+				// The zero check makes the method ID lookup happen only once per invoker.
 				if (id_getCapJrnItalic == IntPtr.Zero)
 					id_getCapJrnItalic = JNIEnv.GetMethodID (class_ref, "getCapJrnItalic", "()Z");
 				return JNIEnv.CallBooleanMethod  (((global::Java.Lang.Object) this).Handle, id_getCapJrnItalic);

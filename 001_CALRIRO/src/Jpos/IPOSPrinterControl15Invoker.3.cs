@@ -2,19 +2,17 @@ using System;
 using Android.Runtime;
 
 namespace Jpos {
-	[global::Android.Runtime.Register ("jpos/POSPrinterControl15", DoNotGenerateAcw=true)]
 	internal partial class IPOSPrinterControl15Invoker : global::Java.Lang.Object, global::Jpos.IPOSPrinterControl15 {
 
 		/// <summary>
 		/// The getter and setter each keep their own cached ID, because Java exposes them as
 		/// separate methods with different descriptors.
 		/// </summary>
-		static IntPtr id_getJrnLineSpacing;
-		static IntPtr id_setJrnLineSpacing_I;
+		IntPtr id_getJrnLineSpacing;
 		public unsafe int JrnLineSpacing {
 			get {
-				// The method ID is looked up on first use and cached in a static field shared by
-				// every instance. If two threads race on the first call, both store the same ID,
+				// The method ID is looked up on first use and cached in a field of
+				// this instance. If two threads race on the first call, both store the same ID,
 				// so the worst case is one extra lookup.
 				if (id_getJrnLineSpacing == IntPtr.Zero)
 					id_getJrnLineSpacing = JNIEnv.GetMethodID (class_ref, "getJrnLineSpacing", "()I");
@@ -35,7 +33,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getJrnLineWidth;
 #pragma warning disable 0169
 		/// <summary>
 		/// The delegate is cached in a static field so it stays reachable. Java holds a native
@@ -62,7 +59,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_getJrnLineWidth;
 		/// <summary>
 		/// The property is read-only because only a getter ID exists here. Assigning it from C# is
 		/// not possible through this class.
@@ -75,7 +71,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getJrnNearEnd;
 #pragma warning disable 0169
 		static Delegate GetGetJrnNearEndHandler ()
 		{
@@ -95,7 +90,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_getJrnNearEnd;
 		/// <summary>
 		/// The value reflects the Java object at the moment of the read and is not cached.
 		/// </summary>
@@ -107,7 +101,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getMapMode;
 #pragma warning disable 0169
 		static Delegate GetGetMapModeHandler ()
 		{
@@ -127,7 +120,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_setMapMode_I;
 #pragma warning disable 0169
 		static Delegate GetSetMapMode_IHandler ()
 		{
@@ -147,8 +139,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_getMapMode;
-		static IntPtr id_setMapMode_I;
 		/// <summary>
 		/// The property has both a getter and a setter, each calling the matching Java method. The
 		/// value is not cached, so every read goes back to Java.
@@ -169,7 +159,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getOptReorderForFarsi;
 #pragma warning disable 0169
 		static Delegate GetGetOptReorderForFarsiHandler ()
 		{
@@ -185,7 +174,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_setOptReorderForFarsi_I;
 #pragma warning disable 0169
 		static Delegate GetSetOptReorderForFarsi_IHandler ()
 		{
@@ -205,8 +193,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_getOptReorderForFarsi;
-		static IntPtr id_setOptReorderForFarsi_I;
 		/// <summary>
 		/// This property follows the same int getter and setter pattern as MapMode. The value is
 		/// passed through without any checks here.
@@ -226,7 +212,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getOutputID;
 #pragma warning disable 0169
 		static Delegate GetGetOutputIDHandler ()
 		{
@@ -242,7 +227,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_getOutputID;
 		/// <summary>
 		/// This property is read-only, and every read queries the Java object again.
 		/// </summary>
@@ -254,7 +238,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getPresenterStatus;
 #pragma warning disable 0169
 		static Delegate GetGetPresenterStatusHandler ()
 		{
@@ -270,7 +253,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_getPresenterStatus;
 		/// <summary>
 		/// This property is read-only and is exposed as sbyte to keep Java's signed byte type.
 		/// </summary>
@@ -285,7 +267,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getRecBarCodeRotationList;
 #pragma warning disable 0169
 		static Delegate GetGetRecBarCodeRotationListHandler ()
 		{
@@ -307,7 +288,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_getRecBarCodeRotationList;
 		/// <summary>
 		/// This property reads a Java String, and a null Java result becomes a null managed string.
 		/// </summary>
@@ -322,7 +302,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getRecEmpty;
 #pragma warning disable 0169
 		static Delegate GetGetRecEmptyHandler ()
 		{
@@ -338,7 +317,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_getRecEmpty;
 		/// <summary>
 		/// The value reflects the Java object at the moment of the read and is not cached.
 		/// </summary>
@@ -350,7 +328,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getRecLetterQuality;
 #pragma warning disable 0169
 		static Delegate GetGetRecLetterQualityHandler ()
 		{
@@ -366,7 +343,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_setRecLetterQuality_Z;
 #pragma warning disable 0169
 		static Delegate GetSetRecLetterQuality_ZHandler ()
 		{
@@ -385,8 +361,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_getRecLetterQuality;
-		static IntPtr id_setRecLetterQuality_Z;
 		/// <summary>
 		/// The descriptor letter Z stands for the Java boolean in both "()Z" and "(Z)V".
 		/// </summary>
@@ -407,7 +381,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getRecLineChars;
 #pragma warning disable 0169
 		static Delegate GetGetRecLineCharsHandler ()
 		{
@@ -423,7 +396,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_setRecLineChars_I;
 #pragma warning disable 0169
 		static Delegate GetSetRecLineChars_IHandler ()
 		{
@@ -439,8 +411,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_getRecLineChars;
-		static IntPtr id_setRecLineChars_I;
 		/// <summary>
 		/// This property reads and writes the Java setting on every access, with no local copy.
 		/// </summary>
@@ -459,7 +429,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getRecLineCharsList;
 #pragma warning disable 0169
 		static Delegate GetGetRecLineCharsListHandler ()
 		{
@@ -476,7 +445,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_getRecLineCharsList;
 		/// <summary>
 		/// The list is returned as a single string exactly as Java gives it. This class does not
 		/// parse or split it.
@@ -489,7 +457,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getRecLineHeight;
 #pragma warning disable 0169
 		static Delegate GetGetRecLineHeightHandler ()
 		{
@@ -505,7 +472,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_setRecLineHeight_I;
 #pragma warning disable 0169
 		static Delegate GetSetRecLineHeight_IHandler ()
 		{
@@ -521,8 +487,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_getRecLineHeight;
-		static IntPtr id_setRecLineHeight_I;
 		/// <summary>
 		/// The value is passed straight through in both directions without any range check.
 		/// </summary>
@@ -541,7 +505,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getRecLineSpacing;
 #pragma warning disable 0169
 		static Delegate GetGetRecLineSpacingHandler ()
 		{
@@ -557,7 +520,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_setRecLineSpacing_I;
 #pragma warning disable 0169
 		static Delegate GetSetRecLineSpacing_IHandler ()
 		{
@@ -573,8 +535,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_getRecLineSpacing;
-		static IntPtr id_setRecLineSpacing_I;
 		/// <summary>
 		/// Every assignment calls setRecLineSpacing on the Java object at once. Setting properties
 		/// in a different order therefore changes the order of the Java calls.
@@ -594,7 +554,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getRecLineWidth;
 #pragma warning disable 0169
 		static Delegate GetGetRecLineWidthHandler ()
 		{
@@ -610,7 +569,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_getRecLineWidth;
 		/// <summary>
 		/// This property is read-only. No setter ID or setter callback exists for it.
 		/// </summary>
@@ -622,7 +580,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getRecLinesToPaperCut;
 #pragma warning disable 0169
 		static Delegate GetGetRecLinesToPaperCutHandler ()
 		{
@@ -638,7 +595,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_getRecLinesToPaperCut;
 		/// <summary>
 		/// This property is read-only and is queried from Java on each read.
 		/// </summary>
@@ -650,7 +606,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getRecNearEnd;
 #pragma warning disable 0169
 		static Delegate GetGetRecNearEndHandler ()
 		{
@@ -666,7 +621,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_getRecNearEnd;
 		/// <summary>
 		/// The status is queried again on every read, so two consecutive reads can differ.
 		/// </summary>
@@ -678,7 +632,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getRecSidewaysMaxChars;
 #pragma warning disable 0169
 		static Delegate GetGetRecSidewaysMaxCharsHandler ()
 		{
@@ -694,7 +647,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_getRecSidewaysMaxChars;
 		/// <summary>
 		/// This property is read-only, and each read is a separate Java call.
 		/// </summary>
@@ -706,7 +658,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getRecSidewaysMaxLines;
 #pragma warning disable 0169
 		static Delegate GetGetRecSidewaysMaxLinesHandler ()
 		{
@@ -722,7 +673,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_getRecSidewaysMaxLines;
 		/// <summary>
 		/// This property is read-only, and each read is a separate Java call.
 		/// </summary>
@@ -734,7 +684,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getRotateSpecial;
 #pragma warning disable 0169
 		static Delegate GetGetRotateSpecialHandler ()
 		{
@@ -750,7 +699,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_setRotateSpecial_I;
 #pragma warning disable 0169
 		static Delegate GetSetRotateSpecial_IHandler ()
 		{
@@ -766,8 +714,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_getRotateSpecial;
-		static IntPtr id_setRotateSpecial_I;
 		/// <summary>
 		/// This property uses the same int getter and setter pattern, with the value passed through
 		/// unchanged.
@@ -787,7 +733,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getSlpBarCodeRotationList;
 #pragma warning disable 0169
 		static Delegate GetGetSlpBarCodeRotationListHandler ()
 		{
@@ -805,7 +750,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_getSlpBarCodeRotationList;
 		/// <summary>
 		/// The string is copied out of Java, and the local reference is released by
 		/// TransferLocalRef.
@@ -818,7 +762,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getSlpEmpty;
 #pragma warning disable 0169
 		static Delegate GetGetSlpEmptyHandler ()
 		{
@@ -834,7 +777,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_getSlpEmpty;
 		/// <summary>
 		/// This property is read-only, and every read returns the current Java answer.
 		/// </summary>

@@ -3,7 +3,6 @@ using Android.Runtime;
 
 namespace Jpos {
 
-	[Register ("jpos/POSPrinterControl15", DoNotGenerateAcw=true)]
 	internal partial class IPOSPrinterControl15Invoker : global::Java.Lang.Object, IPOSPrinterControl15 {
 		/// <summary>
 		/// This invoker wraps a Java object that implements jpos/POSPrinterControl15, and Handle is
@@ -24,7 +23,6 @@ namespace Jpos {
 			return __this.SlpLetterQuality;
 		}
 
-		static Delegate cb_setSlpLetterQuality_Z;
 		/// <summary>
 		/// Setter callback: Java supplies the new value as p0, and nothing is returned to Java.
 		/// </summary>
@@ -61,12 +59,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		/// <summary>
-		/// Method IDs start as IntPtr.Zero, meaning not yet looked up. Each is resolved against
-		/// class_ref on first use and kept for the rest of the process.
-		/// </summary>
-		static IntPtr id_getSlpLetterQuality;
-		static IntPtr id_setSlpLetterQuality_Z;
 		public unsafe bool SlpLetterQuality {
 			get {
 				// The name and JNI signature must match the Java method exactly. "()Z" means no
@@ -88,14 +80,12 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getSlpLineChars;
 		static int n_GetSlpLineChars (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Jpos.IPOSPrinterControl15 __this = global::Java.Lang.Object.GetObject<global::Jpos.IPOSPrinterControl15> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return __this.SlpLineChars;
 		}
 
-		static Delegate cb_setSlpLineChars_I;
 		static void n_SetSlpLineChars_I (IntPtr jnienv, IntPtr native__this, int p0)
 		{
 			global::Jpos.IPOSPrinterControl15 __this = global::Java.Lang.Object.GetObject<global::Jpos.IPOSPrinterControl15> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
@@ -118,8 +108,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_getSlpLineChars;
-		static IntPtr id_setSlpLineChars_I;
 		public unsafe int SlpLineChars {
 			get {
 				if (id_getSlpLineChars == IntPtr.Zero)
@@ -141,7 +129,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getSlpLineCharsList;
 		/// <summary>
 		/// Java expects a string reference back, so NewString turns the managed string into a new
 		/// Java string that becomes the return value.
@@ -161,7 +148,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_getSlpLineCharsList;
 		/// <summary>
 		/// Read-only. Only getSlpLineCharsList is bound, so this property has no setter ID and no
 		/// setter callback.
@@ -177,14 +163,12 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getSlpLineHeight;
 		static int n_GetSlpLineHeight (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Jpos.IPOSPrinterControl15 __this = global::Java.Lang.Object.GetObject<global::Jpos.IPOSPrinterControl15> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return __this.SlpLineHeight;
 		}
 
-		static Delegate cb_setSlpLineHeight_I;
 		static void n_SetSlpLineHeight_I (IntPtr jnienv, IntPtr native__this, int p0)
 		{
 			global::Jpos.IPOSPrinterControl15 __this = global::Java.Lang.Object.GetObject<global::Jpos.IPOSPrinterControl15> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
@@ -207,8 +191,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_getSlpLineHeight;
-		static IntPtr id_setSlpLineHeight_I;
 		public unsafe int SlpLineHeight {
 			get {
 				if (id_getSlpLineHeight == IntPtr.Zero)
@@ -225,14 +207,12 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getSlpLineSpacing;
 		static int n_GetSlpLineSpacing (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Jpos.IPOSPrinterControl15 __this = global::Java.Lang.Object.GetObject<global::Jpos.IPOSPrinterControl15> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return __this.SlpLineSpacing;
 		}
 
-		static Delegate cb_setSlpLineSpacing_I;
 		static void n_SetSlpLineSpacing_I (IntPtr jnienv, IntPtr native__this, int p0)
 		{
 			global::Jpos.IPOSPrinterControl15 __this = global::Java.Lang.Object.GetObject<global::Jpos.IPOSPrinterControl15> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
@@ -255,8 +235,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_getSlpLineSpacing;
-		static IntPtr id_setSlpLineSpacing_I;
 		public unsafe int SlpLineSpacing {
 			get {
 				if (id_getSlpLineSpacing == IntPtr.Zero)
@@ -273,7 +251,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getSlpLineWidth;
 		static int n_GetSlpLineWidth (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Jpos.IPOSPrinterControl15 __this = global::Java.Lang.Object.GetObject<global::Jpos.IPOSPrinterControl15> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
@@ -294,7 +271,7 @@ namespace Jpos {
 		/// are read-only in the same way. They report what the Java object holds and cannot be
 		/// assigned through this type.
 		/// </summary>
-		static IntPtr id_getSlpLineWidth;
+		IntPtr id_getSlpLineWidth;
 		public unsafe int SlpLineWidth {
 			get {
 				if (id_getSlpLineWidth == IntPtr.Zero)
@@ -304,7 +281,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getSlpLinesNearEndToEnd;
 		static int n_GetSlpLinesNearEndToEnd (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Jpos.IPOSPrinterControl15 __this = global::Java.Lang.Object.GetObject<global::Jpos.IPOSPrinterControl15> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
@@ -320,7 +296,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_getSlpLinesNearEndToEnd;
 		public unsafe int SlpLinesNearEndToEnd {
 			get {
 				if (id_getSlpLinesNearEndToEnd == IntPtr.Zero)
@@ -330,7 +305,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getSlpMaxLines;
 		static int n_GetSlpMaxLines (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Jpos.IPOSPrinterControl15 __this = global::Java.Lang.Object.GetObject<global::Jpos.IPOSPrinterControl15> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
@@ -346,7 +320,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_getSlpMaxLines;
 		public unsafe int SlpMaxLines {
 			get {
 				if (id_getSlpMaxLines == IntPtr.Zero)
@@ -356,7 +329,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getSlpNearEnd;
 		static bool n_GetSlpNearEnd (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Jpos.IPOSPrinterControl15 __this = global::Java.Lang.Object.GetObject<global::Jpos.IPOSPrinterControl15> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
@@ -372,7 +344,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_getSlpNearEnd;
 		public unsafe bool SlpNearEnd {
 			get {
 				if (id_getSlpNearEnd == IntPtr.Zero)
@@ -382,7 +353,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getSlpSidewaysMaxChars;
 		static int n_GetSlpSidewaysMaxChars (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Jpos.IPOSPrinterControl15 __this = global::Java.Lang.Object.GetObject<global::Jpos.IPOSPrinterControl15> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
@@ -398,7 +368,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_getSlpSidewaysMaxChars;
 		public unsafe int SlpSidewaysMaxChars {
 			get {
 				if (id_getSlpSidewaysMaxChars == IntPtr.Zero)
@@ -408,7 +377,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getSlpSidewaysMaxLines;
 		static int n_GetSlpSidewaysMaxLines (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Jpos.IPOSPrinterControl15 __this = global::Java.Lang.Object.GetObject<global::Jpos.IPOSPrinterControl15> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
@@ -424,7 +392,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_getSlpSidewaysMaxLines;
 		public unsafe int SlpSidewaysMaxLines {
 			get {
 				if (id_getSlpSidewaysMaxLines == IntPtr.Zero)
@@ -434,7 +401,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_addDirectIOListener_Ljpos_events_DirectIOListener_;
 		/// <summary>
 		/// Relays addDirectIOListener from Java. The listener arrives as a raw reference and is
 		/// wrapped without taking ownership before it reaches the managed implementation.
@@ -455,7 +421,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_addDirectIOListener_Ljpos_events_DirectIOListener_;
 		public unsafe void AddDirectIOListener (global::Jpos.Events.IDirectIOListener p0)
 		{
 			if (id_addDirectIOListener_Ljpos_events_DirectIOListener_ == IntPtr.Zero)
@@ -469,7 +434,6 @@ namespace Jpos {
 			JNIEnv.CallVoidMethod  (Handle, id_addDirectIOListener_Ljpos_events_DirectIOListener_, __args);
 		}
 
-		static Delegate cb_addErrorListener_Ljpos_events_ErrorListener_;
 		static void n_AddErrorListener_Ljpos_events_ErrorListener_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
 			global::Jpos.IPOSPrinterControl15 __this = global::Java.Lang.Object.GetObject<global::Jpos.IPOSPrinterControl15> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
@@ -486,7 +450,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_addErrorListener_Ljpos_events_ErrorListener_;
 		public unsafe void AddErrorListener (global::Jpos.Events.IErrorListener p0)
 		{
 			if (id_addErrorListener_Ljpos_events_ErrorListener_ == IntPtr.Zero)
@@ -498,7 +461,6 @@ namespace Jpos {
 			JNIEnv.CallVoidMethod  (Handle, id_addErrorListener_Ljpos_events_ErrorListener_, __args);
 		}
 
-		static Delegate cb_addOutputCompleteListener_Ljpos_events_OutputCompleteListener_;
 		static void n_AddOutputCompleteListener_Ljpos_events_OutputCompleteListener_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
 			global::Jpos.IPOSPrinterControl15 __this = global::Java.Lang.Object.GetObject<global::Jpos.IPOSPrinterControl15> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
@@ -515,7 +477,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_addOutputCompleteListener_Ljpos_events_OutputCompleteListener_;
 		public unsafe void AddOutputCompleteListener (global::Jpos.Events.IOutputCompleteListener p0)
 		{
 			if (id_addOutputCompleteListener_Ljpos_events_OutputCompleteListener_ == IntPtr.Zero)
@@ -526,7 +487,6 @@ namespace Jpos {
 			JNIEnv.CallVoidMethod  (Handle, id_addOutputCompleteListener_Ljpos_events_OutputCompleteListener_, __args);
 		}
 
-		static Delegate cb_addStatusUpdateListener_Ljpos_events_StatusUpdateListener_;
 		static void n_AddStatusUpdateListener_Ljpos_events_StatusUpdateListener_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
 			global::Jpos.IPOSPrinterControl15 __this = global::Java.Lang.Object.GetObject<global::Jpos.IPOSPrinterControl15> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
@@ -543,7 +503,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_addStatusUpdateListener_Ljpos_events_StatusUpdateListener_;
 		public unsafe void AddStatusUpdateListener (global::Jpos.Events.IStatusUpdateListener p0)
 		{
 			if (id_addStatusUpdateListener_Ljpos_events_StatusUpdateListener_ == IntPtr.Zero)
@@ -554,7 +513,6 @@ namespace Jpos {
 			JNIEnv.CallVoidMethod  (Handle, id_addStatusUpdateListener_Ljpos_events_StatusUpdateListener_, __args);
 		}
 
-		static Delegate cb_beginInsertion_I;
 		static void n_BeginInsertion_I (IntPtr jnienv, IntPtr native__this, int p0)
 		{
 			global::Jpos.IPOSPrinterControl15 __this = global::Java.Lang.Object.GetObject<global::Jpos.IPOSPrinterControl15> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
@@ -570,7 +528,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_beginInsertion_I;
 		/// <summary>
 		/// p0 is forwarded unchanged to beginInsertion. This code checks nothing about its value.
 		/// </summary>
@@ -583,7 +540,6 @@ namespace Jpos {
 			JNIEnv.CallVoidMethod  (Handle, id_beginInsertion_I, __args);
 		}
 
-		static Delegate cb_beginRemoval_I;
 		static void n_BeginRemoval_I (IntPtr jnienv, IntPtr native__this, int p0)
 		{
 			global::Jpos.IPOSPrinterControl15 __this = global::Java.Lang.Object.GetObject<global::Jpos.IPOSPrinterControl15> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
@@ -599,7 +555,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_beginRemoval_I;
 		/// <summary>
 		/// As with BeginInsertion, p0 goes to beginRemoval without any check on this side.
 		/// </summary>
@@ -612,7 +567,6 @@ namespace Jpos {
 			JNIEnv.CallVoidMethod  (Handle, id_beginRemoval_I, __args);
 		}
 
-		static Delegate cb_clearImage_ZI;
 		/// <summary>
 		/// Java passes the arguments in the order of "(ZI)V", so p0 is the boolean and p1 the int.
 		/// Reordering the parameters would misread both values.
@@ -632,7 +586,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_clearImage_ZI;
 		public unsafe void ClearImage (bool p0, int p1)
 		{
 			if (id_clearImage_ZI == IntPtr.Zero)
@@ -645,7 +598,6 @@ namespace Jpos {
 			JNIEnv.CallVoidMethod  (Handle, id_clearImage_ZI, __args);
 		}
 
-		static Delegate cb_clearOutput;
 		static void n_ClearOutput (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Jpos.IPOSPrinterControl15 __this = global::Java.Lang.Object.GetObject<global::Jpos.IPOSPrinterControl15> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
@@ -661,7 +613,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_clearOutput;
 		public unsafe void ClearOutput ()
 		{
 			if (id_clearOutput == IntPtr.Zero)
@@ -671,7 +622,6 @@ namespace Jpos {
 			JNIEnv.CallVoidMethod  (Handle, id_clearOutput);
 		}
 
-		static Delegate cb_clearScreen;
 		static void n_ClearScreen (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Jpos.IPOSPrinterControl15 __this = global::Java.Lang.Object.GetObject<global::Jpos.IPOSPrinterControl15> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
@@ -687,7 +637,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_clearScreen;
 		public unsafe void ClearScreen ()
 		{
 			if (id_clearScreen == IntPtr.Zero)
@@ -695,7 +644,6 @@ namespace Jpos {
 			JNIEnv.CallVoidMethod  (Handle, id_clearScreen);
 		}
 
-		static Delegate cb_cutPaper_I;
 		static void n_CutPaper_I (IntPtr jnienv, IntPtr native__this, int p0)
 		{
 			global::Jpos.IPOSPrinterControl15 __this = global::Java.Lang.Object.GetObject<global::Jpos.IPOSPrinterControl15> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
@@ -711,7 +659,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_cutPaper_I;
 		/// <summary>
 		/// p0 reaches cutPaper unchanged. Its allowed range is not checked in this code.
 		/// </summary>
@@ -724,7 +671,6 @@ namespace Jpos {
 			JNIEnv.CallVoidMethod  (Handle, id_cutPaper_I, __args);
 		}
 
-		static Delegate cb_displayImage_III;
 		/// <summary>
 		/// The delegate takes three ints after the environment and receiver, matching the "III" in
 		/// the field name and the (int, int, int) shape that n_DisplayImage_III must have.

@@ -73,7 +73,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getJrnLineWidth;
 #pragma warning disable 0169
 		static Delegate GetGetJrnLineWidthHandler ()
 		{
@@ -89,7 +88,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getJrnLineWidth;
 		/// <summary>
 		/// A read-only property has only a getter ID, because the Java interface exposes no setter
 		/// for it.
@@ -103,7 +101,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getJrnNearEnd;
 #pragma warning disable 0169
 		static Delegate GetGetJrnNearEndHandler ()
 		{
@@ -123,7 +120,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getJrnNearEnd;
 		public bool JrnNearEnd {
 			// Metadata.xml XPath method reference: path="/api/package[@name='jpos']/interface[@name='POSPrinterControl16']/method[@name='getJrnNearEnd' and count(parameter)=0]"
 			get {
@@ -133,7 +129,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getMapMode;
 #pragma warning disable 0169
 		static Delegate GetGetMapModeHandler ()
 		{
@@ -149,7 +144,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_setMapMode_I;
 #pragma warning disable 0169
 		static Delegate GetSetMapMode_IHandler ()
 		{
@@ -165,8 +159,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getMapMode;
-		IntPtr id_setMapMode_I;
 		/// <summary>
 		/// MapMode follows the same get/set pattern as the line-spacing property. The int is passed
 		/// through without any interpretation on the managed side.
@@ -187,7 +179,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getOptReorderForFarsi;
 #pragma warning disable 0169
 		static Delegate GetGetOptReorderForFarsiHandler ()
 		{
@@ -203,7 +194,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_setOptReorderForFarsi_I;
 #pragma warning disable 0169
 		static Delegate GetSetOptReorderForFarsi_IHandler ()
 		{
@@ -219,8 +209,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getOptReorderForFarsi;
-		IntPtr id_setOptReorderForFarsi_I;
 		/// <summary>
 		/// The value is passed through as an opaque int in both directions, with no checks on the
 		/// managed side.
@@ -241,7 +229,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getOutputID;
 #pragma warning disable 0169
 		static Delegate GetGetOutputIDHandler ()
 		{
@@ -257,7 +244,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getOutputID;
 		public int OutputID {
 			// Metadata.xml XPath method reference: path="/api/package[@name='jpos']/interface[@name='POSPrinterControl16']/method[@name='getOutputID' and count(parameter)=0]"
 			get {
@@ -267,7 +253,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getPresenterStatus;
 #pragma warning disable 0169
 		static Delegate GetGetPresenterStatusHandler ()
 		{
@@ -283,7 +268,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getPresenterStatus;
 		public sbyte PresenterStatus {
 			// Metadata.xml XPath method reference: path="/api/package[@name='jpos']/interface[@name='POSPrinterControl16']/method[@name='getPresenterStatus' and count(parameter)=0]"
 			get {
@@ -293,7 +277,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getRecBarCodeRotationList;
 #pragma warning disable 0169
 		static Delegate GetGetRecBarCodeRotationListHandler ()
 		{
@@ -315,7 +298,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getRecBarCodeRotationList;
 		/// <summary>
 		/// The object-returning getter shares this pattern with the other list-valued string
 		/// properties here.
@@ -332,7 +314,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getRecEmpty;
 #pragma warning disable 0169
 		static Delegate GetGetRecEmptyHandler ()
 		{
@@ -348,7 +329,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getRecEmpty;
 		public bool RecEmpty {
 			// Metadata.xml XPath method reference: path="/api/package[@name='jpos']/interface[@name='POSPrinterControl16']/method[@name='getRecEmpty' and count(parameter)=0]"
 			get {
@@ -358,7 +338,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getRecLetterQuality;
 #pragma warning disable 0169
 		static Delegate GetGetRecLetterQualityHandler ()
 		{
@@ -374,7 +353,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_setRecLetterQuality_Z;
 #pragma warning disable 0169
 		static Delegate GetSetRecLetterQuality_ZHandler ()
 		{
@@ -393,8 +371,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getRecLetterQuality;
-		IntPtr id_setRecLetterQuality_Z;
 		public unsafe bool RecLetterQuality {
 			// Metadata.xml XPath method reference: path="/api/package[@name='jpos']/interface[@name='POSPrinterControl16']/method[@name='getRecLetterQuality' and count(parameter)=0]"
 			get {
@@ -411,7 +387,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getRecLineChars;
 #pragma warning disable 0169
 		static Delegate GetGetRecLineCharsHandler ()
 		{
@@ -427,7 +402,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_setRecLineChars_I;
 #pragma warning disable 0169
 		static Delegate GetSetRecLineChars_IHandler ()
 		{
@@ -443,8 +417,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getRecLineChars;
-		IntPtr id_setRecLineChars_I;
 		/// <summary>
 		/// A settable int, with separately cached getter and setter IDs like the other read/write
 		/// properties.
@@ -465,7 +437,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getRecLineCharsList;
 #pragma warning disable 0169
 		static Delegate GetGetRecLineCharsListHandler ()
 		{
@@ -483,7 +454,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getRecLineCharsList;
 		public unsafe string RecLineCharsList {
 			// Metadata.xml XPath method reference: path="/api/package[@name='jpos']/interface[@name='POSPrinterControl16']/method[@name='getRecLineCharsList' and count(parameter)=0]"
 			get {
@@ -495,7 +465,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getRecLineHeight;
 #pragma warning disable 0169
 		static Delegate GetGetRecLineHeightHandler ()
 		{
@@ -511,7 +480,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_setRecLineHeight_I;
 #pragma warning disable 0169
 		static Delegate GetSetRecLineHeight_IHandler ()
 		{
@@ -527,8 +495,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getRecLineHeight;
-		IntPtr id_setRecLineHeight_I;
 		/// <summary>
 		/// Separate IDs are cached for getRecLineHeight and setRecLineHeight because JNI resolves
 		/// each method on its own.
@@ -549,7 +515,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getRecLineSpacing;
 #pragma warning disable 0169
 		static Delegate GetGetRecLineSpacingHandler ()
 		{
@@ -565,7 +530,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_setRecLineSpacing_I;
 #pragma warning disable 0169
 		static Delegate GetSetRecLineSpacing_IHandler ()
 		{
@@ -581,8 +545,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getRecLineSpacing;
-		IntPtr id_setRecLineSpacing_I;
 		/// <summary>
 		/// Read/write int passed through to Java unchanged. Range checks, if any, happen on the
 		/// Java side.
@@ -603,7 +565,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getRecLineWidth;
 #pragma warning disable 0169
 		static Delegate GetGetRecLineWidthHandler ()
 		{
@@ -619,7 +580,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getRecLineWidth;
 		public int RecLineWidth {
 			// Metadata.xml XPath method reference: path="/api/package[@name='jpos']/interface[@name='POSPrinterControl16']/method[@name='getRecLineWidth' and count(parameter)=0]"
 			get {
@@ -629,7 +589,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getRecLinesToPaperCut;
 #pragma warning disable 0169
 		static Delegate GetGetRecLinesToPaperCutHandler ()
 		{
@@ -645,7 +604,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getRecLinesToPaperCut;
 		/// <summary>
 		/// Read-only. The Java interface gives no setter, so only a getter ID is cached.
 		/// </summary>
@@ -658,7 +616,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getRecNearEnd;
 #pragma warning disable 0169
 		static Delegate GetGetRecNearEndHandler ()
 		{
@@ -674,7 +631,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getRecNearEnd;
 		public bool RecNearEnd {
 			// Metadata.xml XPath method reference: path="/api/package[@name='jpos']/interface[@name='POSPrinterControl16']/method[@name='getRecNearEnd' and count(parameter)=0]"
 			get {
@@ -684,7 +640,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getRecSidewaysMaxChars;
 #pragma warning disable 0169
 		static Delegate GetGetRecSidewaysMaxCharsHandler ()
 		{
@@ -700,7 +655,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getRecSidewaysMaxChars;
 		/// <summary>
 		/// Read-only int limit. Only a getter ID is kept.
 		/// </summary>
@@ -713,7 +667,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getRecSidewaysMaxLines;
 #pragma warning disable 0169
 		static Delegate GetGetRecSidewaysMaxLinesHandler ()
 		{
@@ -729,7 +682,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getRecSidewaysMaxLines;
 		/// <summary>
 		/// Read-only int limit, with the same single getter ID as RecSidewaysMaxChars.
 		/// </summary>
@@ -742,7 +694,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getRotateSpecial;
 #pragma warning disable 0169
 		static Delegate GetGetRotateSpecialHandler ()
 		{
@@ -758,7 +709,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_setRotateSpecial_I;
 #pragma warning disable 0169
 		static Delegate GetSetRotateSpecial_IHandler ()
 		{
@@ -774,8 +724,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getRotateSpecial;
-		IntPtr id_setRotateSpecial_I;
 		/// <summary>
 		/// Read/write int with both method IDs cached lazily. The value is forwarded as given.
 		/// </summary>
@@ -795,7 +743,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getSlpBarCodeRotationList;
 #pragma warning disable 0169
 		static Delegate GetGetSlpBarCodeRotationListHandler ()
 		{
@@ -815,7 +762,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getSlpBarCodeRotationList;
 		public unsafe string SlpBarCodeRotationList {
 			// Metadata.xml XPath method reference: path="/api/package[@name='jpos']/interface[@name='POSPrinterControl16']/method[@name='getSlpBarCodeRotationList' and count(parameter)=0]"
 			get {

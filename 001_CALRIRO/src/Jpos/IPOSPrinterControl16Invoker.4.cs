@@ -4,7 +4,6 @@ using Java.Interop;
 using Jpos.Events;
 
 namespace Jpos {
-	[global::Android.Runtime.Register ("jpos/POSPrinterControl16", DoNotGenerateAcw=true)]
 	internal partial class IPOSPrinterControl16Invoker : global::Java.Lang.Object, global::Jpos.IPOSPrinterControl16 {
 		/// <summary>
 		/// Invoker that forwards each member of IPOSPrinterControl16 to a Java object implementing
@@ -38,7 +37,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getSlpEmpty;
 		public bool SlpEmpty {
 			get {
 				// Method IDs start as IntPtr.Zero and are looked up once per instance, on first
@@ -53,7 +51,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getSlpLetterQuality;
 #pragma warning disable 0169
 		static Delegate GetGetSlpLetterQualityHandler ()
 		{
@@ -69,7 +66,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_setSlpLetterQuality_Z;
 #pragma warning disable 0169
 		static Delegate GetSetSlpLetterQuality_ZHandler ()
 		{
@@ -89,8 +85,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getSlpLetterQuality;
-		IntPtr id_setSlpLetterQuality_Z;
 		public unsafe bool SlpLetterQuality {
 			get {
 				if (id_getSlpLetterQuality == IntPtr.Zero)
@@ -111,7 +105,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getSlpLineChars;
 #pragma warning disable 0169
 		static Delegate GetGetSlpLineCharsHandler ()
 		{
@@ -127,7 +120,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_setSlpLineChars_I;
 #pragma warning disable 0169
 		static Delegate GetSetSlpLineChars_IHandler ()
 		{
@@ -147,8 +139,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getSlpLineChars;
-		IntPtr id_setSlpLineChars_I;
 		/// <summary>
 		/// The descriptors "()I" and "(I)V" pair an int getter with an int setter. The setter does
 		/// no range check on this side, so any limit on the value is enforced in Java or not at
@@ -169,7 +159,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getSlpLineCharsList;
 #pragma warning disable 0169
 		static Delegate GetGetSlpLineCharsListHandler ()
 		{
@@ -187,7 +176,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getSlpLineCharsList;
 		/// <summary>
 		/// Only a getter is bound here, so managed code cannot assign SlpLineCharsList through this
 		/// wrapper.
@@ -203,7 +191,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getSlpLineHeight;
 #pragma warning disable 0169
 		static Delegate GetGetSlpLineHeightHandler ()
 		{
@@ -219,7 +206,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_setSlpLineHeight_I;
 #pragma warning disable 0169
 		static Delegate GetSetSlpLineHeight_IHandler ()
 		{
@@ -235,8 +221,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getSlpLineHeight;
-		IntPtr id_setSlpLineHeight_I;
 		public unsafe int SlpLineHeight {
 			get {
 				if (id_getSlpLineHeight == IntPtr.Zero)
@@ -252,7 +236,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getSlpLineSpacing;
 #pragma warning disable 0169
 		static Delegate GetGetSlpLineSpacingHandler ()
 		{
@@ -268,7 +251,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_setSlpLineSpacing_I;
 #pragma warning disable 0169
 		static Delegate GetSetSlpLineSpacing_IHandler ()
 		{
@@ -284,8 +266,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getSlpLineSpacing;
-		IntPtr id_setSlpLineSpacing_I;
 		public unsafe int SlpLineSpacing {
 			get {
 				if (id_getSlpLineSpacing == IntPtr.Zero)
@@ -301,7 +281,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getSlpLineWidth;
 #pragma warning disable 0169
 		static Delegate GetGetSlpLineWidthHandler ()
 		{
@@ -317,7 +296,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getSlpLineWidth;
 		/// <summary>
 		/// This and the following int properties are read-only here, each with its own cached
 		/// method ID and the same "()I" descriptor.
@@ -330,7 +308,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getSlpLinesNearEndToEnd;
 #pragma warning disable 0169
 		static Delegate GetGetSlpLinesNearEndToEndHandler ()
 		{
@@ -346,7 +323,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getSlpLinesNearEndToEnd;
 		public int SlpLinesNearEndToEnd {
 			get {
 				if (id_getSlpLinesNearEndToEnd == IntPtr.Zero)
@@ -355,7 +331,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getSlpMaxLines;
 #pragma warning disable 0169
 		static Delegate GetGetSlpMaxLinesHandler ()
 		{
@@ -371,7 +346,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getSlpMaxLines;
 		public int SlpMaxLines {
 			get {
 				if (id_getSlpMaxLines == IntPtr.Zero)
@@ -380,7 +354,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getSlpNearEnd;
 #pragma warning disable 0169
 		static Delegate GetGetSlpNearEndHandler ()
 		{
@@ -396,7 +369,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getSlpNearEnd;
 		public bool SlpNearEnd {
 			get {
 				if (id_getSlpNearEnd == IntPtr.Zero)
@@ -405,7 +377,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getSlpSidewaysMaxChars;
 #pragma warning disable 0169
 		static Delegate GetGetSlpSidewaysMaxCharsHandler ()
 		{
@@ -421,7 +392,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getSlpSidewaysMaxChars;
 		public int SlpSidewaysMaxChars {
 			get {
 				if (id_getSlpSidewaysMaxChars == IntPtr.Zero)
@@ -430,7 +400,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getSlpSidewaysMaxLines;
 #pragma warning disable 0169
 		static Delegate GetGetSlpSidewaysMaxLinesHandler ()
 		{
@@ -446,7 +415,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getSlpSidewaysMaxLines;
 		public int SlpSidewaysMaxLines {
 			get {
 				if (id_getSlpSidewaysMaxLines == IntPtr.Zero)
@@ -455,7 +423,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_addDirectIOListener_Ljpos_events_DirectIOListener_;
 #pragma warning disable 0169
 		static Delegate GetAddDirectIOListener_Ljpos_events_DirectIOListener_Handler ()
 		{
@@ -474,7 +441,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_addDirectIOListener_Ljpos_events_DirectIOListener_;
 		/// <summary>
 		/// The descriptor names the exact Java listener type, jpos/events/DirectIOListener. Passing
 		/// a Java object of another type through Handle is not checked on this side.
@@ -491,7 +457,6 @@ namespace Jpos {
 			JNIEnv.CallVoidMethod (Handle, id_addDirectIOListener_Ljpos_events_DirectIOListener_, __args);
 		}
 
-		static Delegate cb_addErrorListener_Ljpos_events_ErrorListener_;
 #pragma warning disable 0169
 		static Delegate GetAddErrorListener_Ljpos_events_ErrorListener_Handler ()
 		{
@@ -508,7 +473,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_addErrorListener_Ljpos_events_ErrorListener_;
 		/// <summary>
 		/// Same rules as AddDirectIOListener: null becomes a null reference, and a non-null
 		/// listener must be a Java.Lang.Object.
@@ -522,7 +486,6 @@ namespace Jpos {
 			JNIEnv.CallVoidMethod (Handle, id_addErrorListener_Ljpos_events_ErrorListener_, __args);
 		}
 
-		static Delegate cb_addOutputCompleteListener_Ljpos_events_OutputCompleteListener_;
 #pragma warning disable 0169
 		static Delegate GetAddOutputCompleteListener_Ljpos_events_OutputCompleteListener_Handler ()
 		{
@@ -539,7 +502,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_addOutputCompleteListener_Ljpos_events_OutputCompleteListener_;
 		/// <summary>
 		/// Same null and cast rules as the other listener methods, with the OutputCompleteListener
 		/// descriptor.
@@ -553,7 +515,6 @@ namespace Jpos {
 			JNIEnv.CallVoidMethod (Handle, id_addOutputCompleteListener_Ljpos_events_OutputCompleteListener_, __args);
 		}
 
-		static Delegate cb_addStatusUpdateListener_Ljpos_events_StatusUpdateListener_;
 #pragma warning disable 0169
 		static Delegate GetAddStatusUpdateListener_Ljpos_events_StatusUpdateListener_Handler ()
 		{
@@ -570,7 +531,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_addStatusUpdateListener_Ljpos_events_StatusUpdateListener_;
 		/// <summary>
 		/// Same null and cast rules as the other listener methods, with the StatusUpdateListener
 		/// descriptor.
@@ -584,7 +544,6 @@ namespace Jpos {
 			JNIEnv.CallVoidMethod (Handle, id_addStatusUpdateListener_Ljpos_events_StatusUpdateListener_, __args);
 		}
 
-		static Delegate cb_beginInsertion_I;
 #pragma warning disable 0169
 		static Delegate GetBeginInsertion_IHandler ()
 		{
@@ -600,7 +559,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_beginInsertion_I;
 		/// <summary>
 		/// p0 is forwarded unchanged in a single int slot. Any rejection of the value comes from
 		/// the Java side during CallVoidMethod.
@@ -614,7 +572,6 @@ namespace Jpos {
 			JNIEnv.CallVoidMethod (Handle, id_beginInsertion_I, __args);
 		}
 
-		static Delegate cb_beginRemoval_I;
 #pragma warning disable 0169
 		static Delegate GetBeginRemoval_IHandler ()
 		{
@@ -630,7 +587,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_beginRemoval_I;
 		/// <summary>
 		/// BeginRemoval uses the same one-int layout as BeginInsertion but its own method ID.
 		/// Sharing the ID between them would call the wrong Java method.
@@ -644,7 +600,6 @@ namespace Jpos {
 			JNIEnv.CallVoidMethod (Handle, id_beginRemoval_I, __args);
 		}
 
-		static Delegate cb_clearImage_ZI;
 #pragma warning disable 0169
 		static Delegate GetClearImage_ZIHandler ()
 		{
@@ -660,7 +615,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_clearImage_ZI;
 		public unsafe void ClearImage (bool p0, int p1)
 		{
 			if (id_clearImage_ZI == IntPtr.Zero)
@@ -674,7 +628,6 @@ namespace Jpos {
 			JNIEnv.CallVoidMethod (Handle, id_clearImage_ZI, __args);
 		}
 
-		static Delegate cb_clearOutput;
 #pragma warning disable 0169
 		static Delegate GetClearOutputHandler ()
 		{
@@ -690,7 +643,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_clearOutput;
 		/// <summary>
 		/// The descriptor "()V" takes no arguments, so no argument array is built and the overload
 		/// without arguments is used.
@@ -702,7 +654,6 @@ namespace Jpos {
 			JNIEnv.CallVoidMethod (Handle, id_clearOutput);
 		}
 
-		static Delegate cb_clearScreen;
 #pragma warning disable 0169
 		static Delegate GetClearScreenHandler ()
 		{
@@ -718,7 +669,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_clearScreen;
 		/// <summary>
 		/// Same argument-free call pattern as ClearOutput, with its own method ID.
 		/// </summary>
@@ -729,7 +679,6 @@ namespace Jpos {
 			JNIEnv.CallVoidMethod (Handle, id_clearScreen);
 		}
 
-		static Delegate cb_cutPaper_I;
 #pragma warning disable 0169
 		/// <summary>
 		/// Same lazy creation as the other handlers, for a callback that takes one int argument and

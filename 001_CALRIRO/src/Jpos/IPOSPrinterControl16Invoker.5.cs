@@ -9,7 +9,6 @@ using Jpos.Events;
 
 namespace Jpos
 {
-	[global::Android.Runtime.Register ("jpos/POSPrinterControl16", DoNotGenerateAcw=true)]
 	internal partial class IPOSPrinterControl16Invoker : global::Java.Lang.Object, global::Jpos.IPOSPrinterControl16 {
 
 		/// <summary>
@@ -17,11 +16,11 @@ namespace Jpos
 		/// DoNotGenerateAcw=true means no Java callable wrapper class is generated for it. Each
 		/// public method forwards its call over JNI to that object. Each n_ method is the entry
 		/// point Java uses to reach a managed implementation of the interface. Method IDs are
-		/// cached in static fields, one per Java overload, and looked up on the first call. If two
+		/// cached in instance fields, one per Java overload, and looked up on the first call. If two
 		/// threads race on that first call, both look up the same method and store the same ID, so
 		/// no lock is needed.
 		/// </summary>
-		static IntPtr id_cutPaper_I;
+		IntPtr id_cutPaper_I;
 
 #pragma warning disable 0169
 		static void n_CutPaper_I (IntPtr jnienv, IntPtr native__this, int p0)
@@ -53,9 +52,7 @@ namespace Jpos
 			// overrides cutPaper is the one that runs.
 			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_cutPaper_I, __args);
 		}
-		static IntPtr id_displayImage_III;
 
-		static Delegate cb_displayImage_III;
 #pragma warning disable 0169
 		static Delegate GetDisplayImage_IIIHandler ()
 		{
@@ -94,9 +91,7 @@ namespace Jpos
 			__args [2] = new JValue (p2);
 			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_displayImage_III, __args);
 		}
-		static IntPtr id_displayString_Ljava_lang_String_;
 
-		static Delegate cb_displayString_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetDisplayString_Ljava_lang_String_Handler ()
 		{
@@ -133,9 +128,7 @@ namespace Jpos
 			// control returns to Java.
 			JNIEnv.DeleteLocalRef (native_p0);
 		}
-		static IntPtr id_displayStringAtLine_ILjava_lang_String_;
 
-		static Delegate cb_displayStringAtLine_ILjava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetDisplayStringAtLine_ILjava_lang_String_Handler ()
 		{
@@ -168,9 +161,7 @@ namespace Jpos
 			// DisplayString.
 			JNIEnv.DeleteLocalRef (native_p1);
 		}
-		static IntPtr id_ejectPaper_I;
 
-		static Delegate cb_ejectPaper_I;
 #pragma warning disable 0169
 		static Delegate GetEjectPaper_IHandler ()
 		{
@@ -199,9 +190,7 @@ namespace Jpos
 			__args [0] = new JValue (p0);
 			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_ejectPaper_I, __args);
 		}
-		static IntPtr id_endInsertion;
 
-		static Delegate cb_endInsertion;
 #pragma warning disable 0169
 		static Delegate GetEndInsertionHandler ()
 		{
@@ -230,9 +219,7 @@ namespace Jpos
 			// allocated for the call.
 			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_endInsertion);
 		}
-		static IntPtr id_endRemoval;
 
-		static Delegate cb_endRemoval;
 #pragma warning disable 0169
 		static Delegate GetEndRemovalHandler ()
 		{
@@ -257,9 +244,7 @@ namespace Jpos
 			// Same pattern as EndInsertion: a cached ID and a call with no arguments.
 			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_endRemoval);
 		}
-		static IntPtr id_printBarCode_ILjava_lang_String_IIIII;
 
-		static Delegate cb_printBarCode_ILjava_lang_String_IIIII;
 #pragma warning disable 0169
 		static Delegate GetPrintBarCode_ILjava_lang_String_IIIIIHandler ()
 		{
@@ -302,9 +287,7 @@ namespace Jpos
 			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_printBarCode_ILjava_lang_String_IIIII, __args);
 			JNIEnv.DeleteLocalRef (native_p1);
 		}
-		static IntPtr id_printBitmap_ILjava_lang_String_II;
 
-		static Delegate cb_printBitmap_ILjava_lang_String_II;
 #pragma warning disable 0169
 		static Delegate GetPrintBitmap_ILjava_lang_String_IIHandler ()
 		{
@@ -338,9 +321,7 @@ namespace Jpos
 			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_printBitmap_ILjava_lang_String_II, __args);
 			JNIEnv.DeleteLocalRef (native_p1);
 		}
-		static IntPtr id_printBox_IIIII;
 
-		static Delegate cb_printBox_IIIII;
 #pragma warning disable 0169
 		static Delegate GetPrintBox_IIIIIHandler ()
 		{
@@ -371,9 +352,7 @@ namespace Jpos
 			__args [4] = new JValue (p4);
 			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_printBox_IIIII, __args);
 		}
-		static IntPtr id_printImmediate_ILjava_lang_String_;
 
-		static Delegate cb_printImmediate_ILjava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetPrintImmediate_ILjava_lang_String_Handler ()
 		{
@@ -405,9 +384,7 @@ namespace Jpos
 			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_printImmediate_ILjava_lang_String_, __args);
 			JNIEnv.DeleteLocalRef (native_p1);
 		}
-		static IntPtr id_printLine_IIIII;
 
-		static Delegate cb_printLine_IIIII;
 #pragma warning disable 0169
 		static Delegate GetPrintLine_IIIIIHandler ()
 		{
@@ -440,9 +417,7 @@ namespace Jpos
 			__args [4] = new JValue (p4);
 			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_printLine_IIIII, __args);
 		}
-		static IntPtr id_printNormal_ILjava_lang_String_;
 
-		static Delegate cb_printNormal_ILjava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetPrintNormal_ILjava_lang_String_Handler ()
 		{
@@ -474,9 +449,7 @@ namespace Jpos
 			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_printNormal_ILjava_lang_String_, __args);
 			JNIEnv.DeleteLocalRef (native_p1);
 		}
-		static IntPtr id_printRawData_Ljava_lang_String_;
 
-		static Delegate cb_printRawData_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetPrintRawData_Ljava_lang_String_Handler ()
 		{
@@ -509,9 +482,7 @@ namespace Jpos
 			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_printRawData_Ljava_lang_String_, __args);
 			JNIEnv.DeleteLocalRef (native_p0);
 		}
-		static IntPtr id_printTwoNormal_ILjava_lang_String_Ljava_lang_String_;
 
-		static Delegate cb_printTwoNormal_ILjava_lang_String_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetPrintTwoNormal_ILjava_lang_String_Ljava_lang_String_Handler ()
 		{
@@ -549,9 +520,7 @@ namespace Jpos
 			JNIEnv.DeleteLocalRef (native_p1);
 			JNIEnv.DeleteLocalRef (native_p2);
 		}
-		static IntPtr id_removeDirectIOListener_Ljpos_events_DirectIOListener_;
 
-		static Delegate cb_removeDirectIOListener_Ljpos_events_DirectIOListener_;
 #pragma warning disable 0169
 		static Delegate GetRemoveDirectIOListener_Ljpos_events_DirectIOListener_Handler ()
 		{
@@ -583,9 +552,7 @@ namespace Jpos
 			__args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_removeDirectIOListener_Ljpos_events_DirectIOListener_, __args);
 		}
-		static IntPtr id_removeErrorListener_Ljpos_events_ErrorListener_;
 
-		static Delegate cb_removeErrorListener_Ljpos_events_ErrorListener_;
 #pragma warning disable 0169
 		static Delegate GetRemoveErrorListener_Ljpos_events_ErrorListener_Handler ()
 		{
@@ -614,9 +581,7 @@ namespace Jpos
 			__args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_removeErrorListener_Ljpos_events_ErrorListener_, __args);
 		}
-		static IntPtr id_removeOutputCompleteListener_Ljpos_events_OutputCompleteListener_;
 
-		static Delegate cb_removeOutputCompleteListener_Ljpos_events_OutputCompleteListener_;
 #pragma warning disable 0169
 		static Delegate GetRemoveOutputCompleteListener_Ljpos_events_OutputCompleteListener_Handler ()
 		{
@@ -644,9 +609,7 @@ namespace Jpos
 			__args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_removeOutputCompleteListener_Ljpos_events_OutputCompleteListener_, __args);
 		}
-		static IntPtr id_removeStatusUpdateListener_Ljpos_events_StatusUpdateListener_;
 
-		static Delegate cb_removeStatusUpdateListener_Ljpos_events_StatusUpdateListener_;
 #pragma warning disable 0169
 		static Delegate GetRemoveStatusUpdateListener_Ljpos_events_StatusUpdateListener_Handler ()
 		{
@@ -674,9 +637,7 @@ namespace Jpos
 			__args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_removeStatusUpdateListener_Ljpos_events_StatusUpdateListener_, __args);
 		}
-		static IntPtr id_rotatePrint_II;
 
-		static Delegate cb_rotatePrint_II;
 #pragma warning disable 0169
 		/// <summary>
 		/// Same caching rule as the other handler getters. The Register attribute for rotatePrint

@@ -301,9 +301,6 @@ namespace Jpos {
 		nint id_getJrnLineHeight;
 		nint id_setJrnLineHeight_I;
 		static Delegate cb_getJrnLineSpacing;
-		static Delegate cb_setJrnLineSpacing_I;
-		nint id_getJrnLineSpacing;
-		nint id_setJrnLineSpacing_I;
 		static Delegate cb_getJrnLineWidth;
 		nint id_getJrnLineWidth;
 		static Delegate cb_getJrnNearEnd;
@@ -358,7 +355,6 @@ namespace Jpos {
 		nint id_setRotateSpecial_I;
 		static Delegate cb_getSlpBarCodeRotationList;
 		nint id_getSlpBarCodeRotationList;
-		static Delegate cb_getSlpEmpty;
 		nint id_getSlpEmpty;
 		static Delegate cb_getSlpLetterQuality;
 		static Delegate cb_setSlpLetterQuality_Z;
@@ -409,7 +405,6 @@ namespace Jpos {
 		static Delegate cb_clearScreen;
 		nint id_clearScreen;
 		static Delegate cb_cutPaper_I;
-		nint id_cutPaper_I;
 		static Delegate cb_displayImage_III;
 		nint id_displayImage_III;
 		static Delegate cb_displayString_Ljava_lang_String_;

@@ -24,7 +24,7 @@ namespace Jpos
             // on the managed side, so two reads can differ.
             get
             {
-                // The method ID is looked up once and kept in a static field, and IntPtr.Zero
+                // The method ID is looked up once and kept in a field, and IntPtr.Zero
                 // means it has not been looked up yet. The name and the "()I" descriptor must
                 // match the Java method exactly, or the lookup fails on first use rather than at
                 // build time. If two threads race here, both store an equivalent ID for the same

@@ -3,7 +3,6 @@ using Android.Runtime;
 
 namespace Jpos
 {
-	[global::Android.Runtime.Register ("jpos/POSPrinterControl17", DoNotGenerateAcw=true)]
 	internal partial class IPOSPrinterControl17Invoker : global::Java.Lang.Object, IPOSPrinterControl17
 	{
 		/// <summary>
@@ -12,7 +11,7 @@ namespace Jpos
 		/// </summary>
 		public unsafe bool JrnLetterQuality {
 			get {
-				// The method id is looked up once and kept in a static field. A zero id means it
+				// The method id is looked up once and kept in a field. A zero id means it
 				// has not been resolved yet, so the first access pays for the lookup. Two threads
 				// racing here would both resolve the same id, which is harmless.
 				if (id_getJrnLetterQuality == IntPtr.Zero)

@@ -28,7 +28,7 @@ namespace Jpos {
 		/// </summary>
 		public unsafe void AddStatusUpdateListener (Jpos.Events.IStatusUpdateListener p0)
 		{
-			// The method ID is looked up once and cached in a static field; IntPtr.Zero means it
+			// The method ID is looked up once and cached in a field; IntPtr.Zero means it
 			// is not yet resolved. Two threads racing here both store the same ID for the same
 			// class and signature, so the unsynchronized check costs at most a duplicate lookup.
 			// The signature must match the Java declaration exactly (one StatusUpdateListener
@@ -83,7 +83,6 @@ namespace Jpos {
 			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_beginInsertion_I, __args);
 		}
 
-		static Delegate cb_beginRemoval_I;
 		static Delegate GetBeginRemoval_IHandler ()
 		{
 			if (cb_beginRemoval_I == null)
@@ -106,7 +105,6 @@ namespace Jpos {
 			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_beginRemoval_I, __args);
 		}
 
-		static Delegate cb_clearImage_ZI;
 		static Delegate GetClearImage_ZIHandler ()
 		{
 			if (cb_clearImage_ZI == null)
@@ -133,7 +131,6 @@ namespace Jpos {
 			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_clearImage_ZI, __args);
 		}
 
-		static Delegate cb_clearOutput;
 		static Delegate GetClearOutputHandler ()
 		{
 			if (cb_clearOutput == null)
@@ -155,7 +152,6 @@ namespace Jpos {
 			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_clearOutput);
 		}
 
-		static Delegate cb_clearScreen;
 		static Delegate GetClearScreenHandler ()
 		{
 			if (cb_clearScreen == null)
@@ -176,7 +172,6 @@ namespace Jpos {
 			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_clearScreen);
 		}
 
-		static Delegate cb_cutPaper_I;
 		static Delegate GetCutPaper_IHandler ()
 		{
 			if (cb_cutPaper_I == null)
@@ -199,7 +194,6 @@ namespace Jpos {
 			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_cutPaper_I, __args);
 		}
 
-		static Delegate cb_displayImage_III;
 		static Delegate GetDisplayImage_IIIHandler ()
 		{
 			if (cb_displayImage_III == null)
@@ -224,7 +218,6 @@ namespace Jpos {
 			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_displayImage_III, __args);
 		}
 
-		static Delegate cb_displayString_Ljava_lang_String_;
 		static Delegate GetDisplayString_Ljava_lang_String_Handler ()
 		{
 			if (cb_displayString_Ljava_lang_String_ == null)
@@ -257,7 +250,6 @@ namespace Jpos {
 			JNIEnv.DeleteLocalRef (native_p0);
 		}
 
-		static Delegate cb_displayStringAtLine_ILjava_lang_String_;
 		static Delegate GetDisplayStringAtLine_ILjava_lang_String_Handler ()
 		{
 			if (cb_displayStringAtLine_ILjava_lang_String_ == null)
@@ -288,7 +280,6 @@ namespace Jpos {
 			JNIEnv.DeleteLocalRef (native_p1);
 		}
 
-		static Delegate cb_ejectPaper_I;
 		static Delegate GetEjectPaper_IHandler ()
 		{
 			if (cb_ejectPaper_I == null)
@@ -311,7 +302,6 @@ namespace Jpos {
 			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_ejectPaper_I, __args);
 		}
 
-		static Delegate cb_endInsertion;
 		static Delegate GetEndInsertionHandler ()
 		{
 			if (cb_endInsertion == null)
@@ -332,7 +322,6 @@ namespace Jpos {
 			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_endInsertion);
 		}
 
-		static Delegate cb_endRemoval;
 		static Delegate GetEndRemovalHandler ()
 		{
 			if (cb_endRemoval == null)
@@ -353,7 +342,6 @@ namespace Jpos {
 			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_endRemoval);
 		}
 
-		static Delegate cb_printBarCode_ILjava_lang_String_IIIII;
 		static Delegate GetPrintBarCode_ILjava_lang_String_IIIIIHandler ()
 		{
 			if (cb_printBarCode_ILjava_lang_String_IIIII == null)
@@ -393,7 +381,6 @@ namespace Jpos {
 			JNIEnv.DeleteLocalRef (native_p1);
 		}
 
-		static Delegate cb_printBitmap_ILjava_lang_String_II;
 		static Delegate GetPrintBitmap_ILjava_lang_String_IIHandler ()
 		{
 			if (cb_printBitmap_ILjava_lang_String_II == null)
@@ -423,7 +410,6 @@ namespace Jpos {
 			JNIEnv.DeleteLocalRef (native_p1);
 		}
 
-		static Delegate cb_printBox_IIIII;
 		static Delegate GetPrintBox_IIIIIHandler ()
 		{
 			if (cb_printBox_IIIII == null)
@@ -452,7 +438,6 @@ namespace Jpos {
 			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_printBox_IIIII, __args);
 		}
 
-		static Delegate cb_printImmediate_ILjava_lang_String_;
 		static Delegate GetPrintImmediate_ILjava_lang_String_Handler ()
 		{
 			if (cb_printImmediate_ILjava_lang_String_ == null)
@@ -479,7 +464,6 @@ namespace Jpos {
 			JNIEnv.DeleteLocalRef (native_p1);
 		}
 
-		static Delegate cb_printLine_IIIII;
 		static Delegate GetPrintLine_IIIIIHandler ()
 		{
 			if (cb_printLine_IIIII == null)
@@ -506,7 +490,6 @@ namespace Jpos {
 			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_printLine_IIIII, __args);
 		}
 
-		static Delegate cb_printNormal_ILjava_lang_String_;
 		static Delegate GetPrintNormal_ILjava_lang_String_Handler ()
 		{
 			if (cb_printNormal_ILjava_lang_String_ == null)
@@ -533,7 +516,6 @@ namespace Jpos {
 			JNIEnv.DeleteLocalRef (native_p1);
 		}
 
-		static Delegate cb_printRawData_Ljava_lang_String_;
 		static Delegate GetPrintRawData_Ljava_lang_String_Handler ()
 		{
 			if (cb_printRawData_Ljava_lang_String_ == null)
@@ -561,7 +543,6 @@ namespace Jpos {
 			JNIEnv.DeleteLocalRef (native_p0);
 		}
 
-		static Delegate cb_printTwoNormal_ILjava_lang_String_Ljava_lang_String_;
 		static Delegate GetPrintTwoNormal_ILjava_lang_String_Ljava_lang_String_Handler ()
 		{
 			if (cb_printTwoNormal_ILjava_lang_String_Ljava_lang_String_ == null)
@@ -598,7 +579,6 @@ namespace Jpos {
 			JNIEnv.DeleteLocalRef (native_p2);
 		}
 
-		static Delegate cb_removeDirectIOListener_Ljpos_events_DirectIOListener_;
 		static Delegate GetRemoveDirectIOListener_Ljpos_events_DirectIOListener_Handler ()
 		{
 			if (cb_removeDirectIOListener_Ljpos_events_DirectIOListener_ == null)

@@ -18,7 +18,6 @@ namespace Jpos {
 			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_removeDirectIOListener_Ljpos_events_DirectIOListener_, __args);
 		}
 
-		static Delegate cb_removeErrorListener_Ljpos_events_ErrorListener_;
 		static Delegate GetRemoveErrorListener_Ljpos_events_ErrorListener_Handler ()
 		{
 			// The delegate is created lazily and kept in a static field so the same instance is
@@ -49,7 +48,6 @@ namespace Jpos {
 			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_removeErrorListener_Ljpos_events_ErrorListener_, __args);
 		}
 
-		static Delegate cb_removeOutputCompleteListener_Ljpos_events_OutputCompleteListener_;
 		static Delegate GetRemoveOutputCompleteListener_Ljpos_events_OutputCompleteListener_Handler ()
 		{
 			if (cb_removeOutputCompleteListener_Ljpos_events_OutputCompleteListener_ == null)
@@ -73,7 +71,6 @@ namespace Jpos {
 			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_removeOutputCompleteListener_Ljpos_events_OutputCompleteListener_, __args);
 		}
 
-		static Delegate cb_removeStatusUpdateListener_Ljpos_events_StatusUpdateListener_;
 		static Delegate GetRemoveStatusUpdateListener_Ljpos_events_StatusUpdateListener_Handler ()
 		{
 			if (cb_removeStatusUpdateListener_Ljpos_events_StatusUpdateListener_ == null)
@@ -97,7 +94,6 @@ namespace Jpos {
 			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_removeStatusUpdateListener_Ljpos_events_StatusUpdateListener_, __args);
 		}
 
-		static Delegate cb_rotatePrint_II;
 		static Delegate GetRotatePrint_IIHandler ()
 		{
 			if (cb_rotatePrint_II == null)
@@ -122,7 +118,6 @@ namespace Jpos {
 			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_rotatePrint_II, __args);
 		}
 
-		static Delegate cb_setBitmap_IILjava_lang_String_II;
 		static Delegate GetSetBitmap_IILjava_lang_String_IIHandler ()
 		{
 			if (cb_setBitmap_IILjava_lang_String_II == null)
@@ -161,7 +156,6 @@ namespace Jpos {
 			JNIEnv.DeleteLocalRef (native_p2);
 		}
 
-		static Delegate cb_setDisplayCharacterset_I;
 		static Delegate GetSetDisplayCharacterset_IHandler ()
 		{
 			if (cb_setDisplayCharacterset_I == null)
@@ -183,7 +177,6 @@ namespace Jpos {
 			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_setDisplayCharacterset_I, __args);
 		}
 
-		static Delegate cb_setDisplayInternationalCharacterset_I;
 		static Delegate GetSetDisplayInternationalCharacterset_IHandler ()
 		{
 			if (cb_setDisplayInternationalCharacterset_I == null)
@@ -205,7 +198,6 @@ namespace Jpos {
 			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_setDisplayInternationalCharacterset_I, __args);
 		}
 
-		static Delegate cb_setLogo_ILjava_lang_String_;
 		static Delegate GetSetLogo_ILjava_lang_String_Handler ()
 		{
 			if (cb_setLogo_ILjava_lang_String_ == null)
@@ -234,7 +226,6 @@ namespace Jpos {
 			JNIEnv.DeleteLocalRef (native_p1);
 		}
 
-		static Delegate cb_setPrinterLock;
 		static Delegate GetSetPrinterLockHandler ()
 		{
 			if (cb_setPrinterLock == null)
@@ -256,7 +247,6 @@ namespace Jpos {
 			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_setPrinterLock);
 		}
 
-		static Delegate cb_setPrinterUnlock;
 		static Delegate GetSetPrinterUnlockHandler ()
 		{
 			if (cb_setPrinterUnlock == null)
@@ -278,7 +268,6 @@ namespace Jpos {
 			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_setPrinterUnlock);
 		}
 
-		static Delegate cb_setTextEncoding_I;
 		static Delegate GetSetTextEncoding_IHandler ()
 		{
 			if (cb_setTextEncoding_I == null)
@@ -300,7 +289,6 @@ namespace Jpos {
 			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_setTextEncoding_I, __args);
 		}
 
-		static Delegate cb_storeImage_Landroid_graphics_Bitmap_III;
 		static Delegate GetStoreImage_Landroid_graphics_Bitmap_IIIHandler ()
 		{
 			if (cb_storeImage_Landroid_graphics_Bitmap_III == null)
@@ -330,7 +318,6 @@ namespace Jpos {
 			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_storeImage_Landroid_graphics_Bitmap_III, __args);
 		}
 
-		static Delegate cb_storeImageFile_Ljava_lang_String_III;
 		static Delegate GetStoreImageFile_Ljava_lang_String_IIIHandler ()
 		{
 			if (cb_storeImageFile_Ljava_lang_String_III == null)
@@ -362,7 +349,6 @@ namespace Jpos {
 			JNIEnv.DeleteLocalRef (native_p0);
 		}
 
-		static Delegate cb_transactionPrint_II;
 		static Delegate GetTransactionPrint_IIHandler ()
 		{
 			if (cb_transactionPrint_II == null)
@@ -385,7 +371,6 @@ namespace Jpos {
 			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_transactionPrint_II, __args);
 		}
 
-		static Delegate cb_validateData_ILjava_lang_String_;
 		static Delegate GetValidateData_ILjava_lang_String_Handler ()
 		{
 			if (cb_validateData_ILjava_lang_String_ == null)
@@ -414,7 +399,6 @@ namespace Jpos {
 			JNIEnv.DeleteLocalRef (native_p1);
 		}
 
-		static Delegate cb_getCheckHealthText;
 #pragma warning disable 0169
 		static Delegate GetGetCheckHealthTextHandler ()
 		{
@@ -432,7 +416,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getCheckHealthText;
 		public unsafe string? CheckHealthText {
 			get {
 				if (id_getCheckHealthText == IntPtr.Zero)
@@ -444,7 +427,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getClaimed;
 #pragma warning disable 0169
 		static Delegate GetGetClaimedHandler ()
 		{
@@ -460,7 +442,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getClaimed;
 		public unsafe bool Claimed {
 			get {
 				if (id_getClaimed == IntPtr.Zero)
@@ -470,7 +451,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getDeviceControlDescription;
 #pragma warning disable 0169
 		static Delegate GetGetDeviceControlDescriptionHandler ()
 		{
@@ -488,7 +468,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getDeviceControlDescription;
 		public unsafe string? DeviceControlDescription {
 			get {
 				if (id_getDeviceControlDescription == IntPtr.Zero)
@@ -497,7 +476,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getDeviceControlVersion;
 #pragma warning disable 0169
 		static Delegate GetGetDeviceControlVersionHandler ()
 		{
@@ -513,7 +491,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getDeviceControlVersion;
 		public unsafe int DeviceControlVersion {
 			get {
 				if (id_getDeviceControlVersion == IntPtr.Zero)
@@ -523,7 +500,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getDeviceEnabled;
 #pragma warning disable 0169
 		static Delegate GetGetDeviceEnabledHandler ()
 		{
@@ -539,7 +515,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_setDeviceEnabled_Z;
 #pragma warning disable 0169
 		static Delegate GetSetDeviceEnabled_ZHandler ()
 		{
@@ -557,7 +532,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getDeviceEnabled;
 		/// <summary>
 		/// Getter and setter cache separate method IDs because they are distinct Java methods with
 		/// different descriptors.
@@ -579,7 +553,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getDeviceServiceDescription;
 #pragma warning disable 0169
 		static Delegate GetGetDeviceServiceDescriptionHandler ()
 		{

@@ -320,7 +320,6 @@ namespace Jpos {
 		IntPtr id_addOutputCompleteListener_Ljpos_events_OutputCompleteListener_;
 		static System.Delegate cb_addStatusUpdateListener_Ljpos_events_StatusUpdateListener_;
 		IntPtr id_addStatusUpdateListener_Ljpos_events_StatusUpdateListener_;
-		static System.Delegate cb_beginInsertion_I;
 		IntPtr id_beginInsertion_I;
 		static System.Delegate cb_beginRemoval_I;
 		IntPtr id_beginRemoval_I;
@@ -403,7 +402,6 @@ namespace Jpos {
 		static System.Delegate cb_getDeviceEnabled;
 		static System.Delegate cb_setDeviceEnabled_Z;
 		IntPtr id_getDeviceEnabled;
-		IntPtr id_setDeviceEnabled_Z;
 		static System.Delegate cb_getDeviceServiceDescription;
 		IntPtr id_getDeviceServiceDescription;
 		static System.Delegate cb_getDeviceServiceVersion;

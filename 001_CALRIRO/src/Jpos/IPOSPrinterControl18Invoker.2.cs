@@ -3,16 +3,15 @@ using Android.Runtime;
 
 namespace Jpos
 {
-	[Register ("jpos/POSPrinterControl18", DoNotGenerateAcw=true)]
 	internal partial class IPOSPrinterControl18Invoker : global::Java.Lang.Object, global::Jpos.IPOSPrinterControl18 {
 
 		/// <summary>
 		/// This invoker wraps a Java object that implements jpos/POSPrinterControl18 so .NET code
-		/// can call it. Every member follows one pattern. A static method ID is looked up from
-		/// class_ref on first use and then shared by all instances. An n_ callback lets Java call
+		/// can call it. Every member follows one pattern. A method ID is looked up from
+		/// class_ref on first use and then kept by the instance. An n_ callback lets Java call
 		/// into a .NET implementation. A cached delegate keeps that callback alive.
 		/// </summary>
-		static IntPtr id_getCapMapCharacterSet;
+		IntPtr id_getCapMapCharacterSet;
 		/// <summary>
 		/// Java calls this when it reads the capability from a .NET implementation of the
 		/// interface. The bool is returned as is, with no conversion.
@@ -42,7 +41,7 @@ namespace Jpos
 			}
 		}
 
-		static IntPtr id_getMapCharacterSet;
+		IntPtr id_getMapCharacterSet;
 		static Delegate cb_getMapCharacterSet;
 #pragma warning disable 0169
 		/// <summary>
@@ -71,7 +70,7 @@ namespace Jpos
 		/// The signature (Z)V means one boolean parameter and a void return. It must match the Java
 		/// method exactly, or the lookup fails on first use rather than when the class loads.
 		/// </summary>
-		static IntPtr id_setMapCharacterSet_Z;
+		IntPtr id_setMapCharacterSet_Z;
 		static Delegate cb_setMapCharacterSet_Z;
 #pragma warning disable 0169
 		static Delegate GetSetMapCharacterSet_ZHandler ()
@@ -114,7 +113,7 @@ namespace Jpos
 			}
 		}
 
-		static IntPtr id_getRecBitmapRotationList;
+		IntPtr id_getRecBitmapRotationList;
 		static Delegate cb_getRecBitmapRotationList;
 #pragma warning disable 0169
 		static Delegate GetGetRecBitmapRotationListHandler ()
@@ -146,7 +145,7 @@ namespace Jpos
 			}
 		}
 
-		static IntPtr id_getSlpBitmapRotationList;
+		IntPtr id_getSlpBitmapRotationList;
 		static Delegate cb_getSlpBitmapRotationList;
 #pragma warning disable 0169
 		static Delegate GetGetSlpBitmapRotationListHandler ()
@@ -174,7 +173,7 @@ namespace Jpos
 			}
 		}
 
-		static IntPtr id_getCapJrnCartridgeSensor;
+		IntPtr id_getCapJrnCartridgeSensor;
 		static Delegate cb_getCapJrnCartridgeSensor;
 #pragma warning disable 0169
 		static Delegate GetGetCapJrnCartridgeSensorHandler ()
@@ -203,7 +202,7 @@ namespace Jpos
 			}
 		}
 
-		static IntPtr id_getCapJrnColor;
+		IntPtr id_getCapJrnColor;
 		static Delegate cb_getCapJrnColor;
 #pragma warning disable 0169
 		static Delegate GetGetCapJrnColorHandler ()
@@ -232,7 +231,7 @@ namespace Jpos
 			}
 		}
 
-		static IntPtr id_getCapRecCartridgeSensor;
+		IntPtr id_getCapRecCartridgeSensor;
 		static Delegate cb_getCapRecCartridgeSensor;
 #pragma warning disable 0169
 		static Delegate GetGetCapRecCartridgeSensorHandler ()
@@ -257,7 +256,7 @@ namespace Jpos
 			}
 		}
 
-		static IntPtr id_getCapRecColor;
+		IntPtr id_getCapRecColor;
 		static Delegate cb_getCapRecColor;
 #pragma warning disable 0169
 		static Delegate GetGetCapRecColorHandler ()
@@ -282,7 +281,7 @@ namespace Jpos
 			}
 		}
 
-		static IntPtr id_getCapRecMarkFeed;
+		IntPtr id_getCapRecMarkFeed;
 		static Delegate cb_getCapRecMarkFeed;
 #pragma warning disable 0169
 		static Delegate GetGetCapRecMarkFeedHandler ()
@@ -307,7 +306,7 @@ namespace Jpos
 			}
 		}
 
-		static IntPtr id_getCapSlpBothSidesPrint;
+		IntPtr id_getCapSlpBothSidesPrint;
 		static Delegate cb_getCapSlpBothSidesPrint;
 #pragma warning disable 0169
 		static Delegate GetGetCapSlpBothSidesPrintHandler ()
@@ -335,7 +334,7 @@ namespace Jpos
 			}
 		}
 
-		static IntPtr id_getCapSlpCartridgeSensor;
+		IntPtr id_getCapSlpCartridgeSensor;
 		static Delegate cb_getCapSlpCartridgeSensor;
 #pragma warning disable 0169
 		static Delegate GetGetCapSlpCartridgeSensorHandler ()
@@ -360,7 +359,7 @@ namespace Jpos
 			}
 		}
 
-		static IntPtr id_getCapSlpColor;
+		IntPtr id_getCapSlpColor;
 		static Delegate cb_getCapSlpColor;
 #pragma warning disable 0169
 		static Delegate GetGetCapSlpColorHandler ()
@@ -385,7 +384,7 @@ namespace Jpos
 			}
 		}
 
-		static IntPtr id_getCartridgeNotify;
+		IntPtr id_getCartridgeNotify;
 		static Delegate cb_getCartridgeNotify;
 #pragma warning disable 0169
 		static Delegate GetGetCartridgeNotifyHandler ()
@@ -402,7 +401,7 @@ namespace Jpos
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_setCartridgeNotify_I;
+		IntPtr id_setCartridgeNotify_I;
 		static Delegate cb_setCartridgeNotify_I;
 #pragma warning disable 0169
 		static Delegate GetSetCartridgeNotify_IHandler ()
@@ -442,7 +441,7 @@ namespace Jpos
 			}
 		}
 
-		static IntPtr id_getJrnCartridgeState;
+		IntPtr id_getJrnCartridgeState;
 		static Delegate cb_getJrnCartridgeState;
 #pragma warning disable 0169
 		static Delegate GetGetJrnCartridgeStateHandler ()
@@ -471,7 +470,7 @@ namespace Jpos
 			}
 		}
 
-		static IntPtr id_getJrnCurrentCartridge;
+		IntPtr id_getJrnCurrentCartridge;
 		static Delegate cb_getJrnCurrentCartridge;
 #pragma warning disable 0169
 		static Delegate GetGetJrnCurrentCartridgeHandler ()
@@ -488,7 +487,7 @@ namespace Jpos
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_setJrnCurrentCartridge_I;
+		IntPtr id_setJrnCurrentCartridge_I;
 		static Delegate cb_setJrnCurrentCartridge_I;
 #pragma warning disable 0169
 		static Delegate GetSetJrnCurrentCartridge_IHandler ()
@@ -524,7 +523,7 @@ namespace Jpos
 			}
 		}
 
-		static IntPtr id_getRecCartridgeState;
+		IntPtr id_getRecCartridgeState;
 		static Delegate cb_getRecCartridgeState;
 #pragma warning disable 0169
 		static Delegate GetGetRecCartridgeStateHandler ()
@@ -549,7 +548,7 @@ namespace Jpos
 			}
 		}
 
-		static IntPtr id_getRecCurrentCartridge;
+		IntPtr id_getRecCurrentCartridge;
 		static Delegate cb_getRecCurrentCartridge;
 #pragma warning disable 0169
 		static Delegate GetGetRecCurrentCartridgeHandler ()
@@ -566,7 +565,7 @@ namespace Jpos
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_setRecCurrentCartridge_I;
+		IntPtr id_setRecCurrentCartridge_I;
 		static Delegate cb_setRecCurrentCartridge_I;
 #pragma warning disable 0169
 		static Delegate GetSetRecCurrentCartridge_IHandler ()
@@ -602,7 +601,7 @@ namespace Jpos
 			}
 		}
 
-		static IntPtr id_getSlpCartridgeState;
+		IntPtr id_getSlpCartridgeState;
 		static Delegate cb_getSlpCartridgeState;
 #pragma warning disable 0169
 		static Delegate GetGetSlpCartridgeStateHandler ()
@@ -627,7 +626,7 @@ namespace Jpos
 			}
 		}
 
-		static IntPtr id_getSlpCurrentCartridge;
+		IntPtr id_getSlpCurrentCartridge;
 		static Delegate cb_getSlpCurrentCartridge;
 #pragma warning disable 0169
 		static Delegate GetGetSlpCurrentCartridgeHandler ()
@@ -644,7 +643,7 @@ namespace Jpos
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_setSlpCurrentCartridge_I;
+		IntPtr id_setSlpCurrentCartridge_I;
 		static Delegate cb_setSlpCurrentCartridge_I;
 #pragma warning disable 0169
 		static Delegate GetSetSlpCurrentCartridge_IHandler ()
@@ -680,7 +679,7 @@ namespace Jpos
 			}
 		}
 
-		static IntPtr id_getSlpPrintSide;
+		IntPtr id_getSlpPrintSide;
 		static Delegate cb_getSlpPrintSide;
 #pragma warning disable 0169
 		static Delegate GetGetSlpPrintSideHandler ()
@@ -709,7 +708,7 @@ namespace Jpos
 			}
 		}
 
-		static IntPtr id_changePrintSide_I;
+		IntPtr id_changePrintSide_I;
 		static Delegate cb_changePrintSide_I;
 #pragma warning disable 0169
 		static Delegate GetChangePrintSide_IHandler ()
@@ -743,7 +742,7 @@ namespace Jpos
 			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_changePrintSide_I, __args);
 		}
 
-		static IntPtr id_markFeed_I;
+		IntPtr id_markFeed_I;
 		static Delegate cb_markFeed_I;
 #pragma warning disable 0169
 		static Delegate GetMarkFeed_IHandler ()
@@ -777,7 +776,7 @@ namespace Jpos
 			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_markFeed_I, __args);
 		}
 
-		static IntPtr id_getCapPowerReporting;
+		IntPtr id_getCapPowerReporting;
 		static Delegate cb_getCapPowerReporting;
 #pragma warning disable 0169
 		static Delegate GetGetCapPowerReportingHandler ()
@@ -805,7 +804,7 @@ namespace Jpos
 			}
 		}
 
-		static IntPtr id_getPowerNotify;
+		IntPtr id_getPowerNotify;
 		static Delegate cb_getPowerNotify;
 #pragma warning disable 0169
 		/// <summary>

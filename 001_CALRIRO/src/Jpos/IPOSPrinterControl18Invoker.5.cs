@@ -7,7 +7,7 @@ namespace Jpos {
 		public unsafe int RecLineChars {
 			// This member is from interface: IPOSPrinterControl12
 			get {
-				// The method ID is looked up once and cached in a static field, so every later
+				// The method ID is looked up once and cached in a field, so every later
 				// call skips the JNI lookup. Two threads racing here only repeat the same lookup
 				// and store the same ID.
 				if (id_getRecLineChars == IntPtr.Zero)

@@ -41,16 +41,10 @@ namespace Jpos {
 #pragma warning restore 0169
 
 		/// <summary>
-		/// Method IDs are cached per class rather than per object; a JNI method ID stays valid
-		/// while the class is loaded, so looking it up once saves a reflective lookup on every
-		/// access.
-		/// </summary>
-		static IntPtr id_getAsyncMode;
-		/// <summary>
 		/// Getter and setter need separate IDs because Java sees them as two methods with different
 		/// signatures.
 		/// </summary>
-		static IntPtr id_setAsyncMode_Z;
+		IntPtr id_setAsyncMode_Z;
 		/// <summary>
 		/// AsyncMode maps onto the Java bean pair getAsyncMode/setAsyncMode; unsafe is needed only
 		/// for the stackalloc argument buffer in the setter.
@@ -111,9 +105,9 @@ namespace Jpos {
 #pragma warning restore 0169
 
 		/// <summary>
-		/// Cached JNI method ID for getCapCharacterSet, shared by all instances of the invoker.
+		/// Cached JNI method ID for getCapCharacterSet.
 		/// </summary>
-		static IntPtr id_getCapCharacterSet;
+		IntPtr id_getCapCharacterSet;
 		/// <summary>
 		/// Read-only capability; only a getter is bound, so there is no matching setter ID.
 		/// </summary>
@@ -155,7 +149,7 @@ namespace Jpos {
 		/// <summary>
 		/// Cached ID for getCapConcurrentJrnRec, resolved on first read.
 		/// </summary>
-		static IntPtr id_getCapConcurrentJrnRec;
+		IntPtr id_getCapConcurrentJrnRec;
 		/// <summary>
 		/// Each read is a fresh JNI call; the result is never cached on the managed side, so a
 		/// changed answer from the device layer is seen at once.
@@ -168,7 +162,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getCapConcurrentJrnSlp;
 #pragma warning disable 0169
 		static Delegate GetGetCapConcurrentJrnSlpHandler ()
 		{
@@ -184,7 +177,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_getCapConcurrentJrnSlp;
 		public unsafe bool CapConcurrentJrnSlp {
 			get {
 				if (id_getCapConcurrentJrnSlp == IntPtr.Zero)
@@ -193,7 +185,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getCapConcurrentRecSlp;
 #pragma warning disable 0169
 		static Delegate GetGetCapConcurrentRecSlpHandler ()
 		{
@@ -209,7 +200,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_getCapConcurrentRecSlp;
 		public unsafe bool CapConcurrentRecSlp {
 			get {
 				if (id_getCapConcurrentRecSlp == IntPtr.Zero)
@@ -238,7 +228,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_getCapCoverSensor;
 		public unsafe bool CapCoverSensor {
 			get {
 				if (id_getCapCoverSensor == IntPtr.Zero)
@@ -267,7 +256,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_getCapJrn2Color;
 		public unsafe bool CapJrn2Color {
 			get {
 				if (id_getCapJrn2Color == IntPtr.Zero)
@@ -296,7 +284,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_getCapJrnBold;
 		public unsafe bool CapJrnBold {
 			get {
 				if (id_getCapJrnBold == IntPtr.Zero)
@@ -305,7 +292,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getCapJrnDhigh;
 #pragma warning disable 0169
 		static Delegate GetGetCapJrnDhighHandler ()
 		{
@@ -321,7 +307,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_getCapJrnDhigh;
 		public unsafe bool CapJrnDhigh {
 			get {
 				if (id_getCapJrnDhigh == IntPtr.Zero)
@@ -330,7 +315,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getCapJrnDwide;
 #pragma warning disable 0169
 		static Delegate GetGetCapJrnDwideHandler ()
 		{
@@ -346,7 +330,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_getCapJrnDwide;
 		public unsafe bool CapJrnDwide {
 			get {
 				if (id_getCapJrnDwide == IntPtr.Zero)
@@ -375,7 +358,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_getCapJrnDwideDhigh;
 		public unsafe bool CapJrnDwideDhigh {
 			get {
 				if (id_getCapJrnDwideDhigh == IntPtr.Zero)
@@ -404,7 +386,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_getCapJrnEmptySensor;
 		public unsafe bool CapJrnEmptySensor {
 			get {
 				if (id_getCapJrnEmptySensor == IntPtr.Zero)
@@ -413,7 +394,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getCapJrnItalic;
 #pragma warning disable 0169
 		static Delegate GetGetCapJrnItalicHandler ()
 		{
@@ -429,7 +409,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_getCapJrnItalic;
 		public unsafe bool CapJrnItalic {
 			get {
 				if (id_getCapJrnItalic == IntPtr.Zero)
@@ -438,7 +417,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getCapJrnNearEndSensor;
 #pragma warning disable 0169
 		static Delegate GetGetCapJrnNearEndSensorHandler ()
 		{
@@ -454,7 +432,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_getCapJrnNearEndSensor;
 		public unsafe bool CapJrnNearEndSensor {
 			get {
 				if (id_getCapJrnNearEndSensor == IntPtr.Zero)
@@ -463,7 +440,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getCapJrnPresent;
 #pragma warning disable 0169
 		static Delegate GetGetCapJrnPresentHandler ()
 		{
@@ -479,7 +455,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_getCapJrnPresent;
 		public unsafe bool CapJrnPresent {
 			get {
 				if (id_getCapJrnPresent == IntPtr.Zero)
@@ -488,7 +463,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getCapJrnUnderline;
 #pragma warning disable 0169
 		static Delegate GetGetCapJrnUnderlineHandler ()
 		{
@@ -504,7 +478,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_getCapJrnUnderline;
 		public unsafe bool CapJrnUnderline {
 			get {
 				if (id_getCapJrnUnderline == IntPtr.Zero)
@@ -533,7 +506,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_getCapRec2Color;
 		public unsafe bool CapRec2Color {
 			get {
 				if (id_getCapRec2Color == IntPtr.Zero)
@@ -561,7 +533,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_getCapRecBarCode;
 		public unsafe bool CapRecBarCode {
 			get {
 				if (id_getCapRecBarCode == IntPtr.Zero)
@@ -589,7 +560,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_getCapRecBitmap;
 		public unsafe bool CapRecBitmap {
 			get {
 				if (id_getCapRecBitmap == IntPtr.Zero)
@@ -598,7 +568,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getCapRecBold;
 #pragma warning disable 0169
 		static Delegate GetGetCapRecBoldHandler ()
 		{
@@ -614,7 +583,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_getCapRecBold;
 		public unsafe bool CapRecBold {
 			get {
 				if (id_getCapRecBold == IntPtr.Zero)
@@ -623,7 +591,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getCapRecDhigh;
 #pragma warning disable 0169
 		static Delegate GetGetCapRecDhighHandler ()
 		{
@@ -639,7 +606,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_getCapRecDhigh;
 		public unsafe bool CapRecDhigh {
 			get {
 				if (id_getCapRecDhigh == IntPtr.Zero)
@@ -648,7 +614,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getCapRecDwide;
 #pragma warning disable 0169
 		static Delegate GetGetCapRecDwideHandler ()
 		{
@@ -664,7 +629,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_getCapRecDwide;
 		public unsafe bool CapRecDwide {
 			get {
 				if (id_getCapRecDwide == IntPtr.Zero)
@@ -673,7 +637,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getCapRecDwideDhigh;
 #pragma warning disable 0169
 		static Delegate GetGetCapRecDwideDhighHandler ()
 		{
@@ -689,7 +652,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_getCapRecDwideDhigh;
 		public unsafe bool CapRecDwideDhigh {
 			get {
 				if (id_getCapRecDwideDhigh == IntPtr.Zero)
@@ -698,7 +660,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getCapRecEmptySensor;
 #pragma warning disable 0169
 		static Delegate GetGetCapRecEmptySensorHandler ()
 		{
@@ -714,7 +675,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_getCapRecEmptySensor;
 		public unsafe bool CapRecEmptySensor {
 			get {
 				if (id_getCapRecEmptySensor == IntPtr.Zero)
@@ -723,7 +683,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getCapRecItalic;
 #pragma warning disable 0169
 		static Delegate GetGetCapRecItalicHandler ()
 		{
@@ -739,7 +698,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_getCapRecItalic;
 		public unsafe bool CapRecItalic {
 			get {
 				if (id_getCapRecItalic == IntPtr.Zero)
@@ -767,7 +725,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_getCapRecLeft90;
 		public unsafe bool CapRecLeft90 {
 			get {
 				if (id_getCapRecLeft90 == IntPtr.Zero)
@@ -776,7 +733,6 @@ namespace Jpos {
 			}
 		}
 
-		static Delegate cb_getCapRecNearEndSensor;
 #pragma warning disable 0169
 		static Delegate GetGetCapRecNearEndSensorHandler ()
 		{
@@ -792,7 +748,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_getCapRecNearEndSensor;
 		public unsafe bool CapRecNearEndSensor {
 			get {
 				if (id_getCapRecNearEndSensor == IntPtr.Zero)
@@ -820,7 +775,6 @@ namespace Jpos {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_getCapRecPapercut;
 		public unsafe bool CapRecPapercut {
 			get {
 				if (id_getCapRecPapercut == IntPtr.Zero)

@@ -3,7 +3,6 @@ using Android.Runtime;
 
 namespace Jpos {
 
-	[global::Android.Runtime.RegisterAttribute ("jpos/POSPrinterControl19", DoNotGenerateAcw=true)]
 	internal partial class IPOSPrinterControl19Invoker : global::Java.Lang.Object, IPOSPrinterControl19 {
 
 		/// <summary>
@@ -15,7 +14,7 @@ namespace Jpos {
 		/// </summary>
 		public unsafe void AddDirectIOListener (global::Jpos.Events.IDirectIOListener p0)
 		{
-			// The method ID is looked up once and kept in a static field. The name and JNI
+			// The method ID is looked up once and kept in a field. The name and JNI
 			// signature must match the Java method exactly, or the lookup fails on the first call.
 			// In "(Ljpos/events/DirectIOListener;)V" the L…; part is the single object parameter
 			// and V is the void return. Method IDs stay valid while the class is loaded, so two

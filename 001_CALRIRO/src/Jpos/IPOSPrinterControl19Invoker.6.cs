@@ -5,7 +5,6 @@ namespace Jpos
     using Java.Interop;
 
         // Metadata.xml XPath interface reference: path="/api/package[@name='jpos']/interface[@name='POSPrinterControl19']"
-        [global::Android.Runtime.Register ("jpos/POSPrinterControl19", DoNotGenerateAcw=true)]
         internal partial class IPOSPrinterControl19Invoker : global::Java.Lang.Object, global::Jpos.IPOSPrinterControl19 {
 
 		/// <summary>
@@ -44,7 +43,6 @@ namespace Jpos
 		}
 #pragma warning restore 0169
 
-		IntPtr id_printRawData_Ljava_lang_String_;
 		/// <summary>
 		/// This is the managed-to-Java direction. A Java string is built from p0, passed to Java,
 		/// and then released.
@@ -69,7 +67,6 @@ namespace Jpos
 			JNIEnv.DeleteLocalRef (native_p0);
 		}
 
-		static Delegate cb_printTwoNormal_ILjava_lang_String_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetPrintTwoNormal_ILjava_lang_String_Ljava_lang_String_Handler ()
 		{
@@ -90,7 +87,6 @@ namespace Jpos
 		}
 #pragma warning restore 0169
 
-		IntPtr id_printTwoNormal_ILjava_lang_String_Ljava_lang_String_;
 		/// <summary>
 		/// The argument order must match "(ILjava/lang/String;Ljava/lang/String;)V": the int first,
 		/// then the two strings.
@@ -112,7 +108,6 @@ namespace Jpos
 			JNIEnv.DeleteLocalRef (native_p2);
 		}
 
-		static Delegate cb_removeDirectIOListener_Ljpos_events_DirectIOListener_;
 #pragma warning disable 0169
 		static Delegate GetRemoveDirectIOListener_Ljpos_events_DirectIOListener_Handler ()
 		{
@@ -131,7 +126,6 @@ namespace Jpos
 		}
 #pragma warning restore 0169
 
-		IntPtr id_removeDirectIOListener_Ljpos_events_DirectIOListener_;
 		/// <summary>
 		/// The listener is passed by its existing handle rather than by a new reference, so there
 		/// is nothing to delete after the call.
@@ -150,7 +144,6 @@ namespace Jpos
 			JNIEnv.CallVoidMethod  (Handle, id_removeDirectIOListener_Ljpos_events_DirectIOListener_, __args);
 		}
 
-		static Delegate cb_removeErrorListener_Ljpos_events_ErrorListener_;
 #pragma warning disable 0169
 		static Delegate GetRemoveErrorListener_Ljpos_events_ErrorListener_Handler ()
 		{
@@ -167,7 +160,6 @@ namespace Jpos
 		}
 #pragma warning restore 0169
 
-		IntPtr id_removeErrorListener_Ljpos_events_ErrorListener_;
 		public unsafe void RemoveErrorListener (global::Jpos.Events.IErrorListener p0)
 		{
 			if (id_removeErrorListener_Ljpos_events_ErrorListener_ == IntPtr.Zero)
@@ -179,7 +171,6 @@ namespace Jpos
 			JNIEnv.CallVoidMethod  (Handle, id_removeErrorListener_Ljpos_events_ErrorListener_, __args);
 		}
 
-		static Delegate cb_removeOutputCompleteListener_Ljpos_events_OutputCompleteListener_;
 #pragma warning disable 0169
 		static Delegate GetRemoveOutputCompleteListener_Ljpos_events_OutputCompleteListener_Handler ()
 		{
@@ -196,7 +187,6 @@ namespace Jpos
 		}
 #pragma warning restore 0169
 
-		IntPtr id_removeOutputCompleteListener_Ljpos_events_OutputCompleteListener_;
 		public unsafe void RemoveOutputCompleteListener (global::Jpos.Events.IOutputCompleteListener p0)
 		{
 			if (id_removeOutputCompleteListener_Ljpos_events_OutputCompleteListener_ == IntPtr.Zero)
@@ -208,7 +198,6 @@ namespace Jpos
 			JNIEnv.CallVoidMethod  (Handle, id_removeOutputCompleteListener_Ljpos_events_OutputCompleteListener_, __args);
 		}
 
-		static Delegate cb_removeStatusUpdateListener_Ljpos_events_StatusUpdateListener_;
 #pragma warning disable 0169
 		static Delegate GetRemoveStatusUpdateListener_Ljpos_events_StatusUpdateListener_Handler ()
 		{
@@ -225,7 +214,6 @@ namespace Jpos
 		}
 #pragma warning restore 0169
 
-		IntPtr id_removeStatusUpdateListener_Ljpos_events_StatusUpdateListener_;
 		public unsafe void RemoveStatusUpdateListener (global::Jpos.Events.IStatusUpdateListener p0)
 		{
 			if (id_removeStatusUpdateListener_Ljpos_events_StatusUpdateListener_ == IntPtr.Zero)
@@ -237,7 +225,6 @@ namespace Jpos
 			JNIEnv.CallVoidMethod  (Handle, id_removeStatusUpdateListener_Ljpos_events_StatusUpdateListener_, __args);
 		}
 
-		static Delegate cb_rotatePrint_II;
 #pragma warning disable 0169
 		static Delegate GetRotatePrint_IIHandler ()
 		{
@@ -256,7 +243,6 @@ namespace Jpos
 		}
 #pragma warning restore 0169
 
-		IntPtr id_rotatePrint_II;
 		public unsafe void RotatePrint (int p0, int p1)
 		{
 			if (id_rotatePrint_II == IntPtr.Zero)
@@ -269,7 +255,6 @@ namespace Jpos
 			JNIEnv.CallVoidMethod  (Handle, id_rotatePrint_II, __args);
 		}
 
-		static Delegate cb_setBitmap_IILjava_lang_String_II;
 #pragma warning disable 0169
 		static Delegate GetSetBitmap_IILjava_lang_String_IIHandler ()
 		{
@@ -286,7 +271,6 @@ namespace Jpos
 		}
 #pragma warning restore 0169
 
-		IntPtr id_setBitmap_IILjava_lang_String_II;
 		/// <summary>
 		/// The string sits third among five arguments, matching "(IILjava/lang/String;II)V". Only
 		/// that slot holds a reference that needs deleting.
@@ -308,7 +292,6 @@ namespace Jpos
 			JNIEnv.DeleteLocalRef (native_p2);
 		}
 
-		static Delegate cb_setDisplayCharacterset_I;
 #pragma warning disable 0169
 		static Delegate GetSetDisplayCharacterset_IHandler ()
 		{
@@ -324,7 +307,6 @@ namespace Jpos
 		}
 #pragma warning restore 0169
 
-		IntPtr id_setDisplayCharacterset_I;
 		public unsafe void SetDisplayCharacterset (int p0)
 		{
 			if (id_setDisplayCharacterset_I == IntPtr.Zero)
@@ -334,7 +316,6 @@ namespace Jpos
 			JNIEnv.CallVoidMethod  (Handle, id_setDisplayCharacterset_I, __args);
 		}
 
-		static Delegate cb_setDisplayInternationalCharacterset_I;
 #pragma warning disable 0169
 		static Delegate GetSetDisplayInternationalCharacterset_IHandler ()
 		{
@@ -350,7 +331,6 @@ namespace Jpos
 		}
 #pragma warning restore 0169
 
-		IntPtr id_setDisplayInternationalCharacterset_I;
 		public unsafe void SetDisplayInternationalCharacterset (int p0)
 		{
 			if (id_setDisplayInternationalCharacterset_I == IntPtr.Zero)
@@ -360,7 +340,6 @@ namespace Jpos
 			JNIEnv.CallVoidMethod  (Handle, id_setDisplayInternationalCharacterset_I, __args);
 		}
 
-		static Delegate cb_setLogo_ILjava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetSetLogo_ILjava_lang_String_Handler ()
 		{
@@ -377,7 +356,6 @@ namespace Jpos
 		}
 #pragma warning restore 0169
 
-		IntPtr id_setLogo_ILjava_lang_String_;
 		/// <summary>
 		/// The order follows "(ILjava/lang/String;)V", and the string reference is released once
 		/// the call returns.
@@ -394,7 +372,6 @@ namespace Jpos
 			JNIEnv.DeleteLocalRef (native_p1);
 		}
 
-		static Delegate cb_setPrinterLock;
 #pragma warning disable 0169
 		static Delegate GetSetPrinterLockHandler ()
 		{
@@ -413,7 +390,6 @@ namespace Jpos
 		}
 #pragma warning restore 0169
 
-		IntPtr id_setPrinterLock;
 		/// <summary>
 		/// Unlike the other methods this one is not unsafe, because no argument array is built. The
 		/// parameterless CallVoidMethod overload is used instead.
@@ -425,7 +401,6 @@ namespace Jpos
 			JNIEnv.CallVoidMethod  (Handle, id_setPrinterLock);
 		}
 
-		static Delegate cb_setPrinterUnlock;
 #pragma warning disable 0169
 		static Delegate GetSetPrinterUnlockHandler ()
 		{
@@ -441,7 +416,6 @@ namespace Jpos
 		}
 #pragma warning restore 0169
 
-		IntPtr id_setPrinterUnlock;
 		/// <summary>
 		/// Same parameterless pattern as SetPrinterLock: no argument array and no references to
 		/// free.
@@ -453,7 +427,6 @@ namespace Jpos
 			JNIEnv.CallVoidMethod  (Handle, id_setPrinterUnlock);
 		}
 
-		static Delegate cb_setTextEncoding_I;
 #pragma warning disable 0169
 		static Delegate GetSetTextEncoding_IHandler ()
 		{
@@ -469,7 +442,6 @@ namespace Jpos
 		}
 #pragma warning restore 0169
 
-		IntPtr id_setTextEncoding_I;
 		public unsafe void SetTextEncoding (int p0)
 		{
 			if (id_setTextEncoding_I == IntPtr.Zero)
@@ -479,7 +451,6 @@ namespace Jpos
 			JNIEnv.CallVoidMethod  (Handle, id_setTextEncoding_I, __args);
 		}
 
-		static Delegate cb_storeImage_Landroid_graphics_Bitmap_III;
 #pragma warning disable 0169
 		static Delegate GetStoreImage_Landroid_graphics_Bitmap_IIIHandler ()
 		{
@@ -498,7 +469,6 @@ namespace Jpos
 		}
 #pragma warning restore 0169
 
-		IntPtr id_storeImage_Landroid_graphics_Bitmap_III;
 		/// <summary>
 		/// The order follows "(Landroid/graphics/Bitmap;III)V", with the bitmap handle first.
 		/// </summary>
@@ -516,7 +486,6 @@ namespace Jpos
 			JNIEnv.CallVoidMethod  (Handle, id_storeImage_Landroid_graphics_Bitmap_III, __args);
 		}
 
-		static Delegate cb_storeImageFile_Ljava_lang_String_III;
 #pragma warning disable 0169
 		static Delegate GetStoreImageFile_Ljava_lang_String_IIIHandler ()
 		{
@@ -533,7 +502,6 @@ namespace Jpos
 		}
 #pragma warning restore 0169
 
-		IntPtr id_storeImageFile_Ljava_lang_String_III;
 		/// <summary>
 		/// The string is the first of four arguments, matching "(Ljava/lang/String;III)V".
 		/// </summary>
@@ -552,7 +520,6 @@ namespace Jpos
 			JNIEnv.DeleteLocalRef (native_p0);
 		}
 
-		static Delegate cb_transactionPrint_II;
 #pragma warning disable 0169
 		static Delegate GetTransactionPrint_IIHandler ()
 		{
@@ -568,7 +535,6 @@ namespace Jpos
 		}
 #pragma warning restore 0169
 
-		IntPtr id_transactionPrint_II;
 		public unsafe void TransactionPrint (int p0, int p1)
 		{
 			if (id_transactionPrint_II == IntPtr.Zero)
@@ -579,7 +545,6 @@ namespace Jpos
 			JNIEnv.CallVoidMethod  (Handle, id_transactionPrint_II, __args);
 		}
 
-		static Delegate cb_validateData_ILjava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetValidateData_ILjava_lang_String_Handler ()
 		{
@@ -596,7 +561,6 @@ namespace Jpos
 		}
 #pragma warning restore 0169
 
-		IntPtr id_validateData_ILjava_lang_String_;
 		/// <summary>
 		/// The order follows "(ILjava/lang/String;)V", and the string reference is deleted after
 		/// the call.
@@ -638,7 +602,6 @@ namespace Jpos
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getCheckHealthText;
 		public unsafe string CheckHealthText {
 			get {
 				if (id_getCheckHealthText == IntPtr.Zero)
@@ -650,7 +613,6 @@ namespace Jpos
 			}
 		}
 
-		static Delegate cb_getClaimed;
 #pragma warning disable 0169
 		static Delegate GetGetClaimedHandler ()
 		{

@@ -205,7 +205,6 @@ namespace Jpos
         /// boolean and _Ljava_lang_String_ for String. A getter and setter of one property get
         /// separate IDs because their signatures differ.
         /// </summary>
-        static Delegate cb_getPageModeArea;
         IntPtr id_getPageModeArea;
         static Delegate cb_getPageModeDescriptor;
         IntPtr id_getPageModeDescriptor;
@@ -310,30 +309,19 @@ namespace Jpos
         static Delegate cb_getPowerState;
         IntPtr id_getPowerState;
         static Delegate cb_getAsyncMode;
-        static Delegate cb_setAsyncMode_Z;
         IntPtr id_getAsyncMode;
-        IntPtr id_setAsyncMode_Z;
-        static Delegate cb_getCapCharacterSet;
-        IntPtr id_getCapCharacterSet;
-        static Delegate cb_getCapConcurrentJrnRec;
-        IntPtr id_getCapConcurrentJrnRec;
         static Delegate cb_getCapConcurrentJrnSlp;
         IntPtr id_getCapConcurrentJrnSlp;
         static Delegate cb_getCapConcurrentRecSlp;
         IntPtr id_getCapConcurrentRecSlp;
-        static Delegate cb_getCapCoverSensor;
         IntPtr id_getCapCoverSensor;
-        static Delegate cb_getCapJrn2Color;
         IntPtr id_getCapJrn2Color;
-        static Delegate cb_getCapJrnBold;
         IntPtr id_getCapJrnBold;
         static Delegate cb_getCapJrnDhigh;
         IntPtr id_getCapJrnDhigh;
         static Delegate cb_getCapJrnDwide;
         IntPtr id_getCapJrnDwide;
-        static Delegate cb_getCapJrnDwideDhigh;
         IntPtr id_getCapJrnDwideDhigh;
-        static Delegate cb_getCapJrnEmptySensor;
         IntPtr id_getCapJrnEmptySensor;
         static Delegate cb_getCapJrnItalic;
         IntPtr id_getCapJrnItalic;
@@ -343,11 +331,8 @@ namespace Jpos
         IntPtr id_getCapJrnPresent;
         static Delegate cb_getCapJrnUnderline;
         IntPtr id_getCapJrnUnderline;
-        static Delegate cb_getCapRec2Color;
         IntPtr id_getCapRec2Color;
-        static Delegate cb_getCapRecBarCode;
         IntPtr id_getCapRecBarCode;
-        static Delegate cb_getCapRecBitmap;
         IntPtr id_getCapRecBitmap;
         static Delegate cb_getCapRecBold;
         IntPtr id_getCapRecBold;
@@ -361,13 +346,10 @@ namespace Jpos
         IntPtr id_getCapRecEmptySensor;
         static Delegate cb_getCapRecItalic;
         IntPtr id_getCapRecItalic;
-        static Delegate cb_getCapRecLeft90;
         IntPtr id_getCapRecLeft90;
         static Delegate cb_getCapRecNearEndSensor;
         IntPtr id_getCapRecNearEndSensor;
-        static Delegate cb_getCapRecPapercut;
         IntPtr id_getCapRecPapercut;
-        static Delegate cb_getCapRecPresent;
         IntPtr id_getCapRecPresent;
         static Delegate cb_getCapRecRight90;
         IntPtr id_getCapRecRight90;
@@ -581,7 +563,6 @@ namespace Jpos
         IntPtr id_printLine_IIIII;
         static Delegate cb_printNormal_ILjava_lang_String_;
         IntPtr id_printNormal_ILjava_lang_String_;
-        static Delegate cb_printRawData_Ljava_lang_String_;
         IntPtr id_printRawData_Ljava_lang_String_;
         static Delegate cb_printTwoNormal_ILjava_lang_String_Ljava_lang_String_;
         IntPtr id_printTwoNormal_ILjava_lang_String_Ljava_lang_String_;
@@ -617,7 +598,6 @@ namespace Jpos
         IntPtr id_transactionPrint_II;
         static Delegate cb_validateData_ILjava_lang_String_;
         IntPtr id_validateData_ILjava_lang_String_;
-        static Delegate cb_getCheckHealthText;
         IntPtr id_getCheckHealthText;
         static Delegate cb_getClaimed;
         IntPtr id_getClaimed;

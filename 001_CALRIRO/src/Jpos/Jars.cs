@@ -5,7 +5,6 @@ using Java.Interop;
 namespace Jpos {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='jpos']/class[@name='POSPrinterControl111']"
-	[global::Android.Runtime.Register ("jpos/POSPrinterControl111", DoNotGenerateAcw=true)]
 	internal partial class IPOSPrinterControl111Invoker : global::Java.Lang.Object, global::Jpos.IPOSPrinterControl111 {
 
 		public unsafe int RecLineChars {
@@ -13,7 +12,7 @@ namespace Jpos {
 			[global::Android.Runtime.Register ("getRecLineChars", "()I", "GetGetRecLineCharsHandler")]
 			get {
 				// Method IDs stay valid as long as the class stays loaded, so the ID is looked up
-				// once and cached in a static field. Two threads racing here at worst both look it
+				// once and cached in a field. Two threads racing here at worst both look it
 				// up and store the same ID.
 				if (id_getRecLineChars == IntPtr.Zero)
 					id_getRecLineChars = JNIEnv.GetMethodID (class_ref, "getRecLineChars", "()I");

@@ -522,7 +522,6 @@ namespace Jpos
 		IntPtr id_setJrnLineHeight_I;
 		static Delegate cb_getJrnLineSpacing;
 		static Delegate cb_setJrnLineSpacing_I;
-		IntPtr id_getJrnLineSpacing;
 		IntPtr id_setJrnLineSpacing_I;
 		static Delegate cb_getJrnLineWidth;
 		IntPtr id_getJrnLineWidth;
@@ -580,7 +579,6 @@ namespace Jpos
 		IntPtr id_getSlpBarCodeRotationList;
 		static Delegate cb_getSlpEmpty;
 		IntPtr id_getSlpEmpty;
-		static Delegate cb_getSlpLetterQuality;
 		static Delegate cb_setSlpLetterQuality_Z;
 		IntPtr id_getSlpLetterQuality;
 		IntPtr id_setSlpLetterQuality_Z;
@@ -599,7 +597,6 @@ namespace Jpos
 		IntPtr id_getSlpLineSpacing;
 		IntPtr id_setSlpLineSpacing_I;
 		static Delegate cb_getSlpLineWidth;
-		IntPtr id_getSlpLineWidth;
 		static Delegate cb_getSlpLinesNearEndToEnd;
 		IntPtr id_getSlpLinesNearEndToEnd;
 		static Delegate cb_getSlpMaxLines;

@@ -4,7 +4,6 @@ using Android.Runtime;
 namespace Jpos {
 
 	// Metadata.xml XPath interface reference: path="/api/package[@name='jpos']/interface[@name='POSPrinterControl111']"
-	[global::Android.Runtime.RegisterAttribute ("jpos/POSPrinterControl111", DoNotGenerateAcw=true)]
 	internal partial class IPOSPrinterControl111Invoker : global::Java.Lang.Object, IPOSPrinterControl111 {
 
 		static Delegate cb_printLine_IIIII;

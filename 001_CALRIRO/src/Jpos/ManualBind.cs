@@ -6,36 +6,6 @@ using Jpos.Events;
 
 namespace Jpos
 {
-	public partial interface IPOSPrinterControl13
-    {
-        /// <summary>
-        /// These members are redeclared with new so that code holding an IPOSPrinterControl13 binds
-        /// to them here rather than to same-signature members inherited from the base interfaces,
-        /// and the compiler raises no hiding warning.
-        /// </summary>
-        new void RemoveErrorListener(IErrorListener p0);
-        new void RemoveDirectIOListener(IDirectIOListener p0);
-        new void PrintTwoNormal(int p0, string p1, string p2);
-        new void PrintBarCode(int p0, string p1, int p2, int p3, int p4, int p5, int p6);
-        new void PrintNormal(int p0, string p1);
-        new void PrintRawData(string p0);
-        new void PrintBox(int p0, int p1, int p2, int p3, int p4);
-        new void PrintBitmap(int p0, string p1, int p2, int p3);
-        new void PrintLine(int p0, int p1, int p2, int p3, int p4);
-        new void PrintImmediate(int p0, string p1);
-        new void DisplayStringAtLine(int p0, string p1);
-        new void DisplayString(string p0);
-        new void DisplayImage(int p0, int p1, int p2);
-        new void ClearScreen();
-        new void ClearOutput();
-        new void ClearImage(bool p0, int p1);
-        new void BeginRemoval(int p0);
-        new void CutPaper(int p0);
-        new void EjectPaper(int p0);
-        new void EndInsertion();
-        new void EndRemoval();
-    }
-
     internal partial class IPOSPrinterControl13Invoker
     {
         /// <summary>

@@ -4,7 +4,6 @@ using Android.Runtime;
 
 namespace Jpos {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='jpos']/interface[@name='POSPrinterControl18']"
-	[global::Android.Runtime.Register ("jpos/POSPrinterControl18", DoNotGenerateAcw=true)]
 	internal partial class IPOSPrinterControl18Invoker : global::Java.Lang.Object, global::Jpos.IPOSPrinterControl18, global::Jpos.IPOSPrinterControl17, global::Jpos.IPOSPrinterControl16, global::Jpos.IPOSPrinterControl15, global::Jpos.IPOSPrinterControl14, global::Jpos.IPOSPrinterControl13, global::Jpos.IPOSPrinterControl12, global::Jpos.IBaseControl {
 		/// <summary>
 		/// The wrapped delegate is created once and held in a static field. It stays reachable for

@@ -3,7 +3,6 @@ using System.Text;
 namespace Jpos
 {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='jpos']/interface[@name='POSPrinterControl112']"
-	[Android.Runtime.Register("jpos/POSPrinterControl112", DoNotGenerateAcw=true)]
 	internal partial class IPOSPrinterControl112Invoker : Java.Lang.Object, IPOSPrinterControl112
 	{
 		/// <summary>

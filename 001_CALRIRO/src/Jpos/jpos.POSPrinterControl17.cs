@@ -21,7 +21,7 @@ namespace Jpos
 			// Metadata.xml XPath method reference: path="/api/package[@name='jpos']/interface[@name='POSPrinterControl17']/method[@name='getCapConcurrentJrnSlp' and count(parameter)=0]"
 			[Register ("getCapConcurrentJrnSlp", "()Z", "GetGetCapConcurrentJrnSlpHandler")]
 			get {
-				// The method ID is looked up only on the first read and then cached in a static
+				// The method ID is looked up only on the first read and then cached in a
 				// field, which saves a JNI lookup on every later read. The name and "()Z"
 				// descriptor must match the Java method exactly, or the lookup fails.
 				if (id_getCapConcurrentJrnSlp == IntPtr.Zero)

@@ -42,7 +42,6 @@ namespace Jpos
         }
 #pragma warning restore 0169
 
-        IntPtr id_getPageModeArea;
         public string PageModeArea {
             get {
                 // The method ID is looked up once per instance and cached; IntPtr.Zero means it
@@ -57,7 +56,6 @@ namespace Jpos
             }
         }
 
-        static Delegate cb_getPageModeDescriptor;
 #pragma warning disable 0169
         static Delegate GetGetPageModeDescriptorHandler ()
         {
@@ -73,7 +71,6 @@ namespace Jpos
         }
 #pragma warning restore 0169
 
-        IntPtr id_getPageModeDescriptor;
         public int PageModeDescriptor {
             get {
                 if (id_getPageModeDescriptor == IntPtr.Zero)
@@ -84,7 +81,6 @@ namespace Jpos
             }
         }
 
-        static Delegate cb_getPageModeHorizontalPosition;
 #pragma warning disable 0169
         static Delegate GetGetPageModeHorizontalPositionHandler ()
         {
@@ -100,7 +96,6 @@ namespace Jpos
         }
 #pragma warning restore 0169
 
-        static Delegate cb_setPageModeHorizontalPosition_I;
 #pragma warning disable 0169
         static Delegate GetSetPageModeHorizontalPosition_IHandler ()
         {
@@ -118,8 +113,6 @@ namespace Jpos
         }
 #pragma warning restore 0169
 
-        IntPtr id_getPageModeHorizontalPosition;
-        IntPtr id_setPageModeHorizontalPosition_I;
         /// <summary>
         /// unsafe is needed because the setter builds its argument block with stackalloc and a
         /// JValue pointer.
@@ -141,7 +134,6 @@ namespace Jpos
             }
         }
 
-        static Delegate cb_getPageModePrintArea;
 #pragma warning disable 0169
         static Delegate GetGetPageModePrintAreaHandler ()
         {
@@ -157,7 +149,6 @@ namespace Jpos
         }
 #pragma warning restore 0169
 
-        static Delegate cb_setPageModePrintArea_Ljava_lang_String_;
 #pragma warning disable 0169
         static Delegate GetSetPageModePrintArea_Ljava_lang_String_Handler ()
         {
@@ -176,8 +167,6 @@ namespace Jpos
         }
 #pragma warning restore 0169
 
-        IntPtr id_getPageModePrintArea;
-        IntPtr id_setPageModePrintArea_Ljava_lang_String_;
         public unsafe string PageModePrintArea {
             get {
                 if (id_getPageModePrintArea == IntPtr.Zero)
@@ -200,7 +189,6 @@ namespace Jpos
             }
         }
 
-        static Delegate cb_getPageModePrintDirection;
 #pragma warning disable 0169
         static Delegate GetGetPageModePrintDirectionHandler ()
         {
@@ -216,7 +204,6 @@ namespace Jpos
         }
 #pragma warning restore 0169
 
-        static Delegate cb_setPageModePrintDirection_I;
 #pragma warning disable 0169
         static Delegate GetSetPageModePrintDirection_IHandler ()
         {
@@ -232,8 +219,6 @@ namespace Jpos
         }
 #pragma warning restore 0169
 
-        IntPtr id_getPageModePrintDirection;
-        IntPtr id_setPageModePrintDirection_I;
         public unsafe int PageModePrintDirection {
             get {
                 if (id_getPageModePrintDirection == IntPtr.Zero)
@@ -249,7 +234,6 @@ namespace Jpos
             }
         }
 
-        static Delegate cb_getPageModeStation;
 #pragma warning disable 0169
         static Delegate GetGetPageModeStationHandler ()
         {
@@ -265,7 +249,6 @@ namespace Jpos
         }
 #pragma warning restore 0169
 
-        static Delegate cb_setPageModeStation_I;
 #pragma warning disable 0169
         static Delegate GetSetPageModeStation_IHandler ()
         {
@@ -281,8 +264,6 @@ namespace Jpos
         }
 #pragma warning restore 0169
 
-        IntPtr id_getPageModeStation;
-        IntPtr id_setPageModeStation_I;
         public unsafe int PageModeStation {
             get {
                 if (id_getPageModeStation == IntPtr.Zero)
@@ -298,7 +279,6 @@ namespace Jpos
             }
         }
 
-        static Delegate cb_getPageModeVerticalPosition;
 #pragma warning disable 0169
         static Delegate GetGetPageModeVerticalPositionHandler ()
         {
@@ -314,7 +294,6 @@ namespace Jpos
         }
 #pragma warning restore 0169
 
-        static Delegate cb_setPageModeVerticalPosition_I;
 #pragma warning disable 0169
         static Delegate GetSetPageModeVerticalPosition_IHandler ()
         {
@@ -330,8 +309,6 @@ namespace Jpos
         }
 #pragma warning restore 0169
 
-        IntPtr id_getPageModeVerticalPosition;
-        IntPtr id_setPageModeVerticalPosition_I;
         public unsafe int PageModeVerticalPosition {
             get {
                 if (id_getPageModeVerticalPosition == IntPtr.Zero)
@@ -347,7 +324,6 @@ namespace Jpos
             }
         }
 
-        static Delegate cb_clearPrintArea;
 #pragma warning disable 0169
         static Delegate GetClearPrintAreaHandler ()
         {
@@ -363,7 +339,6 @@ namespace Jpos
         }
 #pragma warning restore 0169
 
-        IntPtr id_clearPrintArea;
         /// <summary>
         /// The call takes no arguments, so it needs no argument block and creates no references to
         /// clean up.
@@ -375,7 +350,6 @@ namespace Jpos
             JNIEnv.CallVoidMethod  (Handle, id_clearPrintArea);
         }
 
-        static Delegate cb_compareFirmwareVersion_Ljava_lang_String_arrayI;
 #pragma warning disable 0169
         static Delegate GetCompareFirmwareVersion_Ljava_lang_String_arrayIHandler ()
         {
@@ -401,7 +375,6 @@ namespace Jpos
         }
 #pragma warning restore 0169
 
-        IntPtr id_compareFirmwareVersion_Ljava_lang_String_arrayI;
         public unsafe void CompareFirmwareVersion (string p0, int[] p1)
         {
             if (id_compareFirmwareVersion_Ljava_lang_String_arrayI == IntPtr.Zero)
@@ -426,7 +399,6 @@ namespace Jpos
             }
         }
 
-        static Delegate cb_pageModePrint_I;
 #pragma warning disable 0169
         static Delegate GetPageModePrint_IHandler ()
         {
@@ -442,7 +414,6 @@ namespace Jpos
         }
 #pragma warning restore 0169
 
-        IntPtr id_pageModePrint_I;
         public unsafe void PageModePrint (int p0)
         {
             if (id_pageModePrint_I == IntPtr.Zero)
@@ -454,7 +425,6 @@ namespace Jpos
             JNIEnv.CallVoidMethod (Handle, id_pageModePrint_I, __args);
         }
 
-        static Delegate cb_updateFirmware_Ljava_lang_String_;
 #pragma warning disable 0169
         static Delegate GetUpdateFirmware_Ljava_lang_String_Handler ()
         {
@@ -471,7 +441,6 @@ namespace Jpos
         }
 #pragma warning restore 0169
 
-        IntPtr id_updateFirmware_Ljava_lang_String_;
         public unsafe void UpdateFirmware (string p0)
         {
             if (id_updateFirmware_Ljava_lang_String_ == IntPtr.Zero)
@@ -486,7 +455,6 @@ namespace Jpos
             JNIEnv.DeleteLocalRef (native_p0);
         }
 
-        static Delegate cb_getCapStatisticsReporting;
 #pragma warning disable 0169
         static Delegate GetGetCapStatisticsReportingHandler ()
         {
@@ -502,7 +470,6 @@ namespace Jpos
         }
 #pragma warning restore 0169
 
-        IntPtr id_getCapStatisticsReporting;
         public bool CapStatisticsReporting {
             get {
                 if (id_getCapStatisticsReporting == IntPtr.Zero)
@@ -512,7 +479,6 @@ namespace Jpos
             }
         }
 
-        static Delegate cb_getCapUpdateStatistics;
 #pragma warning disable 0169
         static Delegate GetGetCapUpdateStatisticsHandler ()
         {
@@ -528,7 +494,6 @@ namespace Jpos
         }
 #pragma warning restore 0169
 
-        IntPtr id_getCapUpdateStatistics;
         public bool CapUpdateStatistics {
             get {
                 if (id_getCapUpdateStatistics == IntPtr.Zero)
@@ -537,7 +502,6 @@ namespace Jpos
             }
         }
 
-        static Delegate cb_resetStatistics_Ljava_lang_String_;
 #pragma warning disable 0169
         static Delegate GetResetStatistics_Ljava_lang_String_Handler ()
         {
@@ -554,7 +518,6 @@ namespace Jpos
         }
 #pragma warning restore 0169
 
-        IntPtr id_resetStatistics_Ljava_lang_String_;
         public unsafe void ResetStatistics (string p0)
         {
             if (id_resetStatistics_Ljava_lang_String_ == IntPtr.Zero)
@@ -568,7 +531,6 @@ namespace Jpos
             JNIEnv.DeleteLocalRef (native_p0);
         }
 
-        static Delegate cb_retrieveStatistics_arrayLjava_lang_String_;
 #pragma warning disable 0169
         static Delegate GetRetrieveStatistics_arrayLjava_lang_String_Handler ()
         {
@@ -593,7 +555,6 @@ namespace Jpos
         }
 #pragma warning restore 0169
 
-        IntPtr id_retrieveStatistics_arrayLjava_lang_String_;
         public unsafe void RetrieveStatistics (string[] p0)
         {
             if (id_retrieveStatistics_arrayLjava_lang_String_ == IntPtr.Zero)
@@ -613,7 +574,6 @@ namespace Jpos
             }
         }
 
-        static Delegate cb_updateStatistics_Ljava_lang_String_;
 #pragma warning disable 0169
         static Delegate GetUpdateStatistics_Ljava_lang_String_Handler ()
         {
@@ -630,7 +590,6 @@ namespace Jpos
         }
 #pragma warning restore 0169
 
-        IntPtr id_updateStatistics_Ljava_lang_String_;
         public unsafe void UpdateStatistics (string p0)
         {
             if (id_updateStatistics_Ljava_lang_String_ == IntPtr.Zero)
@@ -642,7 +601,6 @@ namespace Jpos
             JNIEnv.DeleteLocalRef (native_p0);
         }
 
-        static Delegate cb_getCapMapCharacterSet;
 #pragma warning disable 0169
         static Delegate GetGetCapMapCharacterSetHandler ()
         {
@@ -658,7 +616,6 @@ namespace Jpos
         }
 #pragma warning restore 0169
 
-        IntPtr id_getCapMapCharacterSet;
         public bool CapMapCharacterSet {
             get {
                 if (id_getCapMapCharacterSet == IntPtr.Zero)
@@ -667,7 +624,6 @@ namespace Jpos
             }
         }
 
-        static Delegate cb_getMapCharacterSet;
 #pragma warning disable 0169
         static Delegate GetGetMapCharacterSetHandler ()
         {
@@ -683,7 +639,6 @@ namespace Jpos
         }
 #pragma warning restore 0169
 
-        static Delegate cb_setMapCharacterSet_Z;
 #pragma warning disable 0169
         static Delegate GetSetMapCharacterSet_ZHandler ()
         {
@@ -702,8 +657,6 @@ namespace Jpos
         }
 #pragma warning restore 0169
 
-        IntPtr id_getMapCharacterSet;
-        IntPtr id_setMapCharacterSet_Z;
         public unsafe bool MapCharacterSet {
             get {
                 if (id_getMapCharacterSet == IntPtr.Zero)
@@ -721,7 +674,6 @@ namespace Jpos
             }
         }
 
-        static Delegate cb_getRecBitmapRotationList;
 #pragma warning disable 0169
         static Delegate GetGetRecBitmapRotationListHandler ()
         {
