@@ -1,4 +1,5 @@
 using System.Linq;
+using Android.Runtime;
 using Jpos;
 using Xunit;
 
@@ -25,6 +26,24 @@ namespace PrinterBinding.Tests
             Assert.Null(calls[2].Result);
             Assert.Equal(false, calls[3].Result);
             Assert.False(opened);
+        }
+
+        [Fact]
+        public void PrinterHandedOverByJavaIsDrivenThroughTheControlInvoker()
+        {
+            var h = StandIn.JavaVM.NewRef(new StandIn.JavaObject("jpos/POSPrinter"));
+            var printer = Java.Lang.Object.GetObject<IPOSPrinterControl114>(h, JniHandleOwnership.TransferLocalRef);
+            Assert.Equal("IPOSPrinterControl114Invoker", printer.GetType().Name);
+
+            var e = Assert.Throws<JposException>(() => printer.PrintNormal(POSPrinterConst.PtrSReceipt, "Table 4\n"));
+
+            var call = StandIn.JavaVM.RecentCalls.Single(c => c.Method != "<init>");
+            Assert.Equal("jpos/POSPrinter", call.ClassName);
+            Assert.Equal("printNormal", call.Method);
+            Assert.Equal("(ILjava/lang/String;)V", call.Signature);
+            Assert.Equal(new object[] { POSPrinterConst.PtrSReceipt, "Table 4\n" }, call.Args);
+            Assert.Equal("Device is closed.", e.Message);
+            Assert.Equal(101, e.ErrorCode);
         }
     }
 }
