@@ -12,6 +12,10 @@ namespace AndroidHost
 {
     public static class Host
     {
+        // Android's ActivityThread holds the running activity; without this the collector may take
+        // it, and with it the subscriptions it made in OnCreate.
+        static Activity running;
+
         /// <summary>
         /// Creates and starts the launcher activity on the calling thread, which becomes the main
         /// thread; tests then run the queue with MainLoop.RunUntil.
@@ -23,6 +27,7 @@ namespace AndroidHost
             var launcher = Assembly.Load("Pelrano").GetTypes()
                 .Single(t => t.GetCustomAttribute<ActivityAttribute>()?.MainLauncher == true);
             var activity = (Activity)Activator.CreateInstance(launcher);
+            running = activity;
             activity.PerformCreate(null);
             return activity;
         }
