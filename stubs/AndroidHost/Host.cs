@@ -12,6 +12,10 @@ namespace AndroidHost
 {
     public static class Host
     {
+        // As Android's ActivityThread, the host holds the activity it started: the app's message
+        // subscriptions (MessagingCenter keeps only weak references) live as long as it does.
+        static Activity running;
+
         /// <summary>
         /// Creates and starts the launcher activity on the calling thread, which becomes the main
         /// thread; tests then run the queue with MainLoop.RunUntil.
@@ -22,7 +26,7 @@ namespace AndroidHost
             MainLoop.RunUntil(() => true, TimeSpan.Zero);
             var launcher = Assembly.Load("Pelrano").GetTypes()
                 .Single(t => t.GetCustomAttribute<ActivityAttribute>()?.MainLauncher == true);
-            var activity = (Activity)Activator.CreateInstance(launcher);
+            var activity = running = (Activity)Activator.CreateInstance(launcher);
             activity.PerformCreate(null);
             return activity;
         }
