@@ -24,14 +24,14 @@ namespace Pelrano.Tests
         }
 
         /// <summary>The rows of a list as its renderer makes them when they come into view.</summary>
-        internal static List<View> Rows(ListView list) =>
+        internal static List<View> Cells(ListView list) =>
             Enumerable.Range(0, list.TemplatedItems.Count).Select(i => ((ViewCell)list.TemplatedItems[i]).View).ToList();
 
         static Switch SwitchOf(DiscountsPage page, string planId) =>
-            SalesTests.Tree(Rows(page.FindByName<ListView>("lstDiscountPlans"))
+            SalesTests.Tree(Cells(page.FindByName<ListView>("lstDiscountPlans"))
                 .Single(r => ((Model.DiscountPlanModel)r.BindingContext).ObjectId == planId)).OfType<Switch>().Single();
 
-        string[] GuestPlans() => base.Rows("UserDiscount")
+        string[] GuestPlans() => Rows("UserDiscount")
             .Where(r => (string)r["user"]["objectId"] == GuestId)
             .Select(r => (string)r["discountPlan"]["objectId"]).ToArray();
 
@@ -44,7 +44,7 @@ namespace Pelrano.Tests
         [Fact]
         public void TheGuestsPlanIsShownAndSelectingOrDeselectingAndSavingChangesTheDiscount()
         {
-            LogIn();
+            SalesTests.LogInWithoutWaitingForThePoll();
             var page = OpenDiscounts();
             Search(page, Guest);
             Pump(() => Find<StackLayout>("xShowPlans").IsVisible);
@@ -71,12 +71,89 @@ namespace Pelrano.Tests
         [Fact]
         public void AnUnknownGuestShowsGuestNotFound()
         {
-            LogIn();
+            SalesTests.LogInWithoutWaitingForThePoll();
             var page = OpenDiscounts();
             Search(page, "+4599999999");
             Pump(() => LastAlert != null);
             Assert.Equal("Gæst ikke fundet", LastAlert);
             Assert.False(Find<StackLayout>("xShowPlans").IsVisible);
+        }
+
+        /// <summary>From the discounts page: "Rabatordninger".</summary>
+        static DiscountPlansPage OpenPlans()
+        {
+            var discounts = OpenDiscounts();
+            ButtonOf(discounts, "Rabatordninger").SendClicked();
+            Pump(() => Shown is DiscountPlansPage page && page.ValidateData);
+            return (DiscountPlansPage)Shown;
+        }
+
+        static View PlanRow(DiscountPlansPage page, string name) =>
+            Cells(page.FindByName<ListView>("xDiscountPlans")).Single(r => ((Model.DiscountPlanModel)r.BindingContext).Name == name);
+
+        static string[] Listed(DiscountPlansPage page) => page.DiscountPlans.Select(p => p.Name + " " + p.Percentage).ToArray();
+
+        string[] Stored() => Rows("DiscountPlan").Select(r => (string)r["name"] + " " + (double)r["percentage"]).ToArray();
+
+        [Fact]
+        public void PlansAreListedCreatedSavedAndDeletedAfterAsking()
+        {
+            SalesTests.LogInWithoutWaitingForThePoll();
+            var page = OpenPlans();
+            Assert.Equal(new[] { "Stamgæst 10", "Personale 25" }, Listed(page));
+
+            Find<Entry>("txtName").Text = "Studerende";
+            Find<Entry>("txtPercentage").Text = "15";
+            ButtonOf(page, "Opret").SendClicked();
+            Pump(() => page.DiscountPlans.Count == 3);
+            Assert.Equal(new[] { "Stamgæst 10", "Personale 25", "Studerende 15" }, Listed(page));
+            Assert.Equal(Listed(page), Stored());
+
+            var staff = PlanRow(page, "Personale");
+            staff.FindByName<Entry>("txtName").Text = "Personale og familie";
+            staff.FindByName<Entry>("txtPercentage").Text = "30";
+            ButtonOf(staff, "Gem").SendClicked();
+            Pump(() => LastAlert == "");
+            Assert.Equal("Rabatordningen er gemt", FormsAppCompatActivity.ShownAlerts.Last().Message);
+            Assert.Contains("Personale og familie 30", Stored());
+
+            FormsAppCompatActivity.AlertAnswer = alert => false;
+            ButtonOf(PlanRow(page, "Stamgæst"), "Slet").SendClicked();
+            Pump(() => LastAlert == "Slet?");
+            Wait(0.5);
+            Assert.Equal(3, Stored().Length);
+
+            FormsAppCompatActivity.AlertAnswer = null;
+            ButtonOf(PlanRow(page, "Stamgæst"), "Slet").SendClicked();
+            Pump(() => page.DiscountPlans.Count == 2);
+            Assert.Equal(new[] { "Personale og familie 30", "Studerende 15" }, Listed(page));
+            Assert.Equal(Listed(page), Stored());
+        }
+
+        [Theory]
+        [InlineData("", "10", "Indtast et navn")]
+        [InlineData("Ny", "", "Rabat procent")]
+        [InlineData("Ny", "-1", "Rabat procent")]
+        [InlineData("Ny", "101", "Rabat procent")]
+        public void CreateAndSaveRefuseAnEmptyNameOrAPercentageOutside0To100(string name, string percentage, string alert)
+        {
+            SalesTests.LogInWithoutWaitingForThePoll();
+            var page = OpenPlans();
+            var stored = Stored();
+
+            Find<Entry>("txtName").Text = name;
+            Find<Entry>("txtPercentage").Text = percentage;
+            ButtonOf(page, "Opret").SendClicked();
+            Pump(() => FormsAppCompatActivity.ShownAlerts.Count == 1);
+
+            var row = PlanRow(page, "Personale");
+            row.FindByName<Entry>("txtName").Text = name;
+            row.FindByName<Entry>("txtPercentage").Text = percentage;
+            ButtonOf(row, "Gem").SendClicked();
+            Pump(() => FormsAppCompatActivity.ShownAlerts.Count == 2);
+
+            Assert.All(FormsAppCompatActivity.ShownAlerts, a => Assert.Equal(alert, a.Title));
+            Assert.Equal(stored, Stored());
         }
     }
 }

@@ -17,6 +17,19 @@ namespace Pelrano.Tests
         internal static System.Collections.Generic.IEnumerable<Element> Tree(Element root) =>
             new[] { root }.Concat(((IElementController)root).LogicalChildren.SelectMany(Tree));
 
+        /// <summary>
+        /// Logs in through the login page and waits for the order list to appear (and so to be
+        /// stopped at the end), not for its first poll: these pages don't need the list.
+        /// </summary>
+        internal static void LogInWithoutWaitingForThePoll()
+        {
+            Start();
+            Find<Entry>("txtUserName").Text = "restaurant";
+            Find<Entry>("txtPassword").Text = "pelrano123";
+            Click("btnLogin");
+            Pump(() => FormsAppCompatActivity.ShownPages.OfType<OrderPage>().Any());
+        }
+
         /// <summary>From the order list, as the staff would: the "Salg" button opens the sales page.</summary>
         static SalesPage OpenSales()
         {
@@ -60,14 +73,13 @@ namespace Pelrano.Tests
             Assert.Contains("Salg af mad              : " + Kr(798), lines);
             Assert.Contains("Salg af drikkevarer      : " + Kr(590), lines);
             Assert.Contains("Drikkepenge              : " + Kr(85), lines);
-            Assert.Empty(FormsAppCompatActivityAlerts());
+            Assert.Empty(FormsAppCompatActivity.ShownAlerts);
         }
 
         [Fact]
         public void PrintBeforeLoadingOrAfterADateChangeShowsTheNotLoadedAlert()
         {
-            PairedPrinterFromEarlierRun();
-            LogIn();
+            LogInWithoutWaitingForThePoll();
             var page = OpenSales();
             const string notLoaded = "Salgstallene for perioden er ikke indlæst. Tryk på Indlæs-knappen før du printer.";
 
@@ -84,14 +96,15 @@ namespace Pelrano.Tests
             ButtonOf(page, "Print").SendClicked();
             Pump(() => FormsAppCompatActivity.ShownAlerts.Count == 2);
             Assert.Equal(notLoaded, FormsAppCompatActivity.ShownAlerts[1].Message);
+            // No print was asked for: without a printer it would have shown its failure alert.
             Wait(0.5);
-            Assert.Equal("", Paper);
+            Assert.Equal(2, FormsAppCompatActivity.ShownAlerts.Count);
         }
 
         [Fact]
         public void PrintingWithoutAConnectedPrinterShowsTheSalesPrintAlert()
         {
-            LogIn();
+            LogInWithoutWaitingForThePoll();
             var page = OpenSales();
             ButtonOf(page, "Indlæs").SendClicked();
             Pump(() => Find<Label>("lblTips").Text != "(ikke indlæst)");
@@ -102,8 +115,5 @@ namespace Pelrano.Tests
 
         /// <summary>An amount as the page and the print format it, in the culture of the moment.</summary>
         static string Kr(double amount) => amount.ToString("F") + " kr.";
-
-        static System.Collections.Generic.List<string> FormsAppCompatActivityAlerts() =>
-            Xamarin.Forms.Platform.Android.FormsAppCompatActivity.ShownAlerts.Select(a => a.Title + ": " + a.Message).ToList();
     }
 }
