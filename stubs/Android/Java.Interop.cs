@@ -58,6 +58,40 @@ namespace Java.Interop
         public JniObjectReference PeerReference { get; }
     }
 
+    /// <summary>The event add/remove helper of the generated listener events: one implementor per
+    /// listener, kept weakly, set as the listener when created and unset when it has no handlers.</summary>
+    public static class EventHelper
+    {
+        public static void AddEventHandler<TInterface, TImplementor>(ref WeakReference implementor, Func<TImplementor> creator,
+            Action<TInterface> setListener, Action<TImplementor> add)
+            where TImplementor : Java.Lang.Object, TInterface
+        {
+            TImplementor impl = null;
+            if (implementor == null || (impl = implementor.Target as TImplementor) == null)
+            {
+                impl = creator();
+                implementor = new WeakReference(impl, true);
+                setListener(impl);
+            }
+            add(impl);
+        }
+
+        public static void RemoveEventHandler<TInterface, TImplementor>(ref WeakReference implementor, Func<TImplementor, bool> empty,
+            Action<TInterface> unsetListener, Action<TImplementor> remove)
+            where TImplementor : Java.Lang.Object, TInterface
+        {
+            var impl = implementor?.Target as TImplementor;
+            if (impl == null)
+                return;
+            remove(impl);
+            if (empty(impl))
+            {
+                unsetListener(default);
+                implementor = null;
+            }
+        }
+    }
+
     public static class JniEnvironment
     {
         public static class Strings

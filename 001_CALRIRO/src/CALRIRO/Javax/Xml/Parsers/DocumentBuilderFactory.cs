@@ -32,7 +32,6 @@ namespace CALRIRO.Javax.Xml.Parsers {
 			return cb_isCoalescing;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static bool n_IsCoalescing (IntPtr jnienv, IntPtr native__this)
 		{
 			// Runs when Java calls isCoalescing on an object whose managed type overrides
@@ -52,7 +51,6 @@ namespace CALRIRO.Javax.Xml.Parsers {
 			return cb_setCoalescing_Z;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static void n_SetCoalescing_Z (IntPtr jnienv, IntPtr native__this, bool coalescing)
 		{
 			// The boolean arrives already converted from a JNI jboolean, so it is passed straight
@@ -108,7 +106,6 @@ namespace CALRIRO.Javax.Xml.Parsers {
 			return cb_isExpandEntityReferences;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static bool n_IsExpandEntityReferences (IntPtr jnienv, IntPtr native__this)
 		{
 			global::CALRIRO.Javax.Xml.Parsers.DocumentBuilderFactory __this = global::Java.Lang.Object.GetObject<global::CALRIRO.Javax.Xml.Parsers.DocumentBuilderFactory> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
@@ -125,7 +122,6 @@ namespace CALRIRO.Javax.Xml.Parsers {
 			return cb_setExpandEntityReferences_Z;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static void n_SetExpandEntityReferences_Z (IntPtr jnienv, IntPtr native__this, bool expandEntityRef)
 		{
 			global::CALRIRO.Javax.Xml.Parsers.DocumentBuilderFactory __this = global::Java.Lang.Object.GetObject<global::CALRIRO.Javax.Xml.Parsers.DocumentBuilderFactory> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
@@ -172,7 +168,6 @@ namespace CALRIRO.Javax.Xml.Parsers {
 			return cb_isIgnoringComments;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static bool n_IsIgnoringComments (IntPtr jnienv, IntPtr native__this)
 		{
 			global::CALRIRO.Javax.Xml.Parsers.DocumentBuilderFactory __this = global::Java.Lang.Object.GetObject<global::CALRIRO.Javax.Xml.Parsers.DocumentBuilderFactory> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
@@ -189,7 +184,6 @@ namespace CALRIRO.Javax.Xml.Parsers {
 			return cb_setIgnoringComments_Z;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static void n_SetIgnoringComments_Z (IntPtr jnienv, IntPtr native__this, bool ignoreComments)
 		{
 			global::CALRIRO.Javax.Xml.Parsers.DocumentBuilderFactory __this = global::Java.Lang.Object.GetObject<global::CALRIRO.Javax.Xml.Parsers.DocumentBuilderFactory> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
@@ -236,7 +230,6 @@ namespace CALRIRO.Javax.Xml.Parsers {
 			return cb_isIgnoringElementContentWhitespace;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static bool n_IsIgnoringElementContentWhitespace (IntPtr jnienv, IntPtr native__this)
 		{
 			global::CALRIRO.Javax.Xml.Parsers.DocumentBuilderFactory __this = global::Java.Lang.Object.GetObject<global::CALRIRO.Javax.Xml.Parsers.DocumentBuilderFactory> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
@@ -253,7 +246,6 @@ namespace CALRIRO.Javax.Xml.Parsers {
 			return cb_setIgnoringElementContentWhitespace_Z;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static void n_SetIgnoringElementContentWhitespace_Z (IntPtr jnienv, IntPtr native__this, bool whitespace)
 		{
 			global::CALRIRO.Javax.Xml.Parsers.DocumentBuilderFactory __this = global::Java.Lang.Object.GetObject<global::CALRIRO.Javax.Xml.Parsers.DocumentBuilderFactory> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
@@ -300,7 +292,6 @@ namespace CALRIRO.Javax.Xml.Parsers {
 			return cb_isNamespaceAware;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static bool n_IsNamespaceAware (IntPtr jnienv, IntPtr native__this)
 		{
 			global::CALRIRO.Javax.Xml.Parsers.DocumentBuilderFactory __this = global::Java.Lang.Object.GetObject<global::CALRIRO.Javax.Xml.Parsers.DocumentBuilderFactory> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
@@ -317,7 +308,6 @@ namespace CALRIRO.Javax.Xml.Parsers {
 			return cb_setNamespaceAware_Z;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static void n_SetNamespaceAware_Z (IntPtr jnienv, IntPtr native__this, bool awareness)
 		{
 			global::CALRIRO.Javax.Xml.Parsers.DocumentBuilderFactory __this = global::Java.Lang.Object.GetObject<global::CALRIRO.Javax.Xml.Parsers.DocumentBuilderFactory> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
@@ -364,7 +354,6 @@ namespace CALRIRO.Javax.Xml.Parsers {
 			return cb_getSchema;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static IntPtr n_GetSchema (IntPtr jnienv, IntPtr native__this)
 		{
 			global::CALRIRO.Javax.Xml.Parsers.DocumentBuilderFactory __this = global::Java.Lang.Object.GetObject<global::CALRIRO.Javax.Xml.Parsers.DocumentBuilderFactory> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
@@ -383,7 +372,6 @@ namespace CALRIRO.Javax.Xml.Parsers {
 			return cb_setSchema_Lmf_javax_xml_validation_Schema_;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static void n_SetSchema_Lmf_javax_xml_validation_Schema_ (IntPtr jnienv, IntPtr native__this, IntPtr native_schema)
 		{
 			global::CALRIRO.Javax.Xml.Parsers.DocumentBuilderFactory __this = global::Java.Lang.Object.GetObject<global::CALRIRO.Javax.Xml.Parsers.DocumentBuilderFactory> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
@@ -439,7 +427,6 @@ namespace CALRIRO.Javax.Xml.Parsers {
 			return cb_isValidating;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static bool n_IsValidating (IntPtr jnienv, IntPtr native__this)
 		{
 			global::CALRIRO.Javax.Xml.Parsers.DocumentBuilderFactory __this = global::Java.Lang.Object.GetObject<global::CALRIRO.Javax.Xml.Parsers.DocumentBuilderFactory> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
@@ -456,7 +443,6 @@ namespace CALRIRO.Javax.Xml.Parsers {
 			return cb_setValidating_Z;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static void n_SetValidating_Z (IntPtr jnienv, IntPtr native__this, bool validating)
 		{
 			global::CALRIRO.Javax.Xml.Parsers.DocumentBuilderFactory __this = global::Java.Lang.Object.GetObject<global::CALRIRO.Javax.Xml.Parsers.DocumentBuilderFactory> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
@@ -503,7 +489,6 @@ namespace CALRIRO.Javax.Xml.Parsers {
 			return cb_isXIncludeAware;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static bool n_IsXIncludeAware (IntPtr jnienv, IntPtr native__this)
 		{
 			global::CALRIRO.Javax.Xml.Parsers.DocumentBuilderFactory __this = global::Java.Lang.Object.GetObject<global::CALRIRO.Javax.Xml.Parsers.DocumentBuilderFactory> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
@@ -520,7 +505,6 @@ namespace CALRIRO.Javax.Xml.Parsers {
 			return cb_setXIncludeAware_Z;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static void n_SetXIncludeAware_Z (IntPtr jnienv, IntPtr native__this, bool state)
 		{
 			global::CALRIRO.Javax.Xml.Parsers.DocumentBuilderFactory __this = global::Java.Lang.Object.GetObject<global::CALRIRO.Javax.Xml.Parsers.DocumentBuilderFactory> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
@@ -567,7 +551,6 @@ namespace CALRIRO.Javax.Xml.Parsers {
 			return cb_getAttribute_Ljava_lang_String_;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static IntPtr n_GetAttribute_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
 			global::CALRIRO.Javax.Xml.Parsers.DocumentBuilderFactory __this = global::Java.Lang.Object.GetObject<global::CALRIRO.Javax.Xml.Parsers.DocumentBuilderFactory> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
@@ -594,7 +577,6 @@ namespace CALRIRO.Javax.Xml.Parsers {
 			return cb_getFeature_Ljava_lang_String_;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static bool n_GetFeature_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
 			global::CALRIRO.Javax.Xml.Parsers.DocumentBuilderFactory __this = global::Java.Lang.Object.GetObject<global::CALRIRO.Javax.Xml.Parsers.DocumentBuilderFactory> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
@@ -623,7 +605,6 @@ namespace CALRIRO.Javax.Xml.Parsers {
 			return cb_newDocumentBuilder;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static IntPtr n_NewDocumentBuilder (IntPtr jnienv, IntPtr native__this)
 		{
 			global::CALRIRO.Javax.Xml.Parsers.DocumentBuilderFactory __this = global::Java.Lang.Object.GetObject<global::CALRIRO.Javax.Xml.Parsers.DocumentBuilderFactory> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
@@ -687,7 +668,6 @@ namespace CALRIRO.Javax.Xml.Parsers {
 			return cb_setAttribute_Ljava_lang_String_Ljava_lang_Object_;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static void n_SetAttribute_Ljava_lang_String_Ljava_lang_Object_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
 		{
 			global::CALRIRO.Javax.Xml.Parsers.DocumentBuilderFactory __this = global::Java.Lang.Object.GetObject<global::CALRIRO.Javax.Xml.Parsers.DocumentBuilderFactory> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
@@ -712,7 +692,6 @@ namespace CALRIRO.Javax.Xml.Parsers {
 			return cb_setFeature_Ljava_lang_String_Z;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static void n_SetFeature_Ljava_lang_String_Z (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, bool p1)
 		{
 			global::CALRIRO.Javax.Xml.Parsers.DocumentBuilderFactory __this = global::Java.Lang.Object.GetObject<global::CALRIRO.Javax.Xml.Parsers.DocumentBuilderFactory> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);

@@ -161,7 +161,7 @@ namespace CALRIRO.Javax.Xml.Xpath
 		static IntPtr n_Evaluate_Lorg_xml_sax_InputSource_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
 			IXPathExpression __this = global::Java.Lang.Object.GetObject<CALRIRO.Javax.Xml.Xpath.IXPathExpression> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			InputSource p0 = global::Java.Lang.Object.GetObject<Org.Xml.Sax.InputSource> (native_p0, JniHandleOwnership.DoNotTransfer);
+			InputSource p0 = global::Java.Lang.Object.GetObject<global::Org.Xml.Sax.InputSource> (native_p0, JniHandleOwnership.DoNotTransfer);
 			IntPtr __ret = JNIEnv.NewString (__this.Evaluate (p0));
 			return __ret;
 		}
@@ -188,7 +188,7 @@ namespace CALRIRO.Javax.Xml.Xpath
 		static IntPtr n_Evaluate_Lorg_xml_sax_InputSource_Lmf_javax_xml_namespace_QName_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
 		{
 			IXPathExpression __this = global::Java.Lang.Object.GetObject<CALRIRO.Javax.Xml.Xpath.IXPathExpression> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			InputSource p0 = global::Java.Lang.Object.GetObject<Org.Xml.Sax.InputSource> (native_p0, JniHandleOwnership.DoNotTransfer);
+			InputSource p0 = global::Java.Lang.Object.GetObject<global::Org.Xml.Sax.InputSource> (native_p0, JniHandleOwnership.DoNotTransfer);
 			QName p1 = global::Java.Lang.Object.GetObject<CALRIRO.Javax.Xml.Namespace.QName> (native_p1, JniHandleOwnership.DoNotTransfer);
 			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.Evaluate (p0, p1));
 			return __ret;

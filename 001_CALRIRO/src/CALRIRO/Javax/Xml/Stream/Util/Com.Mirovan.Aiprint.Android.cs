@@ -189,35 +189,6 @@ namespace CALRIRO.Javax.Xml.Transform.Sax {
 
 	}
 }
-namespace CALRIRO.Javax.Xml.Transform.Sax {
-	/// <summary>
-	/// Inheriting content, DTD and lexical handler interfaces means an implementer must cover every
-	/// callback of all three SAX interfaces.
-	/// </summary>
-	[global::Android.Runtime.Register ("mf/javax/xml/transform/sax/TransformerHandler", "", "CALRIRO.Javax.Xml.Transform.Sax.ITransformerHandlerInvoker")]
-	public interface ITransformerHandler : global::Org.Xml.Sax.IContentHandler, global::Org.Xml.Sax.IDTDHandler, global::Org.Xml.Sax.Ext.ILexicalHandler {
-
-		string SystemId {
-			[global::Android.Runtime.Register ("getSystemId", "()Ljava/lang/String;", "GetGetSystemIdHandler:CALRIRO.Javax.Xml.Transform.Sax.ITransformerHandlerInvoker, PrinterBinding")]
-			get;
-			[global::Android.Runtime.Register ("setSystemId", "(Ljava/lang/String;)V", "GetSetSystemId_Ljava_lang_String_Handler:CALRIRO.Javax.Xml.Transform.Sax.ITransformerHandlerInvoker, PrinterBinding")]
-			set;
-		}
-
-		global::CALRIRO.Javax.Xml.Transform.Transformer Transformer {
-			[global::Android.Runtime.Register ("getTransformer", "()Lmf/javax/xml/transform/Transformer;", "GetGetTransformerHandler:CALRIRO.Javax.Xml.Transform.Sax.ITransformerHandlerInvoker, PrinterBinding")]
-			get;
-		}
-
-		/// <summary>
-		/// SetResult is declared as a method and not as a property setter because there is no
-		/// matching getter to pair it with.
-		/// </summary>
-		[global::Android.Runtime.Register ("setResult", "(Lmf/javax/xml/transform/Result;)V", "GetSetResult_Lmf_javax_xml_transform_Result_Handler:CALRIRO.Javax.Xml.Transform.Sax.ITransformerHandlerInvoker, PrinterBinding")]
-		void SetResult (global::CALRIRO.Javax.Xml.Transform.IResult p0);
-
-	}
-}
 namespace CALRIRO.Javax.Xml.Xpath {
 	/// <summary>
 	/// Each resolver and the namespace context are get/set pairs, so a value assigned from C# is

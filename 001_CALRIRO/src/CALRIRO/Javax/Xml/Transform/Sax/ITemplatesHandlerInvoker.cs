@@ -399,13 +399,13 @@ namespace CALRIRO.Javax.Xml.Transform.Sax {
 			ITemplatesHandler __this = Java.Lang.Object.GetObject<ITemplatesHandler> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// The locator wrapper does not own the reference, and a null locator is passed on as
 			// null.
-			Org.Xml.Sax.ILocator? locator = Java.Lang.Object.GetObject<Org.Xml.Sax.ILocator> (native_locator, JniHandleOwnership.DoNotTransfer);
+			global::Org.Xml.Sax.ILocator? locator = Java.Lang.Object.GetObject<global::Org.Xml.Sax.ILocator> (native_locator, JniHandleOwnership.DoNotTransfer);
 			__this.SetDocumentLocator (locator!);
 		}
 #pragma warning restore 0169
 
 		IntPtr id_setDocumentLocator_Lorg_xml_sax_Locator_;
-		public unsafe void SetDocumentLocator (Org.Xml.Sax.ILocator? locator)
+		public unsafe void SetDocumentLocator (global::Org.Xml.Sax.ILocator? locator)
 		{
 			if (id_setDocumentLocator_Lorg_xml_sax_Locator_ == IntPtr.Zero)
 				id_setDocumentLocator_Lorg_xml_sax_Locator_ = JNIEnv.GetMethodID (class_ref, "setDocumentLocator", "(Lorg/xml/sax/Locator;)V");
@@ -486,13 +486,13 @@ namespace CALRIRO.Javax.Xml.Transform.Sax {
 			string? qName = JNIEnv.GetString (native_qName, JniHandleOwnership.DoNotTransfer)!;
 			// The attributes object is wrapped without taking ownership. It is valid only for this
 			// callback, so a handler that keeps it may find it reused by the parser.
-			Org.Xml.Sax.IAttributes? atts = Java.Lang.Object.GetObject<Org.Xml.Sax.IAttributes> (native_atts, JniHandleOwnership.DoNotTransfer);
+			global::Org.Xml.Sax.IAttributes? atts = Java.Lang.Object.GetObject<global::Org.Xml.Sax.IAttributes> (native_atts, JniHandleOwnership.DoNotTransfer);
 			__this.StartElement (uri!, localName!, qName!, atts!);
 		}
 #pragma warning restore 0169
 
 		IntPtr id_startElement_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Lorg_xml_sax_Attributes_;
-		public unsafe void StartElement (string? uri, string? localName, string? qName, Org.Xml.Sax.IAttributes? atts)
+		public unsafe void StartElement (string? uri, string? localName, string? qName, global::Org.Xml.Sax.IAttributes? atts)
 		{
 			if (id_startElement_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Lorg_xml_sax_Attributes_ == IntPtr.Zero)
 				id_startElement_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Lorg_xml_sax_Attributes_ = JNIEnv.GetMethodID (class_ref, "startElement", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Lorg/xml/sax/Attributes;)V");
