@@ -6,7 +6,6 @@ using Java.Interop;
 namespace Com.Cyrovia.Printer.Builder.Svg
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.cyrovia.printer.builder.svg']/class[@name='SVG']"
-	[global::Android.Runtime.Register("com/cyrovia/printer/builder/svg/SVG", DoNotGenerateAcw = true)]
 	public partial class SVG : global::Java.Lang.Object {
 		[global::Android.Runtime.Register("com/cyrovia/printer/builder/svg/SVG$SvgConditional", DoNotGenerateAcw=true)]
 		internal partial class ISvgConditionalInvoker : global::Java.Lang.Object, global::Com.Cyrovia.Printer.Builder.Svg.SVG.ISvgConditional {

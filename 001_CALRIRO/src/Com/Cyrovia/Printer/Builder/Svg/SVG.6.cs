@@ -580,7 +580,7 @@ namespace Com.Cyrovia.Printer.Builder.Svg {
 #pragma warning restore 0169
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.cyrovia.printer.builder.svg']/class[@name='SVG$TextPath']/method[@name='getTextRoot' and count(parameter)=0]"
-			public virtual global::Com.Cyrovia.Printer.Builder.Svg.SVG.ITextRoot? TextRoot {
+			public virtual unsafe global::Com.Cyrovia.Printer.Builder.Svg.SVG.ITextRoot? TextRoot {
 				[Register ("getTextRoot", "()Lcom/cyrovia/printer/builder/svg/SVG$TextRoot;", "GetGetTextRootHandler")]
 				get {
 					const string __id = "getTextRoot.()Lcom/cyrovia/printer/builder/svg/SVG$TextRoot;";
@@ -749,7 +749,7 @@ namespace Com.Cyrovia.Printer.Builder.Svg {
 #pragma warning restore 0169
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.cyrovia.printer.builder.svg']/class[@name='SVG$TextSequence']/method[@name='getTextRoot' and count(parameter)=0]"
-			public virtual global::Com.Cyrovia.Printer.Builder.Svg.SVG.ITextRoot? TextRoot {
+			public virtual unsafe global::Com.Cyrovia.Printer.Builder.Svg.SVG.ITextRoot? TextRoot {
 				[Register ("getTextRoot", "()Lcom/cyrovia/printer/builder/svg/SVG$TextRoot;", "GetGetTextRootHandler")]
 				get {
 					const string __id = "getTextRoot.()Lcom/cyrovia/printer/builder/svg/SVG$TextRoot;";
@@ -807,7 +807,7 @@ namespace Com.Cyrovia.Printer.Builder.Svg {
 #pragma warning restore 0169
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.cyrovia.printer.builder.svg']/class[@name='SVG$TRef']/method[@name='getTextRoot' and count(parameter)=0]"
-			public virtual global::Com.Cyrovia.Printer.Builder.Svg.SVG.ITextRoot? TextRoot {
+			public virtual unsafe global::Com.Cyrovia.Printer.Builder.Svg.SVG.ITextRoot? TextRoot {
 				[Register ("getTextRoot", "()Lcom/cyrovia/printer/builder/svg/SVG$TextRoot;", "GetGetTextRootHandler")]
 				get {
 					const string __id = "getTextRoot.()Lcom/cyrovia/printer/builder/svg/SVG$TextRoot;";
