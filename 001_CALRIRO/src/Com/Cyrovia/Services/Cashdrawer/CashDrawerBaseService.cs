@@ -15,7 +15,7 @@ namespace Com.Cyrovia.Services.Cashdrawer {
 	/// Abstract, so Java objects typed as this class are wrapped with CashDrawerBaseServiceInvoker.
 	/// </summary>
 	[global::Android.Runtime.Register ("com/cyrovia/services/cashdrawer/CashDrawerBaseService", DoNotGenerateAcw=true)]
-	public abstract class CashDrawerBaseService : global::Com.Cyrovia.Services.Cashdrawer.CommonService {
+	public abstract class CashDrawerBaseService : global::Com.Cyrovia.Services.CommonService {
 		/// <summary>
 		/// Per-class table of Java method lookups. Each "name.signature" string must match the Java
 		/// declaration exactly.

@@ -7,7 +7,7 @@ namespace Com.Cyrovia.Services.Localsmartcardrw
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.cyrovia.services.localsmartcardrw']/class[@name='LocalSmartCardRWBaseService']"
 	[global::Android.Runtime.Register ("com/cyrovia/services/localsmartcardrw/LocalSmartCardRWBaseService", DoNotGenerateAcw=true)]
-	public abstract partial class LocalSmartCardRWBaseService : global::Com.Cyrovia.Services.Localsmartcardrw.CommonService {
+	public abstract partial class LocalSmartCardRWBaseService : global::Com.Cyrovia.Services.CommonService {
 		/// <summary>
 		/// Every call below finds its Java member here by a "name.signature" string. A string that
 		/// does not match the Java method fails when called, not when built.

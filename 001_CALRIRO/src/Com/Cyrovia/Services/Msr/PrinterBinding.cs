@@ -8,7 +8,7 @@ using Java.Interop;
 
 namespace Com.Cyrovia.Services.Msr {
 	[global::Android.Runtime.Register ("com/cyrovia/services/msr/MSRBaseService", DoNotGenerateAcw=true)]
-	public abstract class MSRBaseService : Com.Cyrovia.Services.Msr.CommonService {
+	public abstract class MSRBaseService : Com.Cyrovia.Services.CommonService {
 
 		/// <summary>
 		/// Each callback delegate is created once, lazily, by its Get…Handler method and cached

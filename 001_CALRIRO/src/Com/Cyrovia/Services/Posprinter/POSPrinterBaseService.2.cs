@@ -5,7 +5,7 @@ using Java.Interop;
 namespace Com.Cyrovia.Services.Posprinter {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.cyrovia.services.posprinter']/class[@name='POSPrinterBaseService']"
 	[Register ("com/cyrovia/services/posprinter/POSPrinterBaseService", DoNotGenerateAcw=true)]
-	public abstract partial class POSPrinterBaseService : global::Com.Cyrovia.Services.Posprinter.CommonService, global::Com.Seltetec.Commonlib.Listener.IPortReadListener, global::Com.Seltetec.Commonlib.Listener.IPowerStateListener {
+	public abstract partial class POSPrinterBaseService : global::Com.Cyrovia.Services.CommonService, global::Com.Seltetec.Commonlib.Listener.IPortReadListener, global::Com.Seltetec.Commonlib.Listener.IPowerStateListener {
 		/// <summary>
 		/// This returns the JNI class handle from the member table. It hides the class_ref of the
 		/// base class.

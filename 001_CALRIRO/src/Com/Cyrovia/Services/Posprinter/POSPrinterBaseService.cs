@@ -42,7 +42,7 @@ namespace Com.Cyrovia.Services.Posprinter
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.cyrovia.services.posprinter']/class[@name='POSPrinterBaseService']/method[@name='release' and count(parameter)=0]"
         [global::Android.Runtime.Register("release", "()V", "GetReleaseHandler")]
-        public override void Release()
+        public override unsafe void Release()
         {
             const string __id = "release.()V";
             try {

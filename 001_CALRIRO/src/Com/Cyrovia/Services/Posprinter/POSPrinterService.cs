@@ -251,7 +251,7 @@ namespace Com.Cyrovia.Services.Posprinter
         // Metadata.xml XPath constructor reference: path="/api/package[@name='com.cyrovia.services.posprinter']/class[@name='POSPrinterService17']/constructor[@name='POSPrinterService17' and count(parameter)=0]"
         [global::Android.Runtime.Register(".ctor", "()V", "")]
 
-        public POSPrinterService17() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe POSPrinterService17() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
 
             // If the Java side constructed this object first and the runtime is activating the
@@ -517,7 +517,7 @@ namespace Com.Cyrovia.Services.Posprinter
         // Metadata.xml XPath constructor reference: path="/api/package[@name='com.cyrovia.services.posprinter']/class[@name='POSPrinterService18']/constructor[@name='POSPrinterService18' and count(parameter)=0]"
         [global::Android.Runtime.Register(".ctor", "()V", "")]
 
-        public POSPrinterService18() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe POSPrinterService18() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
 
             if (Handle != IntPtr.Zero)

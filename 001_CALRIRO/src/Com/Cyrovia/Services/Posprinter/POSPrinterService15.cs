@@ -88,7 +88,7 @@ namespace Com.Cyrovia.Services.Posprinter
         }
 
         [Register(".ctor", "()V", "")]
-        public POSPrinterService15()
+        public unsafe POSPrinterService15()
             : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // Handle is already set when the Java side created the object first and the runtime is
@@ -132,7 +132,7 @@ namespace Com.Cyrovia.Services.Posprinter
             return service.CapJrnCartridgeSensor;
         }
 
-        public virtual int CapJrnCartridgeSensor
+        public virtual unsafe int CapJrnCartridgeSensor
         {
             // The InvokeVirtual calls below dispatch virtually only when the object is exactly
             // this type. For a managed subclass they call this class's Java method directly, so an
@@ -154,7 +154,7 @@ namespace Com.Cyrovia.Services.Posprinter
             return service.CapJrnColor;
         }
 
-        public virtual int CapJrnColor
+        public virtual unsafe int CapJrnColor
         {
             [Register("getCapJrnColor", "()I", "GetGetCapJrnColorHandler")]
             get { return _members.InstanceMethods.InvokeVirtualInt32Method("getCapJrnColor.()I", this, null); }
@@ -173,7 +173,7 @@ namespace Com.Cyrovia.Services.Posprinter
             return service.CapRecCartridgeSensor;
         }
 
-        public virtual int CapRecCartridgeSensor
+        public virtual unsafe int CapRecCartridgeSensor
         {
             [Register("getCapRecCartridgeSensor", "()I", "GetGetCapRecCartridgeSensorHandler")]
             get { return _members.InstanceMethods.InvokeVirtualInt32Method("getCapRecCartridgeSensor.()I", this, null); }
@@ -192,7 +192,7 @@ namespace Com.Cyrovia.Services.Posprinter
             return service.CapRecColor;
         }
 
-        public virtual int CapRecColor
+        public virtual unsafe int CapRecColor
         {
             [Register("getCapRecColor", "()I", "GetGetCapRecColorHandler")]
             get { return _members.InstanceMethods.InvokeVirtualInt32Method("getCapRecColor.()I", this, null); }
@@ -211,7 +211,7 @@ namespace Com.Cyrovia.Services.Posprinter
             return service.CapRecMarkFeed;
         }
 
-        public virtual int CapRecMarkFeed
+        public virtual unsafe int CapRecMarkFeed
         {
             [Register("getCapRecMarkFeed", "()I", "GetGetCapRecMarkFeedHandler")]
             get { return _members.InstanceMethods.InvokeVirtualInt32Method("getCapRecMarkFeed.()I", this, null); }
@@ -232,7 +232,7 @@ namespace Com.Cyrovia.Services.Posprinter
             return service.CapSlpBothSidesPrint;
         }
 
-        public virtual bool CapSlpBothSidesPrint
+        public virtual unsafe bool CapSlpBothSidesPrint
         {
             // The Boolean invoker and the ()Z in the key must change together with the Java return
             // type.
@@ -253,7 +253,7 @@ namespace Com.Cyrovia.Services.Posprinter
             return service.CapSlpCartridgeSensor;
         }
 
-        public virtual int CapSlpCartridgeSensor
+        public virtual unsafe int CapSlpCartridgeSensor
         {
             [Register("getCapSlpCartridgeSensor", "()I", "GetGetCapSlpCartridgeSensorHandler")]
             get { return _members.InstanceMethods.InvokeVirtualInt32Method("getCapSlpCartridgeSensor.()I", this, null); }
@@ -272,7 +272,7 @@ namespace Com.Cyrovia.Services.Posprinter
             return service.CapSlpColor;
         }
 
-        public virtual int CapSlpColor
+        public virtual unsafe int CapSlpColor
         {
             [Register("getCapSlpColor", "()I", "GetGetCapSlpColorHandler")]
             get { return _members.InstanceMethods.InvokeVirtualInt32Method("getCapSlpColor.()I", this, null); }
@@ -342,7 +342,7 @@ namespace Com.Cyrovia.Services.Posprinter
             return service.JrnCartridgeState;
         }
 
-        public virtual int JrnCartridgeState
+        public virtual unsafe int JrnCartridgeState
         {
             [Register("getJrnCartridgeState", "()I", "GetGetJrnCartridgeStateHandler")]
             get { return _members.InstanceMethods.InvokeVirtualInt32Method("getJrnCartridgeState.()I", this, null); }
@@ -404,7 +404,7 @@ namespace Com.Cyrovia.Services.Posprinter
             return service.RecCartridgeState;
         }
 
-        public virtual int RecCartridgeState
+        public virtual unsafe int RecCartridgeState
         {
             [Register("getRecCartridgeState", "()I", "GetGetRecCartridgeStateHandler")]
             get { return _members.InstanceMethods.InvokeVirtualInt32Method("getRecCartridgeState.()I", this, null); }
@@ -462,7 +462,7 @@ namespace Com.Cyrovia.Services.Posprinter
             return service.SlpCartridgeState;
         }
 
-        public virtual int SlpCartridgeState
+        public virtual unsafe int SlpCartridgeState
         {
             [Register("getSlpCartridgeState", "()I", "GetGetSlpCartridgeStateHandler")]
             get { return _members.InstanceMethods.InvokeVirtualInt32Method("getSlpCartridgeState.()I", this, null); }
@@ -523,7 +523,7 @@ namespace Com.Cyrovia.Services.Posprinter
             return service.SlpPrintSide;
         }
 
-        public virtual int SlpPrintSide
+        public virtual unsafe int SlpPrintSide
         {
             [Register("getSlpPrintSide", "()I", "GetGetSlpPrintSideHandler")]
             get { return _members.InstanceMethods.InvokeVirtualInt32Method("getSlpPrintSide.()I", this, null); }

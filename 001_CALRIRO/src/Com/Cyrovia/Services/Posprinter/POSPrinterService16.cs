@@ -46,7 +46,7 @@ namespace Com.Cyrovia.Services.Posprinter
         }
 
         [Register(".ctor", "()V", "")]
-        public POSPrinterService16()
+        public unsafe POSPrinterService16()
             : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // Skips creation when the runtime is activating a peer for a Java object that already

@@ -55,7 +55,7 @@ namespace Com.Cyrovia.Services.Smartcardrw {
 		/// Creates a new Java object unless one is already attached to this instance.
 		/// </summary>
 		[Register (".ctor", "()V", "")]
-		public SmartCardRWService18 () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe SmartCardRWService18 () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			const string __id = "()V";
 
@@ -297,7 +297,7 @@ namespace Com.Cyrovia.Services.Smartcardrw {
 		/// Register attribute. A mismatch shows up only as a failed method lookup on the first
 		/// call, and the lookup result is cached in _members under this string.
 		/// </summary>
-		public virtual bool CapCardErrorDetection {
+		public virtual unsafe bool CapCardErrorDetection {
 			[Register ("getCapCardErrorDetection", "()Z", "GetGetCapCardErrorDetectionHandler")]
 			get {
 				const string __id = "getCapCardErrorDetection.()Z";
@@ -312,7 +312,7 @@ namespace Com.Cyrovia.Services.Smartcardrw {
 			}
 		}
 
-		public virtual int CapInterfaceMode {
+		public virtual unsafe int CapInterfaceMode {
 			[Register ("getCapInterfaceMode", "()I", "GetGetCapInterfaceModeHandler")]
 			get {
 				const string __id = "getCapInterfaceMode.()I";
@@ -324,7 +324,7 @@ namespace Com.Cyrovia.Services.Smartcardrw {
 			}
 		}
 
-		public virtual int CapIsoEmvMode {
+		public virtual unsafe int CapIsoEmvMode {
 			[Register ("getCapIsoEmvMode", "()I", "GetGetCapIsoEmvModeHandler")]
 			get {
 				const string __id = "getCapIsoEmvMode.()I";
@@ -336,7 +336,7 @@ namespace Com.Cyrovia.Services.Smartcardrw {
 			}
 		}
 
-		public virtual int CapPowerReporting {
+		public virtual unsafe int CapPowerReporting {
 			[Register ("getCapPowerReporting", "()I", "GetGetCapPowerReportingHandler")]
 			get {
 				const string __id = "getCapPowerReporting.()I";
@@ -348,7 +348,7 @@ namespace Com.Cyrovia.Services.Smartcardrw {
 			}
 		}
 
-		public virtual int CapSCPresentSensor {
+		public virtual unsafe int CapSCPresentSensor {
 			[Register ("getCapSCPresentSensor", "()I", "GetGetCapSCPresentSensorHandler")]
 			get {
 				const string __id = "getCapSCPresentSensor.()I";
@@ -360,7 +360,7 @@ namespace Com.Cyrovia.Services.Smartcardrw {
 			}
 		}
 
-		public virtual int CapSCSlots {
+		public virtual unsafe int CapSCSlots {
 			[Register ("getCapSCSlots", "()I", "GetGetCapSCSlotsHandler")]
 			get {
 				const string __id = "getCapSCSlots.()I";
@@ -372,7 +372,7 @@ namespace Com.Cyrovia.Services.Smartcardrw {
 			}
 		}
 
-		public virtual bool CapStatisticsReporting {
+		public virtual unsafe bool CapStatisticsReporting {
 			[Register ("getCapStatisticsReporting", "()Z", "GetGetCapStatisticsReportingHandler")]
 			get {
 				const string __id = "getCapStatisticsReporting.()Z";
@@ -384,7 +384,7 @@ namespace Com.Cyrovia.Services.Smartcardrw {
 			}
 		}
 
-		public virtual int CapTransmissionProtocol {
+		public virtual unsafe int CapTransmissionProtocol {
 			[Register ("getCapTransmissionProtocol", "()I", "GetGetCapTransmissionProtocolHandler")]
 			get {
 				const string __id = "getCapTransmissionProtocol.()I";
@@ -396,7 +396,7 @@ namespace Com.Cyrovia.Services.Smartcardrw {
 			}
 		}
 
-		public virtual bool CapUpdateStatistics {
+		public virtual unsafe bool CapUpdateStatistics {
 			[Register ("getCapUpdateStatistics", "()Z", "GetGetCapUpdateStatisticsHandler")]
 			get {
 				const string __id = "getCapUpdateStatistics.()Z";
@@ -408,7 +408,7 @@ namespace Com.Cyrovia.Services.Smartcardrw {
 			}
 		}
 
-		public virtual int DataCount {
+		public virtual unsafe int DataCount {
 			[Register ("getDataCount", "()I", "GetGetDataCountHandler")]
 			get {
 				const string __id = "getDataCount.()I";
@@ -575,7 +575,7 @@ namespace Com.Cyrovia.Services.Smartcardrw {
 		}
 #pragma warning restore 0169
 
-		public virtual int OutputID {
+		public virtual unsafe int OutputID {
 			[Register ("getOutputID", "()I", "GetGetOutputIDHandler")]
 			get {
 				const string __id = "getOutputID.()I";
@@ -657,7 +657,7 @@ namespace Com.Cyrovia.Services.Smartcardrw {
 		}
 #pragma warning restore 0169
 
-		public virtual int PowerState {
+		public virtual unsafe int PowerState {
 			[Register ("getPowerState", "()I", "GetGetPowerStateHandler")]
 			get {
 				const string __id = "getPowerState.()I";
@@ -685,7 +685,7 @@ namespace Com.Cyrovia.Services.Smartcardrw {
 		}
 #pragma warning restore 0169
 
-		public virtual int SCPresentSensor {
+		public virtual unsafe int SCPresentSensor {
 			[Register ("getSCPresentSensor", "()I", "GetGetSCPresentSensorHandler")]
 			get {
 				const string __id = "getSCPresentSensor.()I";
@@ -771,7 +771,7 @@ namespace Com.Cyrovia.Services.Smartcardrw {
 		}
 #pragma warning restore 0169
 
-		public virtual bool TransactionInProgress {
+		public virtual unsafe bool TransactionInProgress {
 			[Register ("getTransactionInProgress", "()Z", "GetGetTransactionInProgressHandler")]
 			get {
 				const string __id = "getTransactionInProgress.()Z";
@@ -799,7 +799,7 @@ namespace Com.Cyrovia.Services.Smartcardrw {
 		}
 #pragma warning restore 0169
 
-		public virtual int TransmissionProtocol {
+		public virtual unsafe int TransmissionProtocol {
 			[Register ("getTransmissionProtocol", "()I", "GetGetTransmissionProtocolHandler")]
 			get {
 				const string __id = "getTransmissionProtocol.()I";
@@ -888,7 +888,7 @@ namespace Com.Cyrovia.Services.Smartcardrw {
 #pragma warning restore 0169
 
 		[Register ("clearInput", "()V", "GetClearInputHandler")]
-		public virtual void ClearInput ()
+		public virtual unsafe void ClearInput ()
 		{
 			const string __id = "clearInput.()V";
 			try {
@@ -914,7 +914,7 @@ namespace Com.Cyrovia.Services.Smartcardrw {
 #pragma warning restore 0169
 
 		[Register ("clearOutput", "()V", "GetClearOutputHandler")]
-		public virtual void ClearOutput ()
+		public virtual unsafe void ClearOutput ()
 		{
 			const string __id = "clearOutput.()V";
 			try {
@@ -940,7 +940,7 @@ namespace Com.Cyrovia.Services.Smartcardrw {
 #pragma warning restore 0169
 
 		[Register ("endInsertion", "()V", "GetEndInsertionHandler")]
-		public virtual void EndInsertion ()
+		public virtual unsafe void EndInsertion ()
 		{
 			const string __id = "endInsertion.()V";
 			try {
@@ -966,7 +966,7 @@ namespace Com.Cyrovia.Services.Smartcardrw {
 #pragma warning restore 0169
 
 		[Register ("endRemoval", "()V", "GetEndRemovalHandler")]
-		public virtual void EndRemoval ()
+		public virtual unsafe void EndRemoval ()
 		{
 			const string __id = "endRemoval.()V";
 			try {

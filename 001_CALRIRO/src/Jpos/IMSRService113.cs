@@ -1,0 +1,10 @@
+using System;
+using Android.Runtime;
+
+namespace Jpos.Services {
+
+	// jpos.services.MSRService113 adds no member to the versions before it.
+	[Register ("jpos/services/MSRService113", "", "Jpos.Services.IMSRService113Invoker")]
+	public partial interface IMSRService113 : IMSRService112, IMSRService111, IMSRService110, IMSRService19, IMSRService18, IMSRService17, IMSRService16, IMSRService15, IMSRService14, IMSRService13, IMSRService12, global::Jpos.Loader.IJposServiceInstance, IBaseService, IJavaObject, IDisposable {
+	}
+}
