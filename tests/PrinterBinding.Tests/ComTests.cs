@@ -25,5 +25,22 @@ namespace PrinterBinding.Tests
             Assert.Equal(("(I)V", 3), (calls[1].Signature, (int)calls[1].Args.Single()));
             Assert.Equal(("()I", 3), (calls[2].Signature, (int)calls[2].Result));
         }
+
+        [Fact]
+        public void ACashDrawerServiceOpensItsDrawerThroughTheJposServiceInterfacesOnTheJavaSide()
+        {
+            Jpos.Services.ICashDrawerService12 service = new Com.Cyrovia.Services.Cashdrawer.CashDrawerService();
+            service.Open("drawer", null);
+            service.DeviceEnabled = true;
+            service.OpenDrawer();
+
+            Assert.True(service.DeviceEnabled);
+            var calls = StandIn.JavaVM.RecentCalls.Where(c => c.ClassName == "com/cyrovia/services/cashdrawer/CashDrawerService").ToList();
+            Assert.Equal(new[] { "<init>", "open", "setDeviceEnabled", "openDrawer", "getDeviceEnabled" }, calls.Select(c => c.Method));
+            Assert.Equal(("(Ljava/lang/String;Ljpos/services/EventCallbacks;)V", "drawer"), (calls[1].Signature, (string)calls[1].Args[0]));
+            Assert.Null(calls[1].Args[1]);
+            Assert.Equal(("()V", 0), (calls[3].Signature, calls[3].Args.Length));
+            Assert.Equal(("()Z", true), (calls[4].Signature, (bool)calls[4].Result));
+        }
     }
 }
