@@ -57,15 +57,15 @@ namespace Pelrano
                 // A configured message takes precedence; the built-in Danish text is used only
                 // when the value is empty.
                 noConMessage = await PFConfigHelper.GetString("NoInternetConnection");
-
-                if(string.IsNullOrEmpty(noConMessage))
-                {
-                    // The doubled backslash stores a literal "\n" here, matching how line breaks
-                    // arrive in the config value.
-                    noConMessage = "Der er ingen forbindelse til internettet.\\n\\nKontakt Eltator eller sørg for at tabletten har forbindelse til jeres Wifi eller mobil dækning.";
-                }
             }
             catch { }
+
+            if(string.IsNullOrEmpty(noConMessage))
+            {
+                // The doubled backslash stores a literal "\n" here, matching how line breaks
+                // arrive in the config value.
+                noConMessage = "Der er ingen forbindelse til internettet.\\n\\nKontakt Eltator eller sørg for at tabletten har forbindelse til jeres Wifi eller mobil dækning.";
+            }
 
             // Converts literal "\n" sequences into real line breaks.
             noConMessage = noConMessage.Replace("\\n", Environment.NewLine);

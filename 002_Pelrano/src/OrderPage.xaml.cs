@@ -14,6 +14,7 @@ using Pelrano.Model;
 using Microsoft.AppCenter.Analytics;
 
 using Parse;
+using Rg.Plugins.Popup.Services;
 using Pelrano.Droid;
 using Timer = System.Timers.Timer;
 using ElapsedEventArgs = System.Timers.ElapsedEventArgs;
@@ -228,6 +229,12 @@ namespace Pelrano
         {
             if (Connectivity.NetworkAccess == NetworkAccess.Internet)
             {
+                if (_noInternetPage != null)
+                {
+                    await PopupNavigation.Instance.RemovePageAsync(_noInternetPage);
+                    _noInternetPage = null;
+                }
+
                 // While searching, the poll is skipped for 18 ticks. On the 19th tick the search
                 // ends and the normal list is restored by merging.
                 if (_inSearchMode)
@@ -326,6 +333,11 @@ namespace Pelrano
                         ParseUser.LogOut();
                     }
                 }
+            }
+            else if (_noInternetPage == null)
+            {
+                _noInternetPage = new NoInternetAccessPage();
+                await PopupNavigation.Instance.PushAsync(_noInternetPage);
             }
         }
 

@@ -12,6 +12,9 @@ namespace AndroidHost
 {
     public static class Host
     {
+        /// <summary>The running activity, held as Android's activity thread holds it.</summary>
+        static Activity running;
+
         /// <summary>
         /// Creates and starts the launcher activity on the calling thread, which becomes the main
         /// thread; tests then run the queue with MainLoop.RunUntil.
@@ -22,7 +25,7 @@ namespace AndroidHost
             MainLoop.RunUntil(() => true, TimeSpan.Zero);
             var launcher = Assembly.Load("Pelrano").GetTypes()
                 .Single(t => t.GetCustomAttribute<ActivityAttribute>()?.MainLauncher == true);
-            var activity = (Activity)Activator.CreateInstance(launcher);
+            var activity = running = (Activity)Activator.CreateInstance(launcher);
             activity.PerformCreate(null);
             return activity;
         }
