@@ -35,6 +35,10 @@ namespace Pelrano.Tests
         protected static void Start()
         {
             AndroidHost.Host.Start();
+            // The activity and pages of an earlier test go, with the subscriptions they made.
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
+            GC.Collect();
             Pump(() => Shown is LoginPage || Shown is OrderPage);
         }
 

@@ -13,19 +13,6 @@ namespace Pelrano.Tests
     /// <summary>Job 6: an order's details page, its print button and its status buttons.</summary>
     public class OrderDetailsTests : AppTest
     {
-        /// <summary>
-        /// Logs in, then lets the collector take the activities of earlier tests (the host holds only
-        /// the running one), so that they no longer answer the app's messages.
-        /// </summary>
-        internal static OrderPage LogInAlone()
-        {
-            var page = LogIn();
-            GC.Collect();
-            GC.WaitForPendingFinalizers();
-            GC.Collect();
-            return page;
-        }
-
         /// <summary>Taps the order's row in the list and waits for its details page.</summary>
         internal static OrderDetails Open(OrderPage page, int orderNumber)
         {
@@ -47,7 +34,7 @@ namespace Pelrano.Tests
         {
             Preferences.Set("printer-mac-address", PrinterAddress);   // a printer connected before
             Preferences.Set("showDrink", false);                      // the filter left off drinks
-            var details = Open(LogInAlone(), 1018);
+            var details = Open(LogIn(), 1018);
 
             Assert.NotNull(Stored(1018)["seenByLocationAt"]);
             var shown = ((IEnumerable)Descendants(details).OfType<ListView>().Single().ItemsSource).Cast<OrderItem>();
@@ -90,7 +77,7 @@ namespace Pelrano.Tests
         {
             if (autoClose)
                 Preferences.Set("autoclose", true);
-            var page = LogInAlone();
+            var page = LogIn();
             var details = Open(page, 1016);
             var clicked = details.FindByName<Button>(button);
 

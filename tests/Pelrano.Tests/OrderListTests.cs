@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Text.RegularExpressions;
 using Parse;
 using Rg.Plugins.Popup.Services;
 using Xamarin.Essentials;
@@ -97,16 +98,19 @@ namespace Pelrano.Tests
         }
 
         [Fact]
-        public void ANewOrderComesOnTopIsPrintedAndMarkedPrintedOnThisDevice()
+        public void NewOrdersComeOnTopAndEachIsPrintedAndMarkedPrintedOnThisDevice()
         {
             SetUpDevice(autoPrint: true, playSound: false);
             var page = LogIn();
 
+            // Two orders in one poll: each receipt is printed once and each order is marked.
             AddOrder(1021, "New");
-            Pump(() => page.OrderList.First().OrderNumber == 1021 && Paper.Contains("--- cut ---"), 15);
-            Pump(() => Rows("Order").Any(o => (int)o["orderNumber"] == 1021 && o["printedOnDevices"] != null));
+            AddOrder(1022, "PaymentReceived");
+            Pump(() => page.OrderList.First().OrderNumber == 1022 && Regex.Matches(Paper, "--- cut ---").Count == 2, 15);
+            Pump(() => Rows("Order").Count(o => (int)o["orderNumber"] > 1020 && o["printedOnDevices"] != null) == 2);
 
-            Assert.Contains("Ordrernr. : #1021", Paper);
+            Assert.Single(Regex.Matches(Paper, "Ordrernr. : #1021\n"));
+            Assert.Single(Regex.Matches(Paper, "Ordrernr. : #1022\n"));
             Assert.Contains("1  Stegt flæsk", Paper);
             Assert.Contains("1  Fadøl", Paper);
             Assert.Contains("1  Æblekage", Paper);

@@ -27,7 +27,7 @@ namespace Pelrano.Tests
         {
             if (chosen != null)
                 Preferences.Set("printer-mac-address", chosen);
-            Open(LogInAlone(), 1018);
+            Open(LogIn(), 1018);
 
             Labelled("Print").SendClicked();
             Pump(() => Pinged("Receipt not printed - printer not connected"));
@@ -52,7 +52,7 @@ namespace Pelrano.Tests
         [Fact]
         public void TappingAPairedPrinterStoresItsAddressAndClosesThePage()
         {
-            LogInAlone();
+            LogIn();
             var list = OpenPrinterConnectPage();
             Assert.Equal(new[] { "SRP-350plusIII=" + PrinterAddress }, Listed(list));
 
@@ -68,7 +68,7 @@ namespace Pelrano.Tests
         public void APrinterSwitchedOffAfterTheListWasReadShowsNotConnected()
         {
             Environment.SetEnvironmentVariable("STANDIN_PAIRED", "SRP-350plusIII=" + PrinterAddress + ";Kitchen=" + OtherAddress);
-            LogInAlone();
+            LogIn();
             var list = OpenPrinterConnectPage();
             Assert.Equal(new[] { "SRP-350plusIII=" + PrinterAddress, "Kitchen=" + OtherAddress }, Listed(list));
             Environment.SetEnvironmentVariable("STANDIN_PAIRED", "SRP-350plusIII=" + PrinterAddress);   // the kitchen printer is switched off

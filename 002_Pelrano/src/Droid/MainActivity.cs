@@ -177,6 +177,8 @@ namespace Pelrano.Droid
             // Print Receipt from "OrderPage"
             Xamarin.Forms.MessagingCenter.Subscribe<OrderPage, string>(this, "PrintReceipt", async (sender, arg) =>
             {
+                // The poll may hand on the next new order while this one waits for the printer.
+                Model.Order order = App.CurrentOrder;
                 System.Console.WriteLine("Order date: " + App.CurrentOrder.Date + ", location: " + App.CurrentOrder.LocationName);
 
                 string address = Xamarin.Essentials.Preferences.Get("printer-mac-address", string.Empty);
@@ -193,7 +195,7 @@ namespace Pelrano.Droid
                     }
                     else
                     {
-                        bool print_status = await PrintReceipt(App.CurrentOrder);
+                        bool print_status = await PrintReceipt(order);
 
                         if (!print_status)
                         {
@@ -201,7 +203,7 @@ namespace Pelrano.Droid
                         }
                         else
                         {
-                            await OrderHelper.MarkAsPrinted(App.CurrentOrder);
+                            await OrderHelper.MarkAsPrinted(order);
                         }
                     }
                 }

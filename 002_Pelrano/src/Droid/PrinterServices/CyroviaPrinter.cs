@@ -42,38 +42,41 @@ namespace Pelrano.Droid.PrinterServices
 
         public Task<bool> PrinterOpen(int deviceBus, string logicalName, string address, bool asyncMode)
         {
-            return Task.Run(() =>
+            // Opened on the calling thread, so that no print runs while the device is reopened.
+            return Task.FromResult(Open(deviceBus, logicalName, address, asyncMode));
+        }
+
+        private bool Open(int deviceBus, string logicalName, string address, bool asyncMode)
+        {
+            try
             {
+                configLoader.OpenFile();
+                configLoader.AddEntry(logicalName, CYROVIAConfigLoader.DeviceCategoryPosPrinter, logicalName, deviceBus, address);
+                configLoader.SaveFile();
+
+                if (posPrinter.State != POSPrinter.InterfaceConsts.JposSClosed)
+                {
+                    posPrinter.Close();
+                }
+                posPrinter.Open(logicalName);
+                posPrinter.Claim(CLAIM_TIMEOUT);
+                posPrinter.DeviceEnabled = true;
+                posPrinter.AsyncMode = asyncMode;
+                posPrinter.CharacterSet = characterSet;
+                return true;
+            }
+            catch (JposException e)
+            {
+                System.Console.WriteLine("PrinterOpen: " + e.Message);
                 try
                 {
-                    configLoader.OpenFile();
-                    configLoader.AddEntry(logicalName, CYROVIAConfigLoader.DeviceCategoryPosPrinter, logicalName, deviceBus, address);
-                    configLoader.SaveFile();
-
-                    if (posPrinter.State != POSPrinter.InterfaceConsts.JposSClosed)
-                    {
-                        posPrinter.Close();
-                    }
-                    posPrinter.Open(logicalName);
-                    posPrinter.Claim(CLAIM_TIMEOUT);
-                    posPrinter.DeviceEnabled = true;
-                    posPrinter.AsyncMode = asyncMode;
-                    posPrinter.CharacterSet = characterSet;
-                    return true;
+                    posPrinter.Close();
                 }
-                catch (JposException e)
+                catch (JposException)
                 {
-                    System.Console.WriteLine("PrinterOpen: " + e.Message);
-                    try
-                    {
-                        posPrinter.Close();
-                    }
-                    catch (JposException)
-                    {
-                    }
-                    return false;
                 }
-            });
+                return false;
+            }
         }
 
         public bool beginTransactionPrint()
