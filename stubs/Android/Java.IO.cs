@@ -17,6 +17,12 @@ namespace Java.IO
         static readonly JniPeerMembers _members = new XAPeerMembers("java/io/Reader", typeof(Reader));
         public override JniPeerMembers JniPeerMembers => _members;
         protected Reader(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+
+        [Register("close", "()V", "GetCloseHandler")]
+        public abstract void Close();
+
+        [Register("read", "([CII)I", "GetRead_arrayCIIHandler")]
+        public abstract int Read(char[] buffer, int offset, int count);
     }
 
     [Register("java/io/Writer", DoNotGenerateAcw = true)]
@@ -65,5 +71,32 @@ namespace Java.IO
         static readonly JniPeerMembers _members = new XAPeerMembers("java/io/PrintWriter", typeof(PrintWriter));
         public override JniPeerMembers JniPeerMembers => _members;
         protected PrintWriter(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+    }
+
+    [Register("java/io/InputStream", DoNotGenerateAcw = true)]
+    public abstract class InputStream : Java.Lang.Object
+    {
+        static readonly JniPeerMembers _members = new XAPeerMembers("java/io/InputStream", typeof(InputStream));
+        public override JniPeerMembers JniPeerMembers => _members;
+        protected InputStream(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+
+        [Register("read", "()I", "GetReadHandler")]
+        public abstract int Read();
+    }
+
+    [Register("java/io/EOFException", DoNotGenerateAcw = true)]
+    public class EOFException : IOException
+    {
+        static readonly JniPeerMembers _members = new XAPeerMembers("java/io/EOFException", typeof(EOFException));
+        public override JniPeerMembers JniPeerMembers => _members;
+        protected EOFException(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+    }
+
+    [Register("java/io/CharConversionException", DoNotGenerateAcw = true)]
+    public class CharConversionException : IOException
+    {
+        static readonly JniPeerMembers _members = new XAPeerMembers("java/io/CharConversionException", typeof(CharConversionException));
+        public override JniPeerMembers JniPeerMembers => _members;
+        protected CharConversionException(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
     }
 }

@@ -182,6 +182,11 @@ namespace Java.Lang
     {
     }
 
+    [Register("java/lang/Iterable", "", "Java.Lang.IIterableInvoker")]
+    public interface IIterable : IJavaObject
+    {
+    }
+
     [Register("java/lang/Cloneable", "", "Java.Lang.ICloneableInvoker")]
     public interface ICloneable : IJavaObject
     {

@@ -1,5 +1,5 @@
 // Stand-in for Java.Util (Mono.Android): the event base types the binding's listeners use, and the
-// collections and Locale the XML resolver names.
+// collections and Locale the XML resolver names, the abstract collections Xerces' lists extend.
 using System;
 using Android.Runtime;
 using Java.Interop;
@@ -109,9 +109,55 @@ namespace Java.Util
         protected Stack(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
     }
 
-    [Register("java/util/List", "", "Java.Util.IListInvoker")]
-    public interface IList : IJavaObject
+    [Register("java/util/Collection", "", "Java.Util.ICollectionInvoker")]
+    public interface ICollection : Java.Lang.IIterable
     {
+    }
+
+    [Register("java/util/List", "", "Java.Util.IListInvoker")]
+    public interface IList : ICollection
+    {
+    }
+
+    [Register("java/util/AbstractCollection", DoNotGenerateAcw = true)]
+    public abstract class AbstractCollection : Java.Lang.Object, ICollection
+    {
+        static readonly JniPeerMembers _members = new XAPeerMembers("java/util/AbstractCollection", typeof(AbstractCollection));
+        public override JniPeerMembers JniPeerMembers => _members;
+        protected AbstractCollection(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+
+        [Register("contains", "(Ljava/lang/Object;)Z", "GetContains_Ljava_lang_Object_Handler")]
+        public virtual unsafe bool Contains(Java.Lang.Object @object)
+        {
+            JniArgumentValue* __args = stackalloc JniArgumentValue[1];
+            __args[0] = new JniArgumentValue(@object == null ? IntPtr.Zero : @object.Handle);
+            return _members.InstanceMethods.InvokeVirtualBooleanMethod("contains.(Ljava/lang/Object;)Z", this, __args);
+        }
+
+        [Register("size", "()I", "GetSizeHandler")]
+        public abstract int Size();
+    }
+
+    [Register("java/util/AbstractList", DoNotGenerateAcw = true)]
+    public abstract class AbstractList : AbstractCollection, IList
+    {
+        static readonly JniPeerMembers _members = new XAPeerMembers("java/util/AbstractList", typeof(AbstractList));
+        public override JniPeerMembers JniPeerMembers => _members;
+        protected AbstractList(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+
+        [Register("get", "(I)Ljava/lang/Object;", "GetGet_IHandler")]
+        public abstract Java.Lang.Object Get(int location);
+    }
+
+    [Register("java/util/AbstractMap", DoNotGenerateAcw = true)]
+    public abstract class AbstractMap : Java.Lang.Object, IMap
+    {
+        static readonly JniPeerMembers _members = new XAPeerMembers("java/util/AbstractMap", typeof(AbstractMap));
+        public override JniPeerMembers JniPeerMembers => _members;
+        protected AbstractMap(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+
+        [Register("entrySet", "()Ljava/util/Set;", "GetEntrySetHandler")]
+        public abstract System.Collections.ICollection EntrySet();
     }
 
     [Register("java/util/Map", "", "Java.Util.IMapInvoker")]

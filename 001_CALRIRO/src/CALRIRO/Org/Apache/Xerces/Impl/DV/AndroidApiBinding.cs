@@ -10,18 +10,18 @@ namespace CALRIRO.Org.Apache.Xerces.Impl.DV
 	// Metadata.xml XPath class reference: path="/api/package[@name='mf.org.apache.xerces.impl.dv']/class[@name='ValidatedInfo']"
 	[Register("mf/org/apache/xerces/impl/dv/ValidatedInfo", DoNotGenerateAcw = 
         true)]
-	public class ValidatedInfo : global::Java.Lang.Object, global::MF.
+	public class ValidatedInfo : global::Java.Lang.Object, global::CALRIRO.
         Org.Apache.Xerces.XS.IXSValue {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='mf.org.apache.xerces.impl.dv']/class[@name='ValidatedInfo']/field[@name='actualType']"
 		[Register ("actualType")]
-		public global::MF.Org.Apache.Xerces.Impl.DV.IXSSimpleType ActualType {
+		public global::CALRIRO.Org.Apache.Xerces.Impl.DV.IXSSimpleType ActualType {
 			get {
 				// The string is the Java field name, a dot, then its JNI type descriptor. Both
 				// must match the Java class exactly, or the field lookup fails at runtime.
 				// TransferLocalRef hands the local reference from GetObjectValue to GetObject,
 				// which releases it, so nothing is deleted here.
-				return global::Java.Lang.Object.GetObject<global::MF.Org.Apache.Xerces.Impl.DV.IXSSimpleType>
+				return global::Java.Lang.Object.GetObject<global::CALRIRO.Org.Apache.Xerces.Impl.DV.IXSSimpleType>
                     (_members.InstanceFields.GetObjectValue ("actualType.Lmf/org/apache/" +
                         "xerces/impl/dv/XSSimpleType;", this).Handle, 
                         JniHandleOwnership.TransferLocalRef);
@@ -45,9 +45,9 @@ namespace CALRIRO.Org.Apache.Xerces.Impl.DV
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='mf.org.apache.xerces.impl.dv']/class[@name='ValidatedInfo']/field[@name='itemValueTypes']"
 		[Register ("itemValueTypes")]
-		public global::MF.Org.Apache.Xerces.XS.IShortList ItemValueTypes {
+		public global::CALRIRO.Org.Apache.Xerces.XS.IShortList ItemValueTypes {
 			get {
-				return global::Java.Lang.Object.GetObject<global::MF.Org.Apache.Xerces.XS.IShortList>
+				return global::Java.Lang.Object.GetObject<global::CALRIRO.Org.Apache.Xerces.XS.IShortList>
                     (_members.InstanceFields.GetObjectValue ("itemValueTypes.Lmf/org/apache/" +
                         "xerces/xs/ShortList;", this).Handle, JniHandleOwnership.TransferLocalRef);
 			}
@@ -66,9 +66,9 @@ namespace CALRIRO.Org.Apache.Xerces.Impl.DV
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='mf.org.apache.xerces.impl.dv']/class[@name='ValidatedInfo']/field[@name='memberType']"
 		[Register ("memberType")]
-		public global::MF.Org.Apache.Xerces.Impl.DV.IXSSimpleType MemberType {
+		public global::CALRIRO.Org.Apache.Xerces.Impl.DV.IXSSimpleType MemberType {
 			get {
-				return global::Java.Lang.Object.GetObject<global::MF.Org.Apache.Xerces.Impl.DV.IXSSimpleType>
+				return global::Java.Lang.Object.GetObject<global::CALRIRO.Org.Apache.Xerces.Impl.DV.IXSSimpleType>
                     (_members.InstanceFields.GetObjectValue ("memberType.Lmf/org/apache/" +
                         "xerces/impl/dv/XSSimpleType;", this).Handle, JniHandleOwnership.TransferLocalRef);
 			}
@@ -87,17 +87,17 @@ namespace CALRIRO.Org.Apache.Xerces.Impl.DV
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='mf.org.apache.xerces.impl.dv']/class[@name='ValidatedInfo']/field[@name='memberTypes']"
 		[Register ("memberTypes")]
-		public unsafe global::System.Collections.Generic.IList<global::MF.Org.Apache.Xerces.Impl.DV.IXSSimpleType> MemberTypes {
+		public unsafe global::System.Collections.Generic.IList<global::CALRIRO.Org.Apache.Xerces.Impl.DV.IXSSimpleType> MemberTypes {
 			get {
 				// The descriptor begins with "[", which marks a Java array of XSSimpleType. The
 				// array reference is handed over with TransferLocalRef and is not deleted here.
-				return global::Android.Runtime.JavaArray<global::MF.Org.Apache.Xerces.Impl.DV.IXSSimpleType>.FromJniHandle (_members.InstanceFields.GetObjectValue ("memberTypes.[Lmf/org/apache/xerces/impl/dv/XSSimpleType;", this).Handle, 
+				return global::Android.Runtime.JavaArray<global::CALRIRO.Org.Apache.Xerces.Impl.DV.IXSSimpleType>.FromJniHandle (_members.InstanceFields.GetObjectValue ("memberTypes.[Lmf/org/apache/xerces/impl/dv/XSSimpleType;", this).Handle, 
                     JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				// The managed list is turned into a Java array behind a local reference. The
 				// finally block frees that reference after the field stores the array.
-				IntPtr native_value = global::Android.Runtime.JavaArray<global::MF.Org.Apache.Xerces.Impl.DV.IXSSimpleType>.ToLocalJniHandle (value);
+				IntPtr native_value = global::Android.Runtime.JavaArray<global::CALRIRO.Org.Apache.Xerces.Impl.DV.IXSSimpleType>.ToLocalJniHandle (value);
 				try {
 					_members.InstanceFields.SetValue ("memberTypes.[Lmf/org/apache/xerces/impl/dv/XSSimpleType;", this, new JniObjectReference (native_value));
 				} finally {
@@ -186,7 +186,7 @@ namespace CALRIRO.Org.Apache.Xerces.Impl.DV
 			// subclass. The jnienv reference to "this" belongs to the caller, hence DoNotTransfer.
 			// The result goes back to Java as a new local reference, and the JVM frees it when the
 			// native call returns.
-			global::MF.Org.Apache.Xerces.Impl.DV.ValidatedInfo __this = global::Java.Lang.Object.GetObject<global::MF.Org.Apache.Xerces.Impl.DV.ValidatedInfo> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::CALRIRO.Org.Apache.Xerces.Impl.DV.ValidatedInfo __this = global::Java.Lang.Object.GetObject<global::CALRIRO.Org.Apache.Xerces.Impl.DV.ValidatedInfo> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return global::Android.Runtime.JNIEnv.ToLocalJniHandle (__this.ActualValue);
 		}
 #pragma warning restore 0169
@@ -215,7 +215,7 @@ namespace CALRIRO.Org.Apache.Xerces.Impl.DV
 
 		static short n_GetActualValueType (IntPtr jnienv, IntPtr native__this)
 		{
-			global::MF.Org.Apache.Xerces.Impl.DV.ValidatedInfo __this = global::Java.Lang.Object.GetObject<global::MF.Org.Apache.Xerces.Impl.DV.ValidatedInfo> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::CALRIRO.Org.Apache.Xerces.Impl.DV.ValidatedInfo __this = global::Java.Lang.Object.GetObject<global::CALRIRO.Org.Apache.Xerces.Impl.DV.ValidatedInfo> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return __this.ActualValueType;
 		}
 #pragma warning restore 0169
@@ -246,19 +246,19 @@ namespace CALRIRO.Org.Apache.Xerces.Impl.DV
 
 		static IntPtr n_GetListValueTypes (IntPtr jnienv, IntPtr native__this)
 		{
-			global::MF.Org.Apache.Xerces.Impl.DV.ValidatedInfo __this = global::Java.Lang.Object.GetObject<global::MF.Org.Apache.Xerces.Impl.DV.ValidatedInfo> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::CALRIRO.Org.Apache.Xerces.Impl.DV.ValidatedInfo __this = global::Java.Lang.Object.GetObject<global::CALRIRO.Org.Apache.Xerces.Impl.DV.ValidatedInfo> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return global::Android.Runtime.JNIEnv.ToLocalJniHandle (__this.ListValueTypes);
 		}
 #pragma warning restore 0169
 
-		public virtual unsafe global::MF.Org.Apache.Xerces.XS.IShortList ListValueTypes {
+		public virtual unsafe global::CALRIRO.Org.Apache.Xerces.XS.IShortList ListValueTypes {
 			// Metadata.xml XPath method reference: path="/api/package[@name='mf.org.apache.xerces.impl.dv']/class[@name='ValidatedInfo']/method[@name='getListValueTypes' and count(parameter)=0]"
 			[Register ("getListValueTypes", "()Lmf/org/apache/xerces/xs/ShortList;", "GetGetListValueTypesHandler")]
 			get {
 				const string __id = "getListValueTypes.()Lmf/org/apache/xerces/xs/ShortList;";
 				try {
 					JniObjectReference __result = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-					return global::Java.Lang.Object.GetObject<global::MF.Org.Apache.Xerces.XS.IShortList> (__result.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::CALRIRO.Org.Apache.Xerces.XS.IShortList> (__result.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -276,13 +276,13 @@ namespace CALRIRO.Org.Apache.Xerces.Impl.DV
 
 		static IntPtr n_GetMemberTypeDefinition (IntPtr jnienv, IntPtr native__this)
 		{
-			global::MF.Org.Apache.Xerces.Impl.DV.ValidatedInfo __this = global::Java.Lang.Object.GetObject<global::MF.Org.Apache.Xerces.Impl.DV.ValidatedInfo> 
+			global::CALRIRO.Org.Apache.Xerces.Impl.DV.ValidatedInfo __this = global::Java.Lang.Object.GetObject<global::CALRIRO.Org.Apache.Xerces.Impl.DV.ValidatedInfo> 
                 (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return global::Android.Runtime.JNIEnv.ToLocalJniHandle (__this.MemberTypeDefinition);
 		}
 #pragma warning restore 0169
 
-		public virtual unsafe global::MF.Org.Apache.Xerces.XS.IXSSimpleTypeDefinition 
+		public virtual unsafe global::CALRIRO.Org.Apache.Xerces.XS.IXSSimpleTypeDefinition 
             MemberTypeDefinition {
 			// Metadata.xml XPath method reference: path="/api/package[@name='mf.org.apache.xerces.impl.dv']/class[@name='ValidatedInfo']/method[@name='getMemberTypeDefinition' and count(parameter)=0]"
 			[Register ("getMemberTypeDefinition", "()Lmf/org/apache/xerces/xs/XSSimpleTypeDefinition;", "GetGetMemberTypeDefinitionHandler")]
@@ -292,7 +292,7 @@ namespace CALRIRO.Org.Apache.Xerces.Impl.DV
 				try {
 					JniObjectReference __result = _members.InstanceMethods.InvokeVirtualObjectMethod 
                         (__id, this, null);
-					return global::Java.Lang.Object.GetObject<global::MF.Org.Apache.Xerces.XS.IXSSimpleTypeDefinition> 
+					return global::Java.Lang.Object.GetObject<global::CALRIRO.Org.Apache.Xerces.XS.IXSSimpleTypeDefinition> 
                         (__result.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
@@ -311,14 +311,14 @@ namespace CALRIRO.Org.Apache.Xerces.Impl.DV
 
 		static IntPtr n_GetMemberTypeDefinitions (IntPtr jnienv, IntPtr native__this)
 		{
-			global::MF.Org.Apache.Xerces.Impl.DV.ValidatedInfo __this = global::Java.Lang.Object.GetObject<global::MF.Org.Apache.Xerces.Impl.DV.ValidatedInfo> 
+			global::CALRIRO.Org.Apache.Xerces.Impl.DV.ValidatedInfo __this = global::Java.Lang.Object.GetObject<global::CALRIRO.Org.Apache.Xerces.Impl.DV.ValidatedInfo> 
                 (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return global::Android.Runtime.JNIEnv.ToLocalJniHandle 
                 (__this.MemberTypeDefinitions);
 		}
 #pragma warning restore 0169
 
-		public virtual unsafe global::MF.Org.Apache.Xerces.XS.IXSObjectList MemberTypeDefinitions {
+		public virtual unsafe global::CALRIRO.Org.Apache.Xerces.XS.IXSObjectList MemberTypeDefinitions {
 			// Metadata.xml XPath method reference: path="/api/package[@name='mf.org.apache.xerces.impl.dv']/class[@name='ValidatedInfo']/method[@name='getMemberTypeDefinitions' and count(parameter)=0]"
 			[Register ("getMemberTypeDefinitions", "()Lmf/org/apache/xerces/xs/XSObjectList;", "GetGetMemberTypeDefinitionsHandler")]
 			get {
@@ -327,7 +327,7 @@ namespace CALRIRO.Org.Apache.Xerces.Impl.DV
 				try {
 					JniObjectReference __result = _members.InstanceMethods.InvokeVirtualObjectMethod 
                         (__id, this, null);
-					return global::Java.Lang.Object.GetObject<global::MF.Org.Apache.Xerces.XS.IXSObjectList> 
+					return global::Java.Lang.Object.GetObject<global::CALRIRO.Org.Apache.Xerces.XS.IXSObjectList> 
                         (__result.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
@@ -346,7 +346,7 @@ namespace CALRIRO.Org.Apache.Xerces.Impl.DV
 
 		static IntPtr n_GetNormalizedValue (IntPtr jnienv, IntPtr native__this)
 		{
-			global::MF.Org.Apache.Xerces.Impl.DV.ValidatedInfo __this = global::Java.Lang.Object.GetObject<global::MF.Org.Apache.Xerces.Impl.DV.ValidatedInfo> 
+			global::CALRIRO.Org.Apache.Xerces.Impl.DV.ValidatedInfo __this = global::Java.Lang.Object.GetObject<global::CALRIRO.Org.Apache.Xerces.Impl.DV.ValidatedInfo> 
                 (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// NewString hands Java a new local string reference that carries a copy of the managed
 			// value returned by the override.
@@ -383,14 +383,14 @@ namespace CALRIRO.Org.Apache.Xerces.Impl.DV
 
 		static IntPtr n_GetTypeDefinition (IntPtr jnienv, IntPtr native__this)
 		{
-			global::MF.Org.Apache.Xerces.Impl.DV.ValidatedInfo __this = 
-                global::Java.Lang.Object.GetObject<global::MF.Org.Apache.Xerces.Impl.DV.ValidatedInfo> 
+			global::CALRIRO.Org.Apache.Xerces.Impl.DV.ValidatedInfo __this = 
+                global::Java.Lang.Object.GetObject<global::CALRIRO.Org.Apache.Xerces.Impl.DV.ValidatedInfo> 
                 (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return global::Android.Runtime.JNIEnv.ToLocalJniHandle (__this.TypeDefinition);
 		}
 #pragma warning restore 0169
 
-		public virtual unsafe global::MF.Org.Apache.Xerces.XS.IXSSimpleTypeDefinition TypeDefinition {
+		public virtual unsafe global::CALRIRO.Org.Apache.Xerces.XS.IXSSimpleTypeDefinition TypeDefinition {
 			// Metadata.xml XPath method reference: path="/api/package[@name='mf.org.apache.xerces.impl.dv']/class[@name='ValidatedInfo']/method[@name='getTypeDefinition' and count(parameter)=0]"
 			[Register ("getTypeDefinition", "()Lmf/org/apache/xerces/xs/XSSimpleTypeDefinition;", "GetGetTypeDefinitionHandler")]
 			get {
@@ -399,7 +399,7 @@ namespace CALRIRO.Org.Apache.Xerces.Impl.DV
 				const string __id = "getTypeDefinition.()Lmf/org/apache/xerces/xs/XSSimpleTypeDefinition;";
 				try {
 					JniObjectReference __result = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-					return global::Java.Lang.Object.GetObject<global::MF.Org.Apache.Xerces.XS.IXSSimpleTypeDefinition> (__result.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::CALRIRO.Org.Apache.Xerces.XS.IXSSimpleTypeDefinition> (__result.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -416,17 +416,17 @@ namespace CALRIRO.Org.Apache.Xerces.Impl.DV
 
 		static void n_CopyFrom_Lmf_org_apache_xerces_xs_XSValue_ (IntPtr jnienv, IntPtr native__this, IntPtr native_o)
 		{
-			global::MF.Org.Apache.Xerces.Impl.DV.ValidatedInfo __this = global::Java.Lang.Object.GetObject<global::MF.Org.Apache.Xerces.Impl.DV.ValidatedInfo> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::CALRIRO.Org.Apache.Xerces.Impl.DV.ValidatedInfo __this = global::Java.Lang.Object.GetObject<global::CALRIRO.Org.Apache.Xerces.Impl.DV.ValidatedInfo> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// The Java caller owns the argument reference, so it is wrapped with DoNotTransfer and
 			// never deleted here.
-			global::MF.Org.Apache.Xerces.XS.IXSValue o = global::Java.Lang.Object.GetObject<global::MF.Org.Apache.Xerces.XS.IXSValue> (native_o, JniHandleOwnership.DoNotTransfer);
+			global::CALRIRO.Org.Apache.Xerces.XS.IXSValue o = global::Java.Lang.Object.GetObject<global::CALRIRO.Org.Apache.Xerces.XS.IXSValue> (native_o, JniHandleOwnership.DoNotTransfer);
 			__this.CopyFrom (o);
 		}
 #pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='mf.org.apache.xerces.impl.dv']/class[@name='ValidatedInfo']/method[@name='copyFrom' and count(parameter)=1 and parameter[1][@type='mf.org.apache.xerces.xs.XSValue']]"
 		[Register ("copyFrom", "(Lmf/org/apache/xerces/xs/XSValue;)V", "GetCopyFrom_Lmf_org_apache_xerces_xs_XSValue_Handler")]
-		public virtual unsafe void CopyFrom (global::MF.Org.Apache.Xerces.XS.IXSValue 
+		public virtual unsafe void CopyFrom (global::CALRIRO.Org.Apache.Xerces.XS.IXSValue 
             o)
 		{
 			// "(Lmf/org/apache/xerces/xs/XSValue;)V" means one XSValue argument and a void return.
@@ -444,8 +444,8 @@ namespace CALRIRO.Org.Apache.Xerces.Impl.DV
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='mf.org.apache.xerces.impl.dv']/class[@name='ValidatedInfo']/method[@name='isComparable' and count(parameter)=2 and parameter[1][@type='mf.org.apache.xerces.impl.dv.ValidatedInfo'] and parameter[2][@type='mf.org.apache.xerces.impl.dv.ValidatedInfo']]"
 		[Register ("isComparable", "(Lmf/org/apache/xerces/impl/dv/ValidatedInfo;Lmf/org/apache/xerces/impl/dv/ValidatedInfo;)Z", "")]
-		public static unsafe bool IsComparable (global::MF.Org.Apache.Xerces.Impl.DV.ValidatedInfo 
-            info1, global::MF.Org.Apache.Xerces.Impl.DV.ValidatedInfo 
+		public static unsafe bool IsComparable (global::CALRIRO.Org.Apache.Xerces.Impl.DV.ValidatedInfo 
+            info1, global::CALRIRO.Org.Apache.Xerces.Impl.DV.ValidatedInfo 
             info2)
 		{
 			const string __id = "isComparable.(Lmf/org/apache/xerces/impl/dv/ValidatedInfo;Lmf/org/apache/xerces/impl/dv/ValidatedInfo;)Z";
@@ -478,7 +478,7 @@ namespace CALRIRO.Org.Apache.Xerces.Impl.DV
 		/// </summary>
 		static void n_Reset (IntPtr jnienv, IntPtr native__this)
 		{
-			global::MF.Org.Apache.Xerces.Impl.DV.ValidatedInfo __this = global::Java.Lang.Object.GetObject<global::MF.Org.Apache.Xerces.Impl.DV.ValidatedInfo> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::CALRIRO.Org.Apache.Xerces.Impl.DV.ValidatedInfo __this = global::Java.Lang.Object.GetObject<global::CALRIRO.Org.Apache.Xerces.Impl.DV.ValidatedInfo> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			__this.Reset ();
 		}
 #pragma warning restore 0169
@@ -507,7 +507,7 @@ namespace CALRIRO.Org.Apache.Xerces.Impl.DV
 
 		static IntPtr n_StringValue (IntPtr jnienv, IntPtr native__this)
 		{
-			global::MF.Org.Apache.Xerces.Impl.DV.ValidatedInfo __this = global::Java.Lang.Object.GetObject<global::MF.Org.Apache.Xerces.Impl.DV.ValidatedInfo> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::CALRIRO.Org.Apache.Xerces.Impl.DV.ValidatedInfo __this = global::Java.Lang.Object.GetObject<global::CALRIRO.Org.Apache.Xerces.Impl.DV.ValidatedInfo> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return global::Android.Runtime.JNIEnv.NewString (__this.StringValue ());
 		}
 #pragma warning restore 0169

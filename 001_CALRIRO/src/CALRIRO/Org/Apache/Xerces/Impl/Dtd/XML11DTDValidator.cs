@@ -7,7 +7,7 @@ using CALRIRO.Org.Apache.Xerces.Xni;
 using Java.Interop;
 using Java.Util;
 using CALRIRO.Org.Apache.Xerces.Impl.Dtd.Models;
-using CALRIRO.Org.Apache.Xerces.Impl.Xs;
+using CALRIRO.Org.Apache.Xerces.Impl.XS;
 
 namespace CALRIRO.Org.Apache.Xerces.Impl.Dtd {
 	/// <summary>

@@ -8,7 +8,7 @@ namespace CALRIRO.Org.Apache.Xerces.Impl.DV.Dtd {
 	/// Managed peer for the Java factory that hands out the built-in checkers by name.
 	/// </summary>
 	[global::Android.Runtime.Register ("mf/org/apache/xerces/impl/dv/dtd/DTDDVFactoryImpl", DoNotGenerateAcw=true)]
-	public class DTDDVFactoryImpl : global::CALRIRO.Org.Apache.Xerces.Impl.DV.Dtd.DTDDVFactory {
+	public class DTDDVFactoryImpl : global::CALRIRO.Org.Apache.Xerces.Impl.DV.DTDDVFactory {
 
 		internal static readonly JniPeerMembers _members = new XAPeerMembers ("mf/org/apache/xerces/impl/dv/dtd/DTDDVFactoryImpl", typeof (DTDDVFactoryImpl));
 

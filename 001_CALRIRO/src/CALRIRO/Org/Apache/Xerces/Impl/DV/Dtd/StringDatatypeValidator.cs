@@ -7,7 +7,7 @@ namespace CALRIRO.Org.Apache.Xerces.Impl.DV.Dtd
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='mf.org.apache.xerces.impl.dv.dtd']/class[@name='StringDatatypeValidator']"
 	[global::Android.Runtime.Register ("mf/org/apache/xerces/impl/dv/dtd/StringDatatypeValidator", DoNotGenerateAcw=true)]
-	public class StringDatatypeValidator : global::Java.Lang.Object, global::CALRIRO.Org.Apache.Xerces.Impl.DV.Dtd.IDatatypeValidator {
+	public class StringDatatypeValidator : global::Java.Lang.Object, global::CALRIRO.Org.Apache.Xerces.Impl.DV.IDatatypeValidator {
 		/// <summary>
 		/// Every peer lookup for this class goes through this one table; the JNI name must match
 		/// the Java class exactly or method resolution fails at run time.

@@ -6,7 +6,7 @@ using Java.Interop;
 
 namespace CALRIRO.Org.Apache.Xerces.Impl.DV.XS {
 	[global::Android.Runtime.Register ("mf/org/apache/xerces/impl/dv/xs/BaseDVFactory", DoNotGenerateAcw=true)]
-	public partial class BaseDVFactory : global::CALRIRO.Org.Apache.Xerces.Impl.DV.XS.SchemaDVFactory {
+	public partial class BaseDVFactory : global::CALRIRO.Org.Apache.Xerces.Impl.DV.SchemaDVFactory {
 		/// <summary>
 		/// Handle of the Java class bound here. It is read from _members, which is a static field,
 		/// so it is set before any static member is used.

@@ -7,7 +7,7 @@ using Java.Interop;
 namespace CALRIRO.Org.Apache.Xerces.Impl.DV.XS {
 	// Metadata.xml XPath class reference: path="/api/package[@name='mf.org.apache.xerces.impl.dv.xs']/class[@name='BaseSchemaDVFactory']"
 	[global::Android.Runtime.Register ("mf/org/apache/xerces/impl/dv/xs/BaseSchemaDVFactory", DoNotGenerateAcw=true)]
-	public abstract class BaseSchemaDVFactory : global::CALRIRO.Org.Apache.Xerces.Impl.DV.XS.SchemaDVFactory {
+	public abstract class BaseSchemaDVFactory : global::CALRIRO.Org.Apache.Xerces.Impl.DV.SchemaDVFactory {
 		/// <summary>
 		/// Each cb_ field caches the delegate handed to the Java runtime for one overridable
 		/// method. Keeping it in a static field stops the garbage collector from reclaiming a
@@ -130,7 +130,7 @@ namespace CALRIRO.Org.Apache.Xerces.Impl.DV.XS {
 			global::CALRIRO.Org.Apache.Xerces.Impl.DV.XS.BaseSchemaDVFactory __this = global::Java.Lang.Object.GetObject<global::CALRIRO.Org.Apache.Xerces.Impl.DV.XS.BaseSchemaDVFactory> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string __arg_name = JNIEnv.GetString (native_name, JniHandleOwnership.DoNotTransfer);
 			string __arg_targetNamespace = JNIEnv.GetString (native_targetNamespace, JniHandleOwnership.DoNotTransfer);
-			global::CALRIRO.Org.Apache.Xerces.Impl.DV.XS.IXSSimpleType __arg_itemType = global::Java.Lang.Object.GetObject<global::CALRIRO.Org.Apache.Xerces.Impl.DV.XS.IXSSimpleType> (native_itemType, JniHandleOwnership.DoNotTransfer);
+			global::CALRIRO.Org.Apache.Xerces.Impl.DV.IXSSimpleType __arg_itemType = global::Java.Lang.Object.GetObject<global::CALRIRO.Org.Apache.Xerces.Impl.DV.IXSSimpleType> (native_itemType, JniHandleOwnership.DoNotTransfer);
 			global::CALRIRO.Org.Apache.Xerces.XS.IXSObjectList __arg_annotations = global::Java.Lang.Object.GetObject<global::CALRIRO.Org.Apache.Xerces.XS.IXSObjectList> (native_annotations, JniHandleOwnership.DoNotTransfer);
 			var __ret = JNIEnv.ToLocalJniHandle (__this.CreateTypeList (__arg_name, __arg_targetNamespace, finalSet, __arg_itemType, __arg_annotations));
 			return __ret;
@@ -138,7 +138,7 @@ namespace CALRIRO.Org.Apache.Xerces.Impl.DV.XS {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='mf.org.apache.xerces.impl.dv.xs']/class[@name='BaseSchemaDVFactory']/method[@name='createTypeList' and count(parameter)=5 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='short'] and parameter[4][@type='mf.org.apache.xerces.impl.dv.XSSimpleType'] and parameter[5][@type='mf.org.apache.xerces.xs.XSObjectList']]"
 		[Register ("createTypeList", "(Ljava/lang/String;Ljava/lang/String;SLmf/org/apache/xerces/impl/dv/XSSimpleType;Lmf/org/apache/xerces/xs/XSObjectList;)Lmf/org/apache/xerces/impl/dv/XSSimpleType;", "GetCreateTypeList_Ljava_lang_String_Ljava_lang_String_SLmf_org_apache_xerces_impl_dv_XSSimpleType_Lmf_org_apache_xerces_xs_XSObjectList_Handler")]
-		public override unsafe global::CALRIRO.Org.Apache.Xerces.Impl.DV.XS.IXSSimpleType CreateTypeList (string name, string targetNamespace, short finalSet, global::CALRIRO.Org.Apache.Xerces.Impl.DV.XS.IXSSimpleType itemType, global::CALRIRO.Org.Apache.Xerces.XS.IXSObjectList annotations)
+		public override unsafe global::CALRIRO.Org.Apache.Xerces.Impl.DV.IXSSimpleType CreateTypeList (string name, string targetNamespace, short finalSet, global::CALRIRO.Org.Apache.Xerces.Impl.DV.IXSSimpleType itemType, global::CALRIRO.Org.Apache.Xerces.XS.IXSObjectList annotations)
 		{
 			// The Java strings are local references owned here. The finally deletes them whether
 			// the call returns or throws.
@@ -157,7 +157,7 @@ namespace CALRIRO.Org.Apache.Xerces.Impl.DV.XS {
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("createTypeList.(Ljava/lang/String;Ljava/lang/String;SLmf/org/apache/xerces/impl/dv/XSSimpleType;Lmf/org/apache/xerces/xs/XSObjectList;)Lmf/org/apache/xerces/impl/dv/XSSimpleType;", this, __args);
 				// TransferLocalRef hands the returned local reference to the wrapper, which
 				// releases it. A Java null comes back as null.
-				return global::Java.Lang.Object.GetObject<global::CALRIRO.Org.Apache.Xerces.Impl.DV.XS.IXSSimpleType> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::CALRIRO.Org.Apache.Xerces.Impl.DV.IXSSimpleType> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_name);
 				JNIEnv.DeleteLocalRef (native_targetNamespace);
@@ -180,7 +180,7 @@ namespace CALRIRO.Org.Apache.Xerces.Impl.DV.XS {
 			global::CALRIRO.Org.Apache.Xerces.Impl.DV.XS.BaseSchemaDVFactory __this = global::Java.Lang.Object.GetObject<global::CALRIRO.Org.Apache.Xerces.Impl.DV.XS.BaseSchemaDVFactory> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string __arg_name = JNIEnv.GetString (native_name, JniHandleOwnership.DoNotTransfer);
 			string __arg_targetNamespace = JNIEnv.GetString (native_targetNamespace, JniHandleOwnership.DoNotTransfer);
-			global::CALRIRO.Org.Apache.Xerces.Impl.DV.XS.IXSSimpleType __arg__base = global::Java.Lang.Object.GetObject<global::CALRIRO.Org.Apache.Xerces.Impl.DV.XS.IXSSimpleType> (native__base, JniHandleOwnership.DoNotTransfer);
+			global::CALRIRO.Org.Apache.Xerces.Impl.DV.IXSSimpleType __arg__base = global::Java.Lang.Object.GetObject<global::CALRIRO.Org.Apache.Xerces.Impl.DV.IXSSimpleType> (native__base, JniHandleOwnership.DoNotTransfer);
 			global::CALRIRO.Org.Apache.Xerces.XS.IXSObjectList __arg_annotations = global::Java.Lang.Object.GetObject<global::CALRIRO.Org.Apache.Xerces.XS.IXSObjectList> (native_annotations, JniHandleOwnership.DoNotTransfer);
 			var __ret = JNIEnv.ToLocalJniHandle (__this.CreateTypeRestriction (__arg_name, __arg_targetNamespace, finalSet, __arg__base, __arg_annotations));
 			return __ret;
@@ -188,7 +188,7 @@ namespace CALRIRO.Org.Apache.Xerces.Impl.DV.XS {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='mf.org.apache.xerces.impl.dv.xs']/class[@name='BaseSchemaDVFactory']/method[@name='createTypeRestriction' and count(parameter)=5 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='short'] and parameter[4][@type='mf.org.apache.xerces.impl.dv.XSSimpleType'] and parameter[5][@type='mf.org.apache.xerces.xs.XSObjectList']]"
 		[Register ("createTypeRestriction", "(Ljava/lang/String;Ljava/lang/String;SLmf/org/apache/xerces/impl/dv/XSSimpleType;Lmf/org/apache/xerces/xs/XSObjectList;)Lmf/org/apache/xerces/impl/dv/XSSimpleType;", "GetCreateTypeRestriction_Ljava_lang_String_Ljava_lang_String_SLmf_org_apache_xerces_impl_dv_XSSimpleType_Lmf_org_apache_xerces_xs_XSObjectList_Handler")]
-		public override unsafe global::CALRIRO.Org.Apache.Xerces.Impl.DV.XS.IXSSimpleType CreateTypeRestriction (string name, string targetNamespace, short finalSet, global::CALRIRO.Org.Apache.Xerces.Impl.DV.XS.IXSSimpleType @base, global::CALRIRO.Org.Apache.Xerces.XS.IXSObjectList annotations)
+		public override unsafe global::CALRIRO.Org.Apache.Xerces.Impl.DV.IXSSimpleType CreateTypeRestriction (string name, string targetNamespace, short finalSet, global::CALRIRO.Org.Apache.Xerces.Impl.DV.IXSSimpleType @base, global::CALRIRO.Org.Apache.Xerces.XS.IXSObjectList annotations)
 		{
 			// Both strings are released in the finally block. No reference outlives the call, even
 			// on an exception.
@@ -202,7 +202,7 @@ namespace CALRIRO.Org.Apache.Xerces.Impl.DV.XS {
 				__args [3] = new JniArgumentValue ((@base == null) ? IntPtr.Zero : ((global::Java.Lang.Object) @base).Handle);
 				__args [4] = new JniArgumentValue ((annotations == null) ? IntPtr.Zero : ((global::Java.Lang.Object) annotations).Handle);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("createTypeRestriction.(Ljava/lang/String;Ljava/lang/String;SLmf/org/apache/xerces/impl/dv/XSSimpleType;Lmf/org/apache/xerces/xs/XSObjectList;)Lmf/org/apache/xerces/impl/dv/XSSimpleType;", this, __args);
-				return global::Java.Lang.Object.GetObject<global::CALRIRO.Org.Apache.Xerces.Impl.DV.XS.IXSSimpleType> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::CALRIRO.Org.Apache.Xerces.Impl.DV.IXSSimpleType> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_name);
 				JNIEnv.DeleteLocalRef (native_targetNamespace);
@@ -227,7 +227,7 @@ namespace CALRIRO.Org.Apache.Xerces.Impl.DV.XS {
 			string __arg_targetNamespace = JNIEnv.GetString (native_targetNamespace, JniHandleOwnership.DoNotTransfer);
 			// The Java array is copied into a new managed array. Changes the override makes to it
 			// would not reach Java without the copy back below.
-			global::CALRIRO.Org.Apache.Xerces.Impl.DV.XS.IXSSimpleType[] __arg_memberTypes = (global::CALRIRO.Org.Apache.Xerces.Impl.DV.XS.IXSSimpleType[]) JNIEnv.GetArray (native_memberTypes, JniHandleOwnership.DoNotTransfer, typeof (global::CALRIRO.Org.Apache.Xerces.Impl.DV.XS.IXSSimpleType));
+			global::CALRIRO.Org.Apache.Xerces.Impl.DV.IXSSimpleType[] __arg_memberTypes = (global::CALRIRO.Org.Apache.Xerces.Impl.DV.IXSSimpleType[]) JNIEnv.GetArray (native_memberTypes, JniHandleOwnership.DoNotTransfer, typeof (global::CALRIRO.Org.Apache.Xerces.Impl.DV.IXSSimpleType));
 			global::CALRIRO.Org.Apache.Xerces.XS.IXSObjectList __arg_annotations = global::Java.Lang.Object.GetObject<global::CALRIRO.Org.Apache.Xerces.XS.IXSObjectList> (native_annotations, JniHandleOwnership.DoNotTransfer);
 			var __ret = JNIEnv.ToLocalJniHandle (__this.CreateTypeUnion (__arg_name, __arg_targetNamespace, finalSet, __arg_memberTypes, __arg_annotations));
 			// Writes the elements back into the caller's Java array. A Java null array gives a
@@ -239,7 +239,7 @@ namespace CALRIRO.Org.Apache.Xerces.Impl.DV.XS {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='mf.org.apache.xerces.impl.dv.xs']/class[@name='BaseSchemaDVFactory']/method[@name='createTypeUnion' and count(parameter)=5 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='short'] and parameter[4][@type='mf.org.apache.xerces.impl.dv.XSSimpleType[]'] and parameter[5][@type='mf.org.apache.xerces.xs.XSObjectList']]"
 		[Register ("createTypeUnion", "(Ljava/lang/String;Ljava/lang/String;S[Lmf/org/apache/xerces/impl/dv/XSSimpleType;Lmf/org/apache/xerces/xs/XSObjectList;)Lmf/org/apache/xerces/impl/dv/XSSimpleType;", "GetCreateTypeUnion_Ljava_lang_String_Ljava_lang_String_SarrayLmf_org_apache_xerces_impl_dv_XSSimpleType_Lmf_org_apache_xerces_xs_XSObjectList_Handler")]
-		public override unsafe global::CALRIRO.Org.Apache.Xerces.Impl.DV.XS.IXSSimpleType CreateTypeUnion (string name, string targetNamespace, short finalSet, global::CALRIRO.Org.Apache.Xerces.Impl.DV.XS.IXSSimpleType[] memberTypes, global::CALRIRO.Org.Apache.Xerces.XS.IXSObjectList annotations)
+		public override unsafe global::CALRIRO.Org.Apache.Xerces.Impl.DV.IXSSimpleType CreateTypeUnion (string name, string targetNamespace, short finalSet, global::CALRIRO.Org.Apache.Xerces.Impl.DV.IXSSimpleType[] memberTypes, global::CALRIRO.Org.Apache.Xerces.XS.IXSObjectList annotations)
 		{
 			IntPtr native_name = JNIEnv.NewString (name);
 			IntPtr native_targetNamespace = JNIEnv.NewString (targetNamespace);
@@ -254,7 +254,7 @@ namespace CALRIRO.Org.Apache.Xerces.Impl.DV.XS {
 				__args [3] = new JniArgumentValue (native_memberTypes);
 				__args [4] = new JniArgumentValue ((annotations == null) ? IntPtr.Zero : ((global::Java.Lang.Object) annotations).Handle);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("createTypeUnion.(Ljava/lang/String;Ljava/lang/String;S[Lmf/org/apache/xerces/impl/dv/XSSimpleType;Lmf/org/apache/xerces/xs/XSObjectList;)Lmf/org/apache/xerces/impl/dv/XSSimpleType;", this, __args);
-				return global::Java.Lang.Object.GetObject<global::CALRIRO.Org.Apache.Xerces.Impl.DV.XS.IXSSimpleType> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::CALRIRO.Org.Apache.Xerces.Impl.DV.IXSSimpleType> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_name);
 				JNIEnv.DeleteLocalRef (native_targetNamespace);
@@ -372,7 +372,7 @@ namespace CALRIRO.Org.Apache.Xerces.Impl.DV.XS {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='mf.org.apache.xerces.impl.dv.xs']/class[@name='BaseSchemaDVFactory']/method[@name='getBuiltInType' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 		[Register ("getBuiltInType", "(Ljava/lang/String;)Lmf/org/apache/xerces/impl/dv/XSSimpleType;", "GetGetBuiltInType_Ljava_lang_String_Handler")]
-		public override unsafe global::CALRIRO.Org.Apache.Xerces.Impl.DV.XS.IXSSimpleType GetBuiltInType (string p0)
+		public override unsafe global::CALRIRO.Org.Apache.Xerces.Impl.DV.IXSSimpleType GetBuiltInType (string p0)
 		{
 			const string __id = "getBuiltInType.(Ljava/lang/String;)Lmf/org/apache/xerces/impl/dv/XSSimpleType;";
 			// The argument string is a local reference released in the finally.
@@ -381,7 +381,7 @@ namespace CALRIRO.Org.Apache.Xerces.Impl.DV.XS {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_p0);
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::CALRIRO.Org.Apache.Xerces.Impl.DV.XS.IXSSimpleType> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::CALRIRO.Org.Apache.Xerces.Impl.DV.IXSSimpleType> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p0);
 			}

@@ -7,7 +7,7 @@ using Java.Interop;
 namespace CALRIRO.Org.Apache.Xerces.Impl.DV.XS {
 	// Metadata.xml XPath class reference: path="/api/package[@name='mf.org.apache.xerces.impl.dv.xs']/class[@name='BooleanDV']"
 	[global::Android.Runtime.Register ("mf/org/apache/xerces/impl/dv/xs/BooleanDV", DoNotGenerateAcw=true)]
-	public class BooleanDV : global::CALRIRO.Org.Apache.Xerces.Impl.DV.TypeValidator {
+	public class BooleanDV : global::CALRIRO.Org.Apache.Xerces.Impl.DV.XS.TypeValidator {
 		/// <summary>
 		/// Cached callback delegates. The static fields keep them reachable for as long as Java may
 		/// invoke them.

@@ -90,7 +90,7 @@ namespace CALRIRO.Org.Apache.Xerces.Impl.DV.XS
 		{
 			var __this = global::Java.Lang.Object.GetObject<CALRIRO.Org.Apache.Xerces.Impl.DV.XS.StringDV> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			var content = JNIEnv.GetString (native_content, JniHandleOwnership.DoNotTransfer);
-			var context = global::Java.Lang.Object.GetObject<CALRIRO.Org.Apache.Xerces.Impl.DV.XS.IValidationContext> (native_context, JniHandleOwnership.DoNotTransfer);
+			var context = global::Java.Lang.Object.GetObject<CALRIRO.Org.Apache.Xerces.Impl.DV.IValidationContext> (native_context, JniHandleOwnership.DoNotTransfer);
 			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.GetActualValue (content, context));
 			return __ret;
 		}
@@ -98,7 +98,7 @@ namespace CALRIRO.Org.Apache.Xerces.Impl.DV.XS
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='mf.org.apache.xerces.impl.dv.xs']/class[@name='StringDV']/method[@name='getActualValue' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='mf.org.apache.xerces.impl.dv.ValidationContext']]"
 		[Register ("getActualValue", "(Ljava/lang/String;Lmf/org/apache/xerces/impl/dv/ValidationContext;)Ljava/lang/Object;", "GetGetActualValue_Ljava_lang_String_Lmf_org_apache_xerces_impl_dv_ValidationContext_Handler")]
-		public unsafe override global::Java.Lang.Object GetActualValue (string content, global::CALRIRO.Org.Apache.Xerces.Impl.DV.XS.IValidationContext context)
+		public unsafe override global::Java.Lang.Object GetActualValue (string content, global::CALRIRO.Org.Apache.Xerces.Impl.DV.IValidationContext context)
 		{
 			// This local reference is deleted in the finally below, even when the Java call
 			// throws.

@@ -75,7 +75,7 @@ namespace CALRIRO.Org.Apache.Xerces.Impl.DV.XS
 			// This reference is borrowed from the calling Java frame, which keeps ownership.
 			var __this = global::Java.Lang.Object.GetObject<CALRIRO.Org.Apache.Xerces.Impl.DV.XS.TimeDV> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			var content = JNIEnv.GetString (native_content, JniHandleOwnership.DoNotTransfer);
-			var context = global::Java.Lang.Object.GetObject<CALRIRO.Org.Apache.Xerces.Impl.DV.XS.IValidationContext> (native_context, JniHandleOwnership.DoNotTransfer);
+			var context = global::Java.Lang.Object.GetObject<CALRIRO.Org.Apache.Xerces.Impl.DV.IValidationContext> (native_context, JniHandleOwnership.DoNotTransfer);
 			// Java receives a fresh local reference for the result and is responsible for it.
 			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.GetActualValue (content, context));
 			return __ret;
@@ -84,7 +84,7 @@ namespace CALRIRO.Org.Apache.Xerces.Impl.DV.XS
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='mf.org.apache.xerces.impl.dv.xs']/class[@name='TimeDV']/method[@name='getActualValue' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='mf.org.apache.xerces.impl.dv.ValidationContext']]"
 		[Register ("getActualValue", "(Ljava/lang/String;Lmf/org/apache/xerces/impl/dv/ValidationContext;)Ljava/lang/Object;", "GetGetActualValue_Ljava_lang_String_Lmf_org_apache_xerces_impl_dv_ValidationContext_Handler")]
-		public unsafe override global::Java.Lang.Object GetActualValue (string content, global::CALRIRO.Org.Apache.Xerces.Impl.DV.XS.IValidationContext context)
+		public unsafe override global::Java.Lang.Object GetActualValue (string content, global::CALRIRO.Org.Apache.Xerces.Impl.DV.IValidationContext context)
 		{
 			// The string's local reference is deleted in the finally. Without that, repeated calls
 			// inside one long native frame would keep filling the JNI local reference table.

@@ -68,14 +68,14 @@ namespace CALRIRO.Org.Apache.Xerces.Impl.DV.XS
 		{
 			var __this = global::Java.Lang.Object.GetObject<CALRIRO.Org.Apache.Xerces.Impl.DV.XS.TypeValidator> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			var value = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_value, JniHandleOwnership.DoNotTransfer);
-			var context = global::Java.Lang.Object.GetObject<CALRIRO.Org.Apache.Xerces.Impl.DV.XS.IValidationContext> (native_context, JniHandleOwnership.DoNotTransfer);
+			var context = global::Java.Lang.Object.GetObject<CALRIRO.Org.Apache.Xerces.Impl.DV.IValidationContext> (native_context, JniHandleOwnership.DoNotTransfer);
 			__this.CheckExtraRules (value, context);
 		}
 #pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='mf.org.apache.xerces.impl.dv.xs']/class[@name='TypeValidator']/method[@name='checkExtraRules' and count(parameter)=2 and parameter[1][@type='java.lang.Object'] and parameter[2][@type='mf.org.apache.xerces.impl.dv.ValidationContext']]"
 		[Register ("checkExtraRules", "(Ljava/lang/Object;Lmf/org/apache/xerces/impl/dv/ValidationContext;)V", "GetCheckExtraRules_Ljava_lang_Object_Lmf_org_apache_xerces_impl_dv_ValidationContext_Handler")]
-		public virtual unsafe void CheckExtraRules (global::Java.Lang.Object value, global::CALRIRO.Org.Apache.Xerces.Impl.DV.XS.IValidationContext context)
+		public virtual unsafe void CheckExtraRules (global::Java.Lang.Object value, global::CALRIRO.Org.Apache.Xerces.Impl.DV.IValidationContext context)
 		{
 			// The Java method returns nothing, so a rule violation can only come back as an
 			// exception from this call or through the context.
@@ -148,7 +148,7 @@ namespace CALRIRO.Org.Apache.Xerces.Impl.DV.XS
 		{
 			var __this = global::Java.Lang.Object.GetObject<CALRIRO.Org.Apache.Xerces.Impl.DV.XS.TypeValidator> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			var p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
-			var p1 = global::Java.Lang.Object.GetObject<CALRIRO.Org.Apache.Xerces.Impl.DV.XS.IValidationContext> (native_p1, JniHandleOwnership.DoNotTransfer);
+			var p1 = global::Java.Lang.Object.GetObject<CALRIRO.Org.Apache.Xerces.Impl.DV.IValidationContext> (native_p1, JniHandleOwnership.DoNotTransfer);
 			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.GetActualValue (p0, p1));
 			return __ret;
 		}
@@ -165,7 +165,7 @@ namespace CALRIRO.Org.Apache.Xerces.Impl.DV.XS
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='mf.org.apache.xerces.impl.dv.xs']/class[@name='TypeValidator']/method[@name='getActualValue' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='mf.org.apache.xerces.impl.dv.ValidationContext']]"
 		[Register ("getActualValue", "(Ljava/lang/String;Lmf/org/apache/xerces/impl/dv/ValidationContext;)Ljava/lang/Object;", "GetGetActualValue_Ljava_lang_String_Lmf_org_apache_xerces_impl_dv_ValidationContext_Handler")]
-		public abstract global::Java.Lang.Object GetActualValue (string p0, global::CALRIRO.Org.Apache.Xerces.Impl.DV.XS.IValidationContext p1);
+		public abstract global::Java.Lang.Object GetActualValue (string p0, global::CALRIRO.Org.Apache.Xerces.Impl.DV.IValidationContext p1);
 		static Delegate cb_getDataLength_Ljava_lang_Object_;
 #pragma warning disable 0169
 		static Delegate GetGetDataLength_Ljava_lang_Object_Handler ()

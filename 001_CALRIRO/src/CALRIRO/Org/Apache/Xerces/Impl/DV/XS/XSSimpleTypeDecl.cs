@@ -11,7 +11,7 @@ namespace CALRIRO.Org.Apache.Xerces.Impl.DV.XS {
 /// looked up.
 /// </summary>
 [global::Android.Runtime.Register ("mf/org/apache/xerces/impl/dv/xs/XSSimpleTypeDecl", DoNotGenerateAcw=true)]
-public class XSSimpleTypeDecl : global::Java.Lang.Object, global::CALRIRO.Org.Apache.Xerces.Impl.DV.XS.IXSSimpleType, global::CALRIRO.Org.W3c.Dom.ITypeInfo {
+public class XSSimpleTypeDecl : global::Java.Lang.Object, global::CALRIRO.Org.Apache.Xerces.Impl.DV.IXSSimpleType, global::CALRIRO.Org.W3c.Dom.ITypeInfo {
 
 	/// <summary>
 	/// Field-backed property. Get and set touch the Java field enumerationAnnotations directly, so

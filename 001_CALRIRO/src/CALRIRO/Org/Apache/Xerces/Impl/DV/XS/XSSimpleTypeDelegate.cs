@@ -11,7 +11,7 @@ namespace CALRIRO.Org.Apache.Xerces.Impl.DV.XS
     /// through the n_ callbacks below.
     /// </summary>
     [global::Android.Runtime.Register("mf/org/apache/xerces/impl/dv/xs/XSSimpleTypeDelegate", DoNotGenerateAcw = true)]
-    public class XSSimpleTypeDelegate : global::Java.Lang.Object, global::CALRIRO.Org.Apache.Xerces.Impl.DV.XS.IXSSimpleType, global::CALRIRO.Org.Apache.Xerces.XS.IXSSimpleTypeDefinition, global::CALRIRO.Org.Apache.Xerces.XS.IXSTypeDefinition, global::CALRIRO.Org.Apache.Xerces.XS.IXSObject, global::Android.Runtime.IJavaObject, IDisposable
+    public class XSSimpleTypeDelegate : global::Java.Lang.Object, global::CALRIRO.Org.Apache.Xerces.Impl.DV.IXSSimpleType, global::CALRIRO.Org.Apache.Xerces.XS.IXSSimpleTypeDefinition, global::CALRIRO.Org.Apache.Xerces.XS.IXSTypeDefinition, global::CALRIRO.Org.Apache.Xerces.XS.IXSObject, global::Android.Runtime.IJavaObject, IDisposable
     {
     /// <summary>
     /// Constant values shared with the Java interfaces. Only these values should be compared
@@ -221,7 +221,7 @@ namespace CALRIRO.Org.Apache.Xerces.Impl.DV.XS
 
 			// Metadata.xml XPath constructor reference: path="/package[@name='mf.org.apache.xerces']/package[@name='impl']/package[@name='dv']/package[@name='xs']/class[@name='XSSimpleTypeDelegate']/constructor[@name='XSSimpleTypeDelegate' and count(parameter)=1 and parameter[1][@type='mf.org.apache.xerces.impl.dv.XSSimpleType']]"
 			[global::Android.Runtime.Register (".ctor", "(Lmf/org/apache/xerces/impl/dv/XSSimpleType;)V", "")]
-			public unsafe XSSimpleTypeDelegate (global::CALRIRO.Org.Apache.Xerces.Impl.DV.XS.IXSSimpleType type)
+			public unsafe XSSimpleTypeDelegate (global::CALRIRO.Org.Apache.Xerces.Impl.DV.IXSSimpleType type)
 				: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
 				// A Handle that is already set means the Java side created this object first and
@@ -992,13 +992,13 @@ static Delegate cb_getWhitespace;
 				}
 static Delegate cb_getWrappedXSSimpleType;
 #pragma warning disable 1591
-				public virtual unsafe global::CALRIRO.Org.Apache.Xerces.Impl.DV.XS.IXSSimpleType WrappedXSSimpleType {
+				public virtual unsafe global::CALRIRO.Org.Apache.Xerces.Impl.DV.IXSSimpleType WrappedXSSimpleType {
 					[global::Android.Runtime.Register ("getWrappedXSSimpleType", "()Lmf/org/apache/xerces/impl/dv/XSSimpleType;", "GetGetWrappedXSSimpleTypeHandler")]
 					get {
 						const string __id = "getWrappedXSSimpleType.()Lmf/org/apache/xerces/impl/dv/XSSimpleType;";
 						try {
 							var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-							return global::Java.Lang.Object.GetObject<global::CALRIRO.Org.Apache.Xerces.Impl.DV.XS.IXSSimpleType> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+							return global::Java.Lang.Object.GetObject<global::CALRIRO.Org.Apache.Xerces.Impl.DV.IXSSimpleType> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 						} finally {
 						}
 					}

@@ -1,0 +1,18 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace CALRIRO.Org.Apache.Xerces.Impl.XS {
+
+	// Metadata.xml XPath class reference: path="/api/package[@name='mf.org.apache.xerces.impl.xs']/class[@name='XSModelGroupImpl']"
+	[global::Android.Runtime.Register ("mf/org/apache/xerces/impl/xs/XSModelGroupImpl", DoNotGenerateAcw=true)]
+	public partial class XSModelGroupImpl : global::Java.Lang.Object {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("mf/org/apache/xerces/impl/xs/XSModelGroupImpl", typeof (XSModelGroupImpl));
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected XSModelGroupImpl (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}
