@@ -86,6 +86,8 @@ namespace Android.Runtime
 
         public static IntPtr FindClass(string classname) => JavaVM.NewRef(JavaClass.Get(classname));
         public static IntPtr FindClass(Type type) => FindClass(GetJniName(type));
+        public static IntPtr FindClass(string classname, ref IntPtr cachedJniClassHandle) =>
+            cachedJniClassHandle != IntPtr.Zero ? cachedJniClassHandle : (cachedJniClassHandle = FindClass(classname));
         public static IntPtr GetObjectClass(IntPtr jobject) => JavaVM.NewRef(JavaClass.Get(JavaVM.ClassNameOf(JavaVM.Resolve(jobject)) ?? "java/lang/Object"));
         public static bool IsInstanceOf(IntPtr obj, IntPtr clazz) => JavaVM.IsInstanceOf(JavaVM.Resolve(obj), ((JavaClass)JavaVM.Resolve(clazz)).Name);
         public static string GetClassNameFromInstance(IntPtr jobject) => JavaVM.ClassNameOf(JavaVM.Resolve(jobject))?.Replace('/', '.');
@@ -254,6 +256,9 @@ namespace Android.Runtime
             fixed (JValue* p = constructorParameters)
                 return StartCreateInstance(jniClassName, jniCtorSignature, p);
         }
+
+        public static IntPtr StartCreateInstance(IntPtr jclass, IntPtr constructorId, JValue* constructorParameters) =>
+            Create(((JavaClass)JavaVM.Resolve(jclass)).Name, ((MemberId)JavaVM.Resolve(constructorId)).Signature, constructorParameters);
 
         static IntPtr Create(string cls, string sig, JValue* args)
         {

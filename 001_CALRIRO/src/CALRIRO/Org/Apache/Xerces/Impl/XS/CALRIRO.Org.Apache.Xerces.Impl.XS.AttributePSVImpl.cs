@@ -14,7 +14,7 @@ namespace CALRIRO.Org.Apache.Xerces.Impl.XS
 	/// mf/org/apache/xerces/impl/xs/AttributePSVImpl
 	/// </java-name>
 	[global::Android.Runtime.Register ("mf/org/apache/xerces/impl/xs/AttributePSVImpl", DoNotGenerateAcw = true)]
-	public class AttributePSVImpl : global::Java.Lang.Object, global::CALRIRO.Org.Apache.Xerces.XS.IAttributePSVI, global::CALRIRO.Org.Apache.Xerces.XS.IItemPSVI
+	public unsafe class AttributePSVImpl : global::Java.Lang.Object, global::CALRIRO.Org.Apache.Xerces.XS.IAttributePSVI, global::CALRIRO.Org.Apache.Xerces.XS.IItemPSVI
 	{
 		/// <summary>
 		/// These values copy the Java constants and are what ValidationAttempted and Validity

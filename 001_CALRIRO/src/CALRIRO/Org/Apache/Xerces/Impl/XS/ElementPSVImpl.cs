@@ -16,7 +16,7 @@ namespace CALRIRO.Org.Apache.Xerces.Impl.XS {
 				// The id is "field name" + "." + JNI type signature, and it must match the Java
 				// field exactly or the lookup fails. GetObjectValue returns a fresh local
 				// reference, and TransferLocalRef hands it to the wrapper, which frees it.
-				return global::Java.Lang.Object.GetObject<global::CALRIRO.Org.Apache.Xerces.XS.IXSElementDeclaration> (_members.InstanceFields.GetObjectValue ("fDeclaration.Lmf/org/apache/xerces/xs/XSElementDeclaration;", this.PeerReference).Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::CALRIRO.Org.Apache.Xerces.XS.IXSElementDeclaration> (_members.InstanceFields.GetObjectValue ("fDeclaration.Lmf/org/apache/xerces/xs/XSElementDeclaration;", this).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				// The local reference is needed only for the SetValue call. A null value gives a
@@ -44,7 +44,7 @@ namespace CALRIRO.Org.Apache.Xerces.Impl.XS {
 				// The signature "[Ljava/lang/String;" marks a Java String array. The managed list
 				// is built from the array handle, and TransferLocalRef releases that handle
 				// afterwards.
-				return global::Android.Runtime.JavaArray<string>.FromJniHandle (_members.InstanceFields.GetObjectValue ("fErrors.[Ljava/lang/String;", this.PeerReference).Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Android.Runtime.JavaArray<string>.FromJniHandle (_members.InstanceFields.GetObjectValue ("fErrors.[Ljava/lang/String;", this).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				// The managed list is turned into a Java array first, because a Java field can
@@ -67,7 +67,7 @@ namespace CALRIRO.Org.Apache.Xerces.Impl.XS {
 			get {
 				// The element type in the signature must be the SchemaGrammar class named by this
 				// binding, or the field id will not resolve.
-				return global::Android.Runtime.JavaArray<global::CALRIRO.Org.Apache.Xerces.Impl.XS.SchemaGrammar>.FromJniHandle (_members.InstanceFields.GetObjectValue ("fGrammars.[Lmf/org/apache/xerces/impl/xs/SchemaGrammar;", this.PeerReference).Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Android.Runtime.JavaArray<global::CALRIRO.Org.Apache.Xerces.Impl.XS.SchemaGrammar>.FromJniHandle (_members.InstanceFields.GetObjectValue ("fGrammars.[Lmf/org/apache/xerces/impl/xs/SchemaGrammar;", this).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				// Same pattern as FErrors: the list is converted to a Java array before it can be
@@ -111,7 +111,7 @@ namespace CALRIRO.Org.Apache.Xerces.Impl.XS {
 		[Register ("fNotation")]
 		protected global::CALRIRO.Org.Apache.Xerces.XS.IXSNotationDeclaration FNotation {
 			get {
-				return global::Java.Lang.Object.GetObject<global::CALRIRO.Org.Apache.Xerces.XS.IXSNotationDeclaration> (_members.InstanceFields.GetObjectValue ("fNotation.Lmf/org/apache/xerces/xs/XSNotationDeclaration;", this.PeerReference).Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::CALRIRO.Org.Apache.Xerces.XS.IXSNotationDeclaration> (_members.InstanceFields.GetObjectValue ("fNotation.Lmf/org/apache/xerces/xs/XSNotationDeclaration;", this).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				IntPtr local_value = JNIEnv.ToLocalJniHandle (value);
@@ -129,7 +129,7 @@ namespace CALRIRO.Org.Apache.Xerces.Impl.XS {
 		[Register ("fSchemaInformation")]
 		protected global::CALRIRO.Org.Apache.Xerces.XS.IXSModel FSchemaInformation {
 			get {
-				return global::Java.Lang.Object.GetObject<global::CALRIRO.Org.Apache.Xerces.XS.IXSModel> (_members.InstanceFields.GetObjectValue ("fSchemaInformation.Lmf/org/apache/xerces/xs/XSModel;", this.PeerReference).Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::CALRIRO.Org.Apache.Xerces.XS.IXSModel> (_members.InstanceFields.GetObjectValue ("fSchemaInformation.Lmf/org/apache/xerces/xs/XSModel;", this).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				IntPtr local_value = JNIEnv.ToLocalJniHandle (value);
@@ -168,7 +168,7 @@ namespace CALRIRO.Org.Apache.Xerces.Impl.XS {
 		[Register ("fTypeDecl")]
 		protected global::CALRIRO.Org.Apache.Xerces.XS.IXSTypeDefinition FTypeDecl {
 			get {
-				return global::Java.Lang.Object.GetObject<global::CALRIRO.Org.Apache.Xerces.XS.IXSTypeDefinition> (_members.InstanceFields.GetObjectValue ("fTypeDecl.Lmf/org/apache/xerces/xs/XSTypeDefinition;", this.PeerReference).Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::CALRIRO.Org.Apache.Xerces.XS.IXSTypeDefinition> (_members.InstanceFields.GetObjectValue ("fTypeDecl.Lmf/org/apache/xerces/xs/XSTypeDefinition;", this).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				IntPtr local_value = JNIEnv.ToLocalJniHandle (value);
@@ -212,7 +212,7 @@ namespace CALRIRO.Org.Apache.Xerces.Impl.XS {
 			get {
 				// Strings come back as a local reference to a java.lang.String. GetString converts
 				// it to a managed string and releases the reference.
-				return JNIEnv.GetString (_members.InstanceFields.GetObjectValue ("fValidationContext.Ljava/lang/String;", this.PeerReference).Handle, JniHandleOwnership.TransferLocalRef);
+				return JNIEnv.GetString (_members.InstanceFields.GetObjectValue ("fValidationContext.Ljava/lang/String;", this).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				// A Java string is created for the managed value, and its local reference is freed
@@ -257,7 +257,7 @@ namespace CALRIRO.Org.Apache.Xerces.Impl.XS {
 			get {
 				// The field holds the Java object as a ValidatedInfo, and the wrapper type must
 				// match the declared field type in the signature.
-				return global::Java.Lang.Object.GetObject<global::CALRIRO.Org.Apache.Xerces.Impl.DV.ValidatedInfo> (_members.InstanceFields.GetObjectValue ("fValue.Lmf/org/apache/xerces/impl/dv/ValidatedInfo;", this.PeerReference).Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::CALRIRO.Org.Apache.Xerces.Impl.DV.ValidatedInfo> (_members.InstanceFields.GetObjectValue ("fValue.Lmf/org/apache/xerces/impl/dv/ValidatedInfo;", this).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				IntPtr local_value = JNIEnv.ToLocalJniHandle (value);

@@ -37,7 +37,7 @@ namespace CALRIRO.Org.Apache.Xerces.Impl.XS {
 		internal XSDeclarationPool (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		[Register (".ctor", "()V", "")]
-		public XSDeclarationPool ()
+		public unsafe XSDeclarationPool ()
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// If a handle is already bound, a Java object already exists for this peer, so a

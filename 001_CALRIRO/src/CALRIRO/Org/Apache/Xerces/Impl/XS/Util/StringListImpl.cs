@@ -69,7 +69,7 @@ namespace CALRIRO.Org.Apache.Xerces.Impl.XS.Util {
 			}
 		}
 
-		public int Length {
+		public unsafe int Length {
 			[global::Android.Runtime.Register ("getLength", "()I", "GetGetLengthHandler")]
 			get {
 				const string __id = "getLength.()I";
