@@ -249,6 +249,11 @@ namespace Android.Runtime
         }
         public static IntPtr StartCreateInstance(string jniClassName, string jniCtorSignature, JValue* constructorParameters) =>
             Create(jniClassName, jniCtorSignature, constructorParameters);
+        public static IntPtr StartCreateInstance(string jniClassName, string jniCtorSignature, params JValue[] constructorParameters)
+        {
+            fixed (JValue* p = constructorParameters)
+                return StartCreateInstance(jniClassName, jniCtorSignature, p);
+        }
 
         static IntPtr Create(string cls, string sig, JValue* args)
         {
@@ -361,6 +366,32 @@ namespace Android.Runtime
         }
     }
 
+    /// <summary>java.io streams as .NET Streams: on this Java side a stream is the .NET Stream itself.</summary>
+    public class InputStreamInvoker
+    {
+        public static System.IO.Stream FromJniHandle(IntPtr handle, JniHandleOwnership transfer)
+        {
+            var s = JavaVM.Resolve(handle) as System.IO.Stream;
+            JNIEnv.Release(handle, transfer);
+            return s;
+        }
+    }
+
+    public class InputStreamAdapter
+    {
+        public static IntPtr ToLocalJniHandle(System.IO.Stream value) => JavaVM.NewRef(value);
+    }
+
+    public class OutputStreamInvoker
+    {
+        public static System.IO.Stream FromJniHandle(IntPtr handle, JniHandleOwnership transfer) => InputStreamInvoker.FromJniHandle(handle, transfer);
+    }
+
+    public class OutputStreamAdapter
+    {
+        public static IntPtr ToLocalJniHandle(System.IO.Stream value) => JavaVM.NewRef(value);
+    }
+
     /// <summary>A java.util collection on the Java side: a JavaObject whose state is its elements.</summary>
     static class JavaCollections
     {
@@ -434,23 +465,6 @@ namespace Android.Runtime
             foreach (DictionaryEntry e in items)
                 map[JNIEnv.ToJava(e.Key)] = JNIEnv.ToJava(e.Value);
             return JavaVM.NewRef(new JavaObject("java/util/HashMap") { State = map });
-        }
-    }
-
-    /// <summary>A java.io.InputStream on the Java side: a JavaObject whose state is the managed stream.</summary>
-    public static class InputStreamAdapter
-    {
-        public static IntPtr ToLocalJniHandle(System.IO.Stream stream) =>
-            stream == null ? IntPtr.Zero : JavaVM.NewRef(new JavaObject("java/io/InputStream") { State = stream });
-    }
-
-    public static class InputStreamInvoker
-    {
-        public static System.IO.Stream FromJniHandle(IntPtr handle, JniHandleOwnership transfer)
-        {
-            var o = JavaVM.Resolve(handle);
-            JNIEnv.Release(handle, transfer);
-            return (o as JavaObject)?.State as System.IO.Stream;
         }
     }
 

@@ -1,5 +1,5 @@
-// Stand-in for Java.IO (Mono.Android): the marker interface the binding's types implement,
-// and the streams and exception the XML parser's types name.
+// Stand-in for Java.IO (Mono.Android): the marker interface the binding's types implement, and
+// the classes its members name.
 using System;
 using Android.Runtime;
 using Java.Interop;
@@ -12,7 +12,7 @@ namespace Java.IO
     }
 
     [Register("java/io/Reader", DoNotGenerateAcw = true)]
-    public class Reader : Java.Lang.Object
+    public abstract class Reader : Java.Lang.Object
     {
         static readonly JniPeerMembers _members = new XAPeerMembers("java/io/Reader", typeof(Reader));
         public override JniPeerMembers JniPeerMembers => _members;
@@ -20,19 +20,11 @@ namespace Java.IO
     }
 
     [Register("java/io/Writer", DoNotGenerateAcw = true)]
-    public class Writer : Java.Lang.Object
+    public abstract class Writer : Java.Lang.Object
     {
         static readonly JniPeerMembers _members = new XAPeerMembers("java/io/Writer", typeof(Writer));
         public override JniPeerMembers JniPeerMembers => _members;
         protected Writer(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
-    }
-
-    [Register("java/io/PrintWriter", DoNotGenerateAcw = true)]
-    public class PrintWriter : Writer
-    {
-        static readonly JniPeerMembers _members = new XAPeerMembers("java/io/PrintWriter", typeof(PrintWriter));
-        public override JniPeerMembers JniPeerMembers => _members;
-        protected PrintWriter(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
     }
 
     [Register("java/io/IOException", DoNotGenerateAcw = true)]
@@ -41,5 +33,37 @@ namespace Java.IO
         static readonly JniPeerMembers _members = new XAPeerMembers("java/io/IOException", typeof(IOException));
         public override JniPeerMembers JniPeerMembers => _members;
         protected IOException(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+    }
+
+    [Register("java/io/StringWriter", DoNotGenerateAcw = true)]
+    public class StringWriter : Writer
+    {
+        static readonly JniPeerMembers _members = new XAPeerMembers("java/io/StringWriter", typeof(StringWriter));
+        public override JniPeerMembers JniPeerMembers => _members;
+        protected StringWriter(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+    }
+
+    [Register("java/io/File", DoNotGenerateAcw = true)]
+    public class File : Java.Lang.Object
+    {
+        static readonly JniPeerMembers _members = new XAPeerMembers("java/io/File", typeof(File));
+        public override JniPeerMembers JniPeerMembers => _members;
+        protected File(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+    }
+
+    [Register("java/io/PrintStream", DoNotGenerateAcw = true)]
+    public class PrintStream : Java.Lang.Object
+    {
+        static readonly JniPeerMembers _members = new XAPeerMembers("java/io/PrintStream", typeof(PrintStream));
+        public override JniPeerMembers JniPeerMembers => _members;
+        protected PrintStream(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+    }
+
+    [Register("java/io/PrintWriter", DoNotGenerateAcw = true)]
+    public class PrintWriter : Writer
+    {
+        static readonly JniPeerMembers _members = new XAPeerMembers("java/io/PrintWriter", typeof(PrintWriter));
+        public override JniPeerMembers JniPeerMembers => _members;
+        protected PrintWriter(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
     }
 }

@@ -55,6 +55,9 @@ namespace Java.Lang
         protected virtual void Dispose(bool disposing) { }
 
         public override string ToString() => handle == IntPtr.Zero ? base.ToString() : JavaVM.Resolve(handle)?.ToString();
+
+        /// <summary>java.lang.Object.equals: the same Java-side object.</summary>
+        public virtual bool Equals(Object obj) => obj != null && JavaVM.Resolve(handle) == JavaVM.Resolve(obj.Handle);
     }
 
     /// <summary>Handle bookkeeping shared by Object and Throwable.</summary>
@@ -121,6 +124,12 @@ namespace Java.Lang
         public Exception(string message) : base(message) { }
     }
 
+    [Register("java/lang/RuntimeException", DoNotGenerateAcw = true)]
+    public class RuntimeException : Exception
+    {
+        public RuntimeException(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer) { }
+    }
+
     [Register("java/lang/Enum", DoNotGenerateAcw = true)]
     public abstract class Enum : Object
     {
@@ -142,12 +151,28 @@ namespace Java.Lang
         internal Class(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
     }
 
-    [Register("java/lang/RuntimeException", DoNotGenerateAcw = true)]
-    public class RuntimeException : Exception
+    [Register("java/lang/ClassLoader", DoNotGenerateAcw = true)]
+    public class ClassLoader : Java.Lang.Object
     {
-        static readonly JniPeerMembers _members = new XAPeerMembers("java/lang/RuntimeException", typeof(RuntimeException));
+        static readonly JniPeerMembers _members = new XAPeerMembers("java/lang/ClassLoader", typeof(ClassLoader));
         public override JniPeerMembers JniPeerMembers => _members;
-        protected RuntimeException(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+        protected ClassLoader(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+    }
+
+    [Register("java/lang/StringBuffer", DoNotGenerateAcw = true)]
+    public class StringBuffer : Java.Lang.Object
+    {
+        static readonly JniPeerMembers _members = new XAPeerMembers("java/lang/StringBuffer", typeof(StringBuffer));
+        public override JniPeerMembers JniPeerMembers => _members;
+        protected StringBuffer(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+    }
+
+    [Register("java/lang/String", DoNotGenerateAcw = true)]
+    public sealed class String : Object
+    {
+        static readonly JniPeerMembers _members = new XAPeerMembers("java/lang/String", typeof(String));
+        public override JniPeerMembers JniPeerMembers => _members;
+        internal String(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
     }
 
     [Register("java/lang/Boolean", DoNotGenerateAcw = true)]
@@ -156,13 +181,5 @@ namespace Java.Lang
         static readonly JniPeerMembers _members = new XAPeerMembers("java/lang/Boolean", typeof(Boolean));
         public override JniPeerMembers JniPeerMembers => _members;
         internal Boolean(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
-    }
-
-    [Register("java/lang/StringBuffer", DoNotGenerateAcw = true)]
-    public sealed class StringBuffer : Java.Lang.Object
-    {
-        static readonly JniPeerMembers _members = new XAPeerMembers("java/lang/StringBuffer", typeof(StringBuffer));
-        public override JniPeerMembers JniPeerMembers => _members;
-        internal StringBuffer(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
     }
 }

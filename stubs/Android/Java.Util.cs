@@ -1,5 +1,5 @@
 // Stand-in for Java.Util (Mono.Android): the event base types the binding's listeners use, and the
-// collections, Locale and calendar the XML parser's types name.
+// collections and Locale the XML resolver names.
 using System;
 using Android.Runtime;
 using Java.Interop;
@@ -29,20 +29,20 @@ namespace Java.Util
     {
     }
 
-    [Register("java/util/Locale", DoNotGenerateAcw = true)]
-    public sealed class Locale : Java.Lang.Object
-    {
-        static readonly JniPeerMembers _members = new XAPeerMembers("java/util/Locale", typeof(Locale));
-        public override JniPeerMembers JniPeerMembers => _members;
-        internal Locale(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
-    }
-
     [Register("java/util/Hashtable", DoNotGenerateAcw = true)]
     public class Hashtable : Java.Lang.Object
     {
         static readonly JniPeerMembers _members = new XAPeerMembers("java/util/Hashtable", typeof(Hashtable));
         public override JniPeerMembers JniPeerMembers => _members;
         protected Hashtable(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+    }
+
+    [Register("java/util/Locale", DoNotGenerateAcw = true)]
+    public class Locale : Java.Lang.Object
+    {
+        static readonly JniPeerMembers _members = new XAPeerMembers("java/util/Locale", typeof(Locale));
+        public override JniPeerMembers JniPeerMembers => _members;
+        protected Locale(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
     }
 
     [Register("java/util/Vector", DoNotGenerateAcw = true)]

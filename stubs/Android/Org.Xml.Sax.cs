@@ -1,10 +1,32 @@
-// Stand-in for Org.Xml.Sax (Mono.Android): the SAX types the binding names.
+// Stand-in for Org.Xml.Sax (the SAX API as Mono.Android binds it): the handler interface and the
+// exception the binding's error handlers take, and the SAX types the XML parser's classes name.
 using System;
 using Android.Runtime;
 using Java.Interop;
 
 namespace Org.Xml.Sax
 {
+    [Register("org/xml/sax/ErrorHandler", "", "Org.Xml.Sax.IErrorHandlerInvoker")]
+    public interface IErrorHandler : IJavaObject
+    {
+        [Register("error", "(Lorg/xml/sax/SAXParseException;)V", "GetError_Lorg_xml_sax_SAXParseException_Handler:Org.Xml.Sax.IErrorHandlerInvoker, Mono.Android")]
+        void Error(SAXParseException exception);
+
+        [Register("fatalError", "(Lorg/xml/sax/SAXParseException;)V", "GetFatalError_Lorg_xml_sax_SAXParseException_Handler:Org.Xml.Sax.IErrorHandlerInvoker, Mono.Android")]
+        void FatalError(SAXParseException exception);
+
+        [Register("warning", "(Lorg/xml/sax/SAXParseException;)V", "GetWarning_Lorg_xml_sax_SAXParseException_Handler:Org.Xml.Sax.IErrorHandlerInvoker, Mono.Android")]
+        void Warning(SAXParseException exception);
+    }
+
+    [Register("org/xml/sax/SAXParseException", DoNotGenerateAcw = true)]
+    public class SAXParseException : SAXException
+    {
+        static readonly JniPeerMembers _members = new XAPeerMembers("org/xml/sax/SAXParseException", typeof(SAXParseException));
+        public override JniPeerMembers JniPeerMembers => _members;
+        protected SAXParseException(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+    }
+
     [Register("org/xml/sax/InputSource", DoNotGenerateAcw = true)]
     public class InputSource : Java.Lang.Object
     {
@@ -21,14 +43,6 @@ namespace Org.Xml.Sax
         protected SAXException(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
     }
 
-    [Register("org/xml/sax/SAXParseException", DoNotGenerateAcw = true)]
-    public class SAXParseException : SAXException
-    {
-        static readonly JniPeerMembers _members = new XAPeerMembers("org/xml/sax/SAXParseException", typeof(SAXParseException));
-        public override JniPeerMembers JniPeerMembers => _members;
-        protected SAXParseException(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
-    }
-
     [Register("org/xml/sax/AttributeList", "", "Org.Xml.Sax.IAttributeListInvoker")]
     public interface IAttributeList : IJavaObject
     {
@@ -41,11 +55,6 @@ namespace Org.Xml.Sax
 
     [Register("org/xml/sax/EntityResolver", "", "Org.Xml.Sax.IEntityResolverInvoker")]
     public interface IEntityResolver : IJavaObject
-    {
-    }
-
-    [Register("org/xml/sax/ErrorHandler", "", "Org.Xml.Sax.IErrorHandlerInvoker")]
-    public interface IErrorHandler : IJavaObject
     {
     }
 
