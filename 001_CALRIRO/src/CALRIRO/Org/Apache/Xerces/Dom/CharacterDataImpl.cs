@@ -448,6 +448,13 @@ namespace CALRIRO.Org.Apache.Xerces.Dom {
 		}
 #pragma warning restore 0169
 
+		public virtual unsafe int Length {
+			[Register ("getLength", "()I", "")]
+			get {
+				return _members.InstanceMethods.InvokeVirtualInt32Method ("getLength.()I", this, null);
+			}
+		}
+
 	}
 
 	[global::Android.Runtime.Register ("mf/org/apache/xerces/dom/CharacterDataImpl", DoNotGenerateAcw=true)]

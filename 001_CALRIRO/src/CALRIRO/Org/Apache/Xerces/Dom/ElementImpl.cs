@@ -1,0 +1,44 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace CALRIRO.Org.Apache.Xerces.Dom
+{
+	/// <summary>
+	/// An element node of the Xerces DOM: a parent node with a tag name and attributes. Only its
+	/// node name and type are bound here; the namespace-aware and deferred elements derive from it.
+	/// </summary>
+	[global::Android.Runtime.Register ("mf/org/apache/xerces/dom/ElementImpl", DoNotGenerateAcw=true)]
+	public class ElementImpl : global::CALRIRO.Org.Apache.Xerces.Dom.ParentNode {
+		internal static new readonly JniPeerMembers _members = new XAPeerMembers ("mf/org/apache/xerces/dom/ElementImpl", typeof (ElementImpl));
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected ElementImpl (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		public override unsafe string NodeName {
+			[Register ("getNodeName", "()Ljava/lang/String;", "")]
+			get {
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("getNodeName.()Ljava/lang/String;", this, null);
+				return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		public override unsafe short NodeType {
+			[Register ("getNodeType", "()S", "")]
+			get {
+				return _members.InstanceMethods.InvokeVirtualInt16Method ("getNodeType.()S", this, null);
+			}
+		}
+	}
+}
