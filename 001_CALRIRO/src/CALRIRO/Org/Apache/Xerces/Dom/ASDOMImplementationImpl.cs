@@ -71,7 +71,7 @@ namespace CALRIRO.Org.Apache.Xerces.Dom
         /// Hides the base class member of the same name, so the result depends on the static type
         /// used at the call site.
         /// </summary>
-        public static new global::CALRIRO.Org.W3c.Dom.IDOMImplementation DOMImplementation
+        public static new unsafe global::CALRIRO.Org.W3c.Dom.IDOMImplementation DOMImplementation
         {
             [Register("getDOMImplementation", "()Lmf/org/w3c/dom/DOMImplementation;", "GetGetDOMImplementationHandler")]
             get

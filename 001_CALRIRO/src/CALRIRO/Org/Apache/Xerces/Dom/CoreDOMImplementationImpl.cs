@@ -180,7 +180,7 @@ namespace CALRIRO.Org.Apache.Xerces.Dom
 
         // Metadata.xml XPath method reference: path="/api/package[@name='mf.org.apache.xerces.dom']/class[@name='CoreDOMImplementationImpl']/method[@name='assignDocTypeNumber' and count(parameter)=0]"
         [Register ("assignDocTypeNumber", "()I", "GetAssignDocTypeNumberHandler")]
-        protected virtual int AssignDocTypeNumber ()
+        protected virtual unsafe int AssignDocTypeNumber ()
         {
             // The method name and its signature form the lookup key, and the return type letter
             // selects the Int32 invoker used below.
@@ -213,7 +213,7 @@ namespace CALRIRO.Org.Apache.Xerces.Dom
 
         // Metadata.xml XPath method reference: path="/api/package[@name='mf.org.apache.xerces.dom']/class[@name='CoreDOMImplementationImpl']/method[@name='assignDocumentNumber' and count(parameter)=0]"
         [Register ("assignDocumentNumber", "()I", "GetAssignDocumentNumberHandler")]
-        protected virtual int AssignDocumentNumber ()
+        protected virtual unsafe int AssignDocumentNumber ()
         {
             const string __id = "assignDocumentNumber.()I";
             try {

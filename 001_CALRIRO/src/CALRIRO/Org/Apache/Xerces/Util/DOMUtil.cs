@@ -59,7 +59,7 @@ namespace CALRIRO.Org.Apache.Xerces.Util {
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='mf.org.apache.xerces.util']/class[@name='DOMUtil']/constructor[@name='DOMUtil' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		protected DOMUtil () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		protected unsafe DOMUtil () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// If a Java instance is already attached to this peer, creating a second one would
 			// leave the managed object pointing at the wrong Java object. So the constructor
@@ -112,7 +112,7 @@ namespace CALRIRO.Org.Apache.Xerces.Util {
 				// code is passed as a Java short, matching the 'S' in the descriptor. Passing it
 				// as an int would no longer match that signature.
 				__args [0] = new JniArgumentValue (code);
-				__args [1] = new JniArgumentValue (cause == null ? IntPtr.Zero : ((global::Java.Lang.Object) cause).Handle);
+				__args [1] = new JniArgumentValue (cause == null ? IntPtr.Zero : ((global::Java.Lang.Throwable) cause).Handle);
 				// The exception object is only built and returned here. Nothing in this wrapper
 				// throws it, so the caller decides whether to throw.
 				var __rm = _members.StaticMethods.InvokeObjectMethod ("createDOMException.(SLjava/lang/Throwable;)Lmf/org/w3c/dom/DOMException;", __args);
@@ -128,7 +128,7 @@ namespace CALRIRO.Org.Apache.Xerces.Util {
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue (code);
-				__args [1] = new JniArgumentValue (cause == null ? IntPtr.Zero : ((global::Java.Lang.Object) cause).Handle);
+				__args [1] = new JniArgumentValue (cause == null ? IntPtr.Zero : ((global::Java.Lang.Throwable) cause).Handle);
 				// As with CreateDOMException, the LSException is returned rather than thrown.
 				var __rm = _members.StaticMethods.InvokeObjectMethod ("createLSException.(SLjava/lang/Throwable;)Lmf/org/w3c/dom/ls/LSException;", __args);
 				return global::Java.Lang.Object.GetObject<global::CALRIRO.Org.W3c.Dom.LS.LSException>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
