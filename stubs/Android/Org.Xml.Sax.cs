@@ -1,5 +1,5 @@
 // Stand-in for Org.Xml.Sax (the SAX API as Mono.Android binds it): the handler interface and the
-// exception the binding's error handlers take.
+// exception the binding's error handlers take, and the SAX types the XML parser's classes name.
 using System;
 using Android.Runtime;
 using Java.Interop;
@@ -20,7 +20,7 @@ namespace Org.Xml.Sax
     }
 
     [Register("org/xml/sax/SAXParseException", DoNotGenerateAcw = true)]
-    public class SAXParseException : Java.Lang.Exception
+    public class SAXParseException : SAXException
     {
         static readonly JniPeerMembers _members = new XAPeerMembers("org/xml/sax/SAXParseException", typeof(SAXParseException));
         public override JniPeerMembers JniPeerMembers => _members;
