@@ -11,7 +11,7 @@ namespace CALRIRO.Org.Apache.Xerces.Impl.XS
 	/// <java-name>
 	/// org/apache/xerces/impl/xs/XMLSchemaValidator
 	/// </java-name>
-	public partial class XMLSchemaValidator : global::Java.Lang.Object, global::CALRIRO.Org.Apache.Xerces.Xni.Parser.IXMLDocumentFilter, global::CALRIRO.Org.Apache.Xerces.Xni.Parser.IXMLComponent, global::CALRIRO.Org.Apache.Xerces.Impl.XS.Identity.IFieldActivator, global::CALRIRO.Org.Apache.Xerces.Impl.XS.IRevalidationHandler, global::CALRIRO.Org.Apache.Xerces.Impl.XS.IXSElementDeclHelper {
+	public partial class XMLSchemaValidator : global::Java.Lang.Object, global::CALRIRO.Org.Apache.Xerces.Xni.Parser.IXMLDocumentFilter, global::CALRIRO.Org.Apache.Xerces.Xni.Parser.IXMLComponent, global::CALRIRO.Org.Apache.Xerces.Impl.XS.Identity.IFieldActivator, global::CALRIRO.Org.Apache.Xerces.Impl.IRevalidationHandler, global::CALRIRO.Org.Apache.Xerces.Impl.XS.IXSElementDeclHelper {
 
 		/// <summary>
 		/// The JNI class handle is shared by all instances and comes from the member table, not

@@ -6,7 +6,7 @@ namespace CALRIRO.Org.Apache.Xerces.Impl.XS
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='mf.org.apache.xerces.impl.xs']/class[@name='XMLSchemaValidator']"
 	[global::Android.Runtime.Register ("mf/org/apache/xerces/impl/xs/XMLSchemaValidator", DoNotGenerateAcw=true)]
-	public partial class XMLSchemaValidator : global::Java.Lang.Object, global::CALRIRO.Org.Apache.Xerces.Impl.XS.IRevalidationHandler, global::CALRIRO.Org.Apache.Xerces.Xni.Parser.IXMLDocumentFilter, global::CALRIRO.Org.Apache.Xerces.Xni.IXMLDocumentHandler, global::CALRIRO.Org.Apache.Xerces.Xni.Parser.IXMLDocumentSource, global::CALRIRO.Org.Apache.Xerces.Impl.XS.IXSElementDeclHelper, global::CALRIRO.Org.Apache.Xerces.Impl.XS.Identity.IFieldActivator, global::CALRIRO.Org.Apache.Xerces.Xni.Parser.IXMLComponent
+	public partial class XMLSchemaValidator : global::Java.Lang.Object, global::CALRIRO.Org.Apache.Xerces.Impl.IRevalidationHandler, global::CALRIRO.Org.Apache.Xerces.Xni.Parser.IXMLDocumentFilter, global::CALRIRO.Org.Apache.Xerces.Xni.IXMLDocumentHandler, global::CALRIRO.Org.Apache.Xerces.Xni.Parser.IXMLDocumentSource, global::CALRIRO.Org.Apache.Xerces.Impl.XS.IXSElementDeclHelper, global::CALRIRO.Org.Apache.Xerces.Impl.XS.Identity.IFieldActivator, global::CALRIRO.Org.Apache.Xerces.Xni.Parser.IXMLComponent
 	{
 		// Metadata.xml XPath class reference: path="/api/package[@name='mf.org.apache.xerces.impl.xs']/class[@name='XMLSchemaValidator']/class[@name='XMLSchemaValidator.ValueStoreBase']"
 		[global::Android.Runtime.Register ("mf/org/apache/xerces/impl/xs/XMLSchemaValidator$ValueStoreBase", DoNotGenerateAcw=true)]
