@@ -620,6 +620,64 @@ namespace CALRIRO.Org.Apache.Xerces.Xinclude {
 				cb_getDocumentSource = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetDocumentSource);
 			return cb_getDocumentSource;
 		}
+
+		static IntPtr n_GetDocumentSource (IntPtr jnienv, IntPtr native__this)
+		{
+			XIncludeHandler __this = global::Java.Lang.Object.GetObject<XIncludeHandler> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			return JNIEnv.ToLocalJniHandle (__this.DocumentSource);
+		}
 #pragma warning restore 0169
+
+		public virtual unsafe global::CALRIRO.Org.Apache.Xerces.Xni.Parser.IXMLDocumentSource DocumentSource {
+			[Register ("getDocumentSource", "()Lmf/org/apache/xerces/xni/parser/XMLDocumentSource;", "GetGetDocumentSourceHandler")]
+			get {
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("getDocumentSource.()Lmf/org/apache/xerces/xni/parser/XMLDocumentSource;", this, null);
+				return global::Java.Lang.Object.GetObject<global::CALRIRO.Org.Apache.Xerces.Xni.Parser.IXMLDocumentSource> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+			}
+			[Register ("setDocumentSource", "(Lmf/org/apache/xerces/xni/parser/XMLDocumentSource;)V", "")]
+			set {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+				_members.InstanceMethods.InvokeVirtualVoidMethod ("setDocumentSource.(Lmf/org/apache/xerces/xni/parser/XMLDocumentSource;)V", this, __args);
+			}
+		}
+
+		[Register ("characters", "(Lmf/org/apache/xerces/xni/XMLString;Lmf/org/apache/xerces/xni/Augmentations;)V", "")]
+		public virtual unsafe void Characters (global::CALRIRO.Org.Apache.Xerces.Xni.XMLString text, global::CALRIRO.Org.Apache.Xerces.Xni.IAugmentations augs)
+		{
+			JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+			__args [0] = new JniArgumentValue (text == null ? IntPtr.Zero : ((global::Java.Lang.Object) text).Handle);
+			__args [1] = new JniArgumentValue (augs == null ? IntPtr.Zero : ((global::Java.Lang.Object) augs).Handle);
+			_members.InstanceMethods.InvokeVirtualVoidMethod ("characters.(Lmf/org/apache/xerces/xni/XMLString;Lmf/org/apache/xerces/xni/Augmentations;)V", this, __args);
+		}
+
+		[Register ("attributeDecl", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;[Ljava/lang/String;Ljava/lang/String;Lmf/org/apache/xerces/xni/XMLString;Lmf/org/apache/xerces/xni/XMLString;Lmf/org/apache/xerces/xni/Augmentations;)V", "")]
+		public virtual unsafe void AttributeDecl (string elementName, string attributeName, string type, string[] enumeration, string defaultType, global::CALRIRO.Org.Apache.Xerces.Xni.XMLString defaultValue, global::CALRIRO.Org.Apache.Xerces.Xni.XMLString nonNormalizedDefaultValue, global::CALRIRO.Org.Apache.Xerces.Xni.IAugmentations augmentations)
+		{
+			const string __id = "attributeDecl.(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;[Ljava/lang/String;Ljava/lang/String;Lmf/org/apache/xerces/xni/XMLString;Lmf/org/apache/xerces/xni/XMLString;Lmf/org/apache/xerces/xni/Augmentations;)V";
+			IntPtr native_elementName = JNIEnv.NewString (elementName);
+			IntPtr native_attributeName = JNIEnv.NewString (attributeName);
+			IntPtr native_type = JNIEnv.NewString (type);
+			IntPtr native_enumeration = JNIEnv.NewArray (enumeration);
+			IntPtr native_defaultType = JNIEnv.NewString (defaultType);
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [8];
+				__args [0] = new JniArgumentValue (native_elementName);
+				__args [1] = new JniArgumentValue (native_attributeName);
+				__args [2] = new JniArgumentValue (native_type);
+				__args [3] = new JniArgumentValue (native_enumeration);
+				__args [4] = new JniArgumentValue (native_defaultType);
+				__args [5] = new JniArgumentValue (defaultValue == null ? IntPtr.Zero : ((global::Java.Lang.Object) defaultValue).Handle);
+				__args [6] = new JniArgumentValue (nonNormalizedDefaultValue == null ? IntPtr.Zero : ((global::Java.Lang.Object) nonNormalizedDefaultValue).Handle);
+				__args [7] = new JniArgumentValue (augmentations == null ? IntPtr.Zero : ((global::Java.Lang.Object) augmentations).Handle);
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_elementName);
+				JNIEnv.DeleteLocalRef (native_attributeName);
+				JNIEnv.DeleteLocalRef (native_type);
+				JNIEnv.DeleteLocalRef (native_enumeration);
+				JNIEnv.DeleteLocalRef (native_defaultType);
+			}
+		}
 	}
 }

@@ -4,7 +4,6 @@ using Java.Interop;
 
 namespace CALRIRO.Org.Apache.Xerces.Xinclude
 {
-	[global::Android.Runtime.Register ("mf/org/apache/xerces/xinclude/XIncludeHandler", DoNotGenerateAcw=true)]
 	public partial class XIncludeHandler : global::Java.Lang.Object, global::CALRIRO.Org.Apache.Xerces.Xni.Parser.IXMLComponent, global::CALRIRO.Org.Apache.Xerces.Xni.Parser.IXMLDTDFilter, global::CALRIRO.Org.Apache.Xerces.Xni.IXMLDTDHandler, global::CALRIRO.Org.Apache.Xerces.Xni.Parser.IXMLDTDSource, global::CALRIRO.Org.Apache.Xerces.Xni.Parser.IXMLDocumentFilter, global::CALRIRO.Org.Apache.Xerces.Xni.IXMLDocumentHandler, global::CALRIRO.Org.Apache.Xerces.Xni.Parser.IXMLDocumentSource
 	{
 		[Register ("restoreLanguage", "()Ljava/lang/String;", "GetRestoreLanguageHandler")]
