@@ -127,7 +127,9 @@ namespace Java.Lang
     [Register("java/lang/RuntimeException", DoNotGenerateAcw = true)]
     public class RuntimeException : Exception
     {
-        public RuntimeException(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer) { }
+        static readonly JniPeerMembers _members = new XAPeerMembers("java/lang/RuntimeException", typeof(RuntimeException));
+        public override JniPeerMembers JniPeerMembers => _members;
+        protected RuntimeException(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
     }
 
     [Register("java/lang/Enum", DoNotGenerateAcw = true)]
@@ -173,6 +175,41 @@ namespace Java.Lang
         static readonly JniPeerMembers _members = new XAPeerMembers("java/lang/String", typeof(String));
         public override JniPeerMembers JniPeerMembers => _members;
         internal String(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+    }
+
+    [Register("java/lang/CharSequence", "", "Java.Lang.ICharSequenceInvoker")]
+    public interface ICharSequence : IJavaObject
+    {
+    }
+
+    [Register("java/lang/Cloneable", "", "Java.Lang.ICloneableInvoker")]
+    public interface ICloneable : IJavaObject
+    {
+    }
+
+    [Register("java/lang/Thread", DoNotGenerateAcw = true)]
+    public class Thread : Object
+    {
+        static readonly JniPeerMembers _members = new XAPeerMembers("java/lang/Thread", typeof(Thread));
+        public override JniPeerMembers JniPeerMembers => _members;
+        protected Thread(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+        public Thread() { }
+    }
+
+    [Register("java/lang/Number", DoNotGenerateAcw = true)]
+    public abstract class Number : Object
+    {
+        static readonly JniPeerMembers _members = new XAPeerMembers("java/lang/Number", typeof(Number));
+        public override JniPeerMembers JniPeerMembers => _members;
+        protected Number(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+    }
+
+    [Register("java/lang/Error", DoNotGenerateAcw = true)]
+    public class Error : Throwable
+    {
+        public Error(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer) { }
+        public Error() { }
+        public Error(string message) : base(message) { }
     }
 
     [Register("java/lang/Boolean", DoNotGenerateAcw = true)]

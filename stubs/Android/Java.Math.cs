@@ -1,4 +1,4 @@
-// Stand-in for Java.Math (Mono.Android): the numbers the XML schema datatypes name.
+// Stand-in for Java.Math (Mono.Android): the number types the binding passes through.
 using System;
 using Android.Runtime;
 using Java.Interop;
@@ -6,7 +6,7 @@ using Java.Interop;
 namespace Java.Math
 {
     [Register("java/math/BigInteger", DoNotGenerateAcw = true)]
-    public class BigInteger : Java.Lang.Object
+    public class BigInteger : Java.Lang.Number
     {
         static readonly JniPeerMembers _members = new XAPeerMembers("java/math/BigInteger", typeof(BigInteger));
         public override JniPeerMembers JniPeerMembers => _members;
@@ -14,7 +14,7 @@ namespace Java.Math
     }
 
     [Register("java/math/BigDecimal", DoNotGenerateAcw = true)]
-    public class BigDecimal : Java.Lang.Object
+    public class BigDecimal : Java.Lang.Number
     {
         static readonly JniPeerMembers _members = new XAPeerMembers("java/math/BigDecimal", typeof(BigDecimal));
         public override JniPeerMembers JniPeerMembers => _members;

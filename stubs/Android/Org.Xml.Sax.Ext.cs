@@ -1,8 +1,15 @@
-// Stand-in for Org.Xml.Sax.Ext (Mono.Android): the SAX2 extension interfaces the binding names.
+// Stand-in for Org.Xml.Sax.Ext (Mono.Android): LexicalHandler, as javax.xml.transform names it.
+using System;
 using Android.Runtime;
+using Java.Interop;
 
 namespace Org.Xml.Sax.Ext
 {
+    [Register("org/xml/sax/ext/LexicalHandler", "", "Org.Xml.Sax.Ext.ILexicalHandlerInvoker")]
+    public interface ILexicalHandler : IJavaObject
+    {
+    }
+
     [Register("org/xml/sax/ext/Attributes2", "", "Org.Xml.Sax.Ext.IAttributes2Invoker")]
     public interface IAttributes2 : global::Org.Xml.Sax.IAttributes
     {

@@ -1,5 +1,5 @@
 // Stand-in for Org.Xml.Sax (the SAX API as Mono.Android binds it): the handler interface and the
-// exception the binding's error handlers take, and the SAX types the XML parser's classes name.
+// exception the binding's error handlers take.
 using System;
 using Android.Runtime;
 using Java.Interop;
@@ -27,29 +27,18 @@ namespace Org.Xml.Sax
         protected SAXParseException(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
     }
 
-    [Register("org/xml/sax/InputSource", DoNotGenerateAcw = true)]
-    public class InputSource : Java.Lang.Object
-    {
-        static readonly JniPeerMembers _members = new XAPeerMembers("org/xml/sax/InputSource", typeof(InputSource));
-        public override JniPeerMembers JniPeerMembers => _members;
-        protected InputSource(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
-    }
-
-    [Register("org/xml/sax/SAXException", DoNotGenerateAcw = true)]
-    public class SAXException : Java.Lang.Exception
-    {
-        static readonly JniPeerMembers _members = new XAPeerMembers("org/xml/sax/SAXException", typeof(SAXException));
-        public override JniPeerMembers JniPeerMembers => _members;
-        protected SAXException(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
-    }
-
-    [Register("org/xml/sax/AttributeList", "", "Org.Xml.Sax.IAttributeListInvoker")]
-    public interface IAttributeList : IJavaObject
-    {
-    }
-
     [Register("org/xml/sax/Attributes", "", "Org.Xml.Sax.IAttributesInvoker")]
     public interface IAttributes : IJavaObject
+    {
+    }
+
+    [Register("org/xml/sax/ContentHandler", "", "Org.Xml.Sax.IContentHandlerInvoker")]
+    public interface IContentHandler : IJavaObject
+    {
+    }
+
+    [Register("org/xml/sax/DTDHandler", "", "Org.Xml.Sax.IDTDHandlerInvoker")]
+    public interface IDTDHandler : IJavaObject
     {
     }
 
@@ -63,8 +52,47 @@ namespace Org.Xml.Sax
     {
     }
 
+    [Register("org/xml/sax/Parser", "", "Org.Xml.Sax.IParserInvoker")]
+    public interface IParser : IJavaObject
+    {
+    }
+
     [Register("org/xml/sax/XMLReader", "", "Org.Xml.Sax.IXMLReaderInvoker")]
     public interface IXMLReader : IJavaObject
+    {
+    }
+
+    [Register("org/xml/sax/XMLFilter", "", "Org.Xml.Sax.IXMLFilterInvoker")]
+    public interface IXMLFilter : IXMLReader
+    {
+    }
+
+    [Register("org/xml/sax/InputSource", DoNotGenerateAcw = true)]
+    public class InputSource : Java.Lang.Object
+    {
+        static readonly JniPeerMembers _members = new XAPeerMembers("org/xml/sax/InputSource", typeof(InputSource));
+        public override JniPeerMembers JniPeerMembers => _members;
+        protected InputSource(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+    }
+
+    [Register("org/xml/sax/HandlerBase", DoNotGenerateAcw = true)]
+    public class HandlerBase : Java.Lang.Object
+    {
+        static readonly JniPeerMembers _members = new XAPeerMembers("org/xml/sax/HandlerBase", typeof(HandlerBase));
+        public override JniPeerMembers JniPeerMembers => _members;
+        protected HandlerBase(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+    }
+
+    [Register("org/xml/sax/SAXException", DoNotGenerateAcw = true)]
+    public class SAXException : Java.Lang.Exception
+    {
+        static readonly JniPeerMembers _members = new XAPeerMembers("org/xml/sax/SAXException", typeof(SAXException));
+        public override JniPeerMembers JniPeerMembers => _members;
+        protected SAXException(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+    }
+
+    [Register("org/xml/sax/AttributeList", "", "Org.Xml.Sax.IAttributeListInvoker")]
+    public interface IAttributeList : IJavaObject
     {
     }
 }
