@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using Newtonsoft.Json.Linq;
@@ -57,6 +58,14 @@ namespace Pelrano.Tests
 
         protected static void Click(string name) => Find<Button>(name).SendClicked();
 
+        /// <summary>An element and all the views below it.</summary>
+        protected static IEnumerable<Element> Descendants(Element element) =>
+            new[] { element }.Concat(((IElementController)element).LogicalChildren.SelectMany(Descendants));
+
+        /// <summary>A button below root found by its text (the pages' buttons have no x:Name).</summary>
+        protected static Button ButtonOf(Element root, string text) =>
+            Descendants(root).OfType<Button>().First(b => b.Text == text);
+
         protected static string LastAlert => FormsAppCompatActivity.ShownAlerts.LastOrDefault()?.Title;
 
         /// <summary>Logs in through the login page and waits for the order list's first poll.</summary>
@@ -79,12 +88,16 @@ namespace Pelrano.Tests
 
         public void Dispose()
         {
-            foreach (var page in FormsAppCompatActivity.ShownPages.OfType<OrderPage>())
+            // Twice: work still queued on the main loop may start a page's timer again.
+            for (int round = 0; round < 2; round++)
             {
-                page.timer?.Stop();
-                page.deviceTimer?.Stop();
+                foreach (var page in FormsAppCompatActivity.ShownPages.OfType<OrderPage>())
+                {
+                    page.timer?.Stop();
+                    page.deviceTimer?.Stop();
+                }
+                MainLoop.RunUntil(() => false, TimeSpan.FromMilliseconds(200));
             }
-            MainLoop.RunUntil(() => false, TimeSpan.FromMilliseconds(200));
             try { Directory.Delete(Home, true); } catch (IOException) { }
         }
     }

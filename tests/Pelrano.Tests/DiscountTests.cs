@@ -11,8 +11,6 @@ namespace Pelrano.Tests
         const string Guest = "+4520304050", GuestId = "xLd6GncfBA";
         const string RegularPlan = "KtJ0RlgLKO", StaffPlan = "mxgJTeKdNn";
 
-        static Button ButtonOf(Element root, string text) => SalesTests.ButtonOf(root, text);
-
         /// <summary>From the order list: "Indstillinger", then "Rabatter".</summary>
         static DiscountsPage OpenDiscounts()
         {
@@ -28,7 +26,7 @@ namespace Pelrano.Tests
             Enumerable.Range(0, list.TemplatedItems.Count).Select(i => ((ViewCell)list.TemplatedItems[i]).View).ToList();
 
         static Switch SwitchOf(DiscountsPage page, string planId) =>
-            SalesTests.Tree(Cells(page.FindByName<ListView>("lstDiscountPlans"))
+            Descendants(Cells(page.FindByName<ListView>("lstDiscountPlans"))
                 .Single(r => ((Model.DiscountPlanModel)r.BindingContext).ObjectId == planId)).OfType<Switch>().Single();
 
         string[] GuestPlans() => Rows("UserDiscount")

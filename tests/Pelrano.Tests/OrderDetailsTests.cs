@@ -22,10 +22,6 @@ namespace Pelrano.Tests
             return (OrderDetails)Shown;
         }
 
-        internal static IEnumerable<Element> Descendants(Element e) => new[] { e }.Concat(e.LogicalChildren.SelectMany(Descendants));
-
-        /// <summary>A control that has no x:Name, found by its type and text.</summary>
-        internal static Button Labelled(string text) => Descendants(Shown).OfType<Button>().First(b => b.Text == text);
 
         internal Newtonsoft.Json.Linq.JToken Stored(int orderNumber) => Rows("Order").First(o => (int)o["orderNumber"] == orderNumber);
 
@@ -41,7 +37,7 @@ namespace Pelrano.Tests
             Assert.Equal(new[] { "Pasta carbonara", "Is med bær" }, shown.Select(i => i.Name));
 
             Wait(0.5);   // the page opens the printer as it appears
-            Labelled("Print").SendClicked();
+            ButtonOf(Shown, "Print").SendClicked();
             Pump(() => Paper.Contains("--- cut ---") && Stored(1018)["isPrinted"] != null);
 
             static string Right(string left, string right) => left + right.PadLeft(42 - left.Length);

@@ -17,11 +17,7 @@ namespace Pelrano.Tests
     {
         const string LocationId = "epfJBd0Kh8";
 
-        /// <summary>A button of the page on screen, found by its text (the page's buttons have no x:Name).</summary>
-        static Button ButtonByText(string text) => Descendants(Shown).OfType<Button>().Single(b => b.Text == text);
 
-        static IEnumerable<Element> Descendants(Element element) =>
-            ((IElementController)element).LogicalChildren.SelectMany(c => new[] { c }.Concat(Descendants(c)));
 
         /// <summary>
         /// Adds a visible order of the location, with a food, a drink and a dessert item, to the
@@ -157,10 +153,10 @@ namespace Pelrano.Tests
         public void ASearchShowsItsMatchesThroughAPollUntilTheButtonResetsTheList()
         {
             var page = LogIn();
-            ButtonByText("Søg").SendClicked();
+            ButtonOf(Shown, "Søg").SendClicked();
             Pump(() => Shown is SearchSettingsPage);
             Find<Entry>("txtSearch").Text = "Mikkel";
-            ButtonByText("Søg").SendClicked();
+            ButtonOf(Shown, "Søg").SendClicked();
             Pump(() => Shown is OrderPage && page.OrderList.Count == 4);
             var button = Find<Button>("btnUpdate");
 
@@ -181,17 +177,17 @@ namespace Pelrano.Tests
         public void SearchesByOrderNumberOrByDate(string text, string date, int[] expected)
         {
             var page = LogIn();
-            ButtonByText("Søg").SendClicked();
+            ButtonOf(Shown, "Søg").SendClicked();
             Pump(() => Shown is SearchSettingsPage);
             if (text != null)
             {
                 Find<Entry>("txtSearch").Text = text;
-                ButtonByText("Søg").SendClicked();
+                ButtonOf(Shown, "Søg").SendClicked();
             }
             else
             {
                 Find<DatePicker>("xSearchDate").Date = DateTime.Parse(date);
-                ButtonByText("Søg på dato").SendClicked();
+                ButtonOf(Shown, "Søg på dato").SendClicked();
             }
             Pump(() => Shown is OrderPage && page.OrderList.Count == expected.Length);
 

@@ -29,7 +29,7 @@ namespace Pelrano.Tests
                 Preferences.Set("printer-mac-address", chosen);
             Open(LogIn(), 1018);
 
-            Labelled("Print").SendClicked();
+            ButtonOf(Shown, "Print").SendClicked();
             Pump(() => Pinged("Receipt not printed - printer not connected"));
 
             Assert.True(Alerted("Kvitteringen kunne ikke udskrives"));
@@ -39,9 +39,9 @@ namespace Pelrano.Tests
 
         static ListView OpenPrinterConnectPage()
         {
-            Labelled("Indstillinger").SendClicked();
+            ButtonOf(Shown, "Indstillinger").SendClicked();
             Pump(() => Shown is SettingsPage);
-            Labelled("Tilslut printer").SendClicked();
+            ButtonOf(Shown, "Tilslut printer").SendClicked();
             Pump(() => Shown is PrinterConnectPage && Find<ListView>("xDeviceList").ItemsSource != null);
             return Find<ListView>("xDeviceList");
         }

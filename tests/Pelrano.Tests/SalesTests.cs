@@ -10,12 +10,7 @@ namespace Pelrano.Tests
 {
     public class SalesTests : AppTest
     {
-        /// <summary>A button of the shown page by its text (the page's buttons have no x:Name).</summary>
-        internal static Button ButtonOf(Element root, string text) =>
-            Tree(root).OfType<Button>().First(b => b.Text == text);
 
-        internal static System.Collections.Generic.IEnumerable<Element> Tree(Element root) =>
-            new[] { root }.Concat(((IElementController)root).LogicalChildren.SelectMany(Tree));
 
         /// <summary>
         /// Logs in through the login page and waits for the order list to appear (and so to be

@@ -25,13 +25,10 @@ namespace Pelrano.Tests
             return (OrderPage)Shown;
         }
 
-        /// <summary>Clicks the button of the shown page that carries this text (the page's buttons have no names).</summary>
-        static void ClickText(string text) =>
-            Shown.Descendants().OfType<Button>().Single(b => b.Text == text).SendClicked();
 
         static SettingsPage OpenSettings()
         {
-            ClickText("Indstillinger");
+            ButtonOf(Shown, "Indstillinger").SendClicked();
             Pump(() => Shown is SettingsPage page && page.FindByName<Label>("lblLocationName").Text != null);
             return (SettingsPage)Shown;
         }
@@ -48,7 +45,7 @@ namespace Pelrano.Tests
             LogInQuickly();
             OpenSettings();
 
-            ClickText("Log af");
+            ButtonOf(Shown, "Log af").SendClicked();
             Pump(() => Shown is LoginPage);
 
             Assert.Equal("Log af?", FormsAppCompatActivity.ShownAlerts.Last().Title);
@@ -63,21 +60,21 @@ namespace Pelrano.Tests
         public void SearchFiltersChangeTheListedOrdersAndItemsAndAreSavedOnTheDevice()
         {
             var page = LogIn();
-            ClickText("Søg");
+            ButtonOf(Shown, "Søg").SendClicked();
             Pump(() => Shown is SearchSettingsPage);
             Click("btnShowFood");
             Click("btnShowDrink");
-            ClickText("Luk");
+            ButtonOf(Shown, "Luk").SendClicked();
             Pump(() => Shown is OrderPage && Numbers(page).Length == 9);
             Assert.Equal(new[] { 1020, 1018, 1015, 1014, 1012, 1009, 1007, 1006, 1003 }, Numbers(page));
             Assert.False((bool)Device["showFood"]);
             Assert.False((bool)Device["showDrink"]);
             Assert.True((bool)Device["showDessert"]);
 
-            ClickText("Søg");
+            ButtonOf(Shown, "Søg").SendClicked();
             Pump(() => Shown is SearchSettingsPage);
             Find<CheckBox>("xHideInactive").IsChecked = true;
-            ClickText("Luk");
+            ButtonOf(Shown, "Luk").SendClicked();
             Pump(() => Shown is OrderPage && Numbers(page).Length == 1);
             Assert.Equal(1018, Numbers(page).Single());
 
@@ -104,7 +101,7 @@ namespace Pelrano.Tests
             Find<CheckBox>("xAllowPickup").IsChecked = false;
             Find<Entry>("xDiscountPercentage").Text = "10";
             Find<Entry>("xDeliveryFee").Text = "40";
-            ClickText("Gem");
+            ButtonOf(Shown, "Gem").SendClicked();
             Pump(() => LastAlert == "Indstillingerne gemt");
             Assert.Equal(10, (double)Location["discountPercentage"]);
             Assert.Equal(40, (double)Location["deliveryFee"]);
@@ -113,7 +110,7 @@ namespace Pelrano.Tests
 
             Find<Entry>("txtDeviceName").Text = "Baren";
             Find<CheckBox>("xAutoPrint").IsChecked = true;
-            ClickText("Luk");
+            ButtonOf(Shown, "Luk").SendClicked();
             Pump(() => Shown is OrderPage);
             Assert.Equal("Baren", (string)Device["deviceName"]);
             Assert.True((bool)Device["autoPrint"]);
@@ -131,7 +128,7 @@ namespace Pelrano.Tests
             var settings = OpenSettings();
             Pump(() => settings.FindByName<Entry>("xDeliveryFee").Text != null);
             Find<Entry>("xDiscountPercentage").Text = discount;
-            ClickText("Gem");
+            ButtonOf(Shown, "Gem").SendClicked();
             Pump(() => LastAlert != null);
             Assert.Equal("Rabatprocent", LastAlert);
             Assert.Equal(message, FormsAppCompatActivity.ShownAlerts.Last().Message);
@@ -144,7 +141,7 @@ namespace Pelrano.Tests
             LogInQuickly();
             OpenSettings();
             Find<Entry>("txtDeviceName").Text = "";
-            ClickText("Luk");
+            ButtonOf(Shown, "Luk").SendClicked();
             Pump(() => LastAlert != null);
             Assert.Equal("Navn mangler", LastAlert);
             Assert.IsType<SettingsPage>(Shown);
@@ -155,10 +152,10 @@ namespace Pelrano.Tests
         public void OpeningSettingsWithSoundOnDoesNotPlayTheAlarm()
         {
             LogInQuickly();
-            ClickText("Indstillinger");
+            ButtonOf(Shown, "Indstillinger").SendClicked();
             Pump(() => Shown is SettingsPage);
             Find<CheckBox>("xPlaySound").IsChecked = true;
-            ClickText("Luk");
+            ButtonOf(Shown, "Luk").SendClicked();
             Pump(() => Shown is OrderPage);
             Assert.True((bool)Device["playSound"]);
 
