@@ -3,7 +3,6 @@ using Android.Runtime;
 using Java.Interop;
 
 namespace CALRIRO.Org.Apache.Xerces.Impl.XS {
-	[global::Android.Runtime.Register ("mf/org/apache/xerces/impl/xs/XMLSchemaValidator", DoNotGenerateAcw=true)]
 	public partial class XMLSchemaValidator
 		: global::Java.Lang.Object, global::CALRIRO.Org.Apache.Xerces.Impl.XS.Identity.IFieldActivator, global::CALRIRO.Org.Apache.Xerces.Xni.Parser.IXMLComponent, global::CALRIRO.Org.Apache.Xerces.Xni.Parser.IXMLDocumentFilter, global::CALRIRO.Org.Apache.Xerces.Xni.Parser.IXMLDocumentSource, global::CALRIRO.Org.Apache.Xerces.Xni.IXMLDocumentHandler, IRevalidationHandler, IXSElementDeclHelper {
 		/// <summary>

@@ -198,7 +198,6 @@ namespace CALRIRO.Org.Apache.Xerces.Impl.XS {
 			}
 		}
 
-		[global::Android.Runtime.Register ("mf/org/apache/xerces/impl/xs/XMLSchemaValidator$KeyRefValueStore", DoNotGenerateAcw=true)]
 		protected internal partial class KeyRefValueStore : CALRIRO.Org.Apache.Xerces.Impl.XS.XMLSchemaValidator.ValueStoreBase {
 			/// <summary>
 			/// Static slots for cached callback delegates of the nested peer type, which is

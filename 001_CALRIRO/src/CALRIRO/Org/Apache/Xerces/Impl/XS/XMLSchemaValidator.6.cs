@@ -5,16 +5,13 @@ using Java.Interop;
 namespace CALRIRO.Org.Apache.Xerces.Impl.XS
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='mf.org.apache.xerces.impl.xs']/class[@name='XMLSchemaValidator']"
-	[global::Android.Runtime.Register ("mf/org/apache/xerces/impl/xs/XMLSchemaValidator", DoNotGenerateAcw=true)]
 	public partial class XMLSchemaValidator : global::Java.Lang.Object, global::CALRIRO.Org.Apache.Xerces.Impl.IRevalidationHandler, global::CALRIRO.Org.Apache.Xerces.Xni.Parser.IXMLDocumentFilter, global::CALRIRO.Org.Apache.Xerces.Xni.IXMLDocumentHandler, global::CALRIRO.Org.Apache.Xerces.Xni.Parser.IXMLDocumentSource, global::CALRIRO.Org.Apache.Xerces.Impl.XS.IXSElementDeclHelper, global::CALRIRO.Org.Apache.Xerces.Impl.XS.Identity.IFieldActivator, global::CALRIRO.Org.Apache.Xerces.Xni.Parser.IXMLComponent
 	{
 		// Metadata.xml XPath class reference: path="/api/package[@name='mf.org.apache.xerces.impl.xs']/class[@name='XMLSchemaValidator']/class[@name='XMLSchemaValidator.ValueStoreBase']"
-		[global::Android.Runtime.Register ("mf/org/apache/xerces/impl/xs/XMLSchemaValidator$ValueStoreBase", DoNotGenerateAcw=true)]
 		protected internal abstract partial class ValueStoreBase : global::Java.Lang.Object, global::CALRIRO.Org.Apache.Xerces.Impl.XS.Identity.IValueStore
 		{
 
 
-			static Delegate? cb_addValue_Lmf_org_apache_xerces_impl_xs_identity_Field_ZLjava_lang_Object_SLmf_org_apache_xerces_xs_ShortList_;
 #pragma warning disable 0169
 			/// <summary>
 			/// The delegate is built on first request and cached in the static field. Concurrent
@@ -76,7 +73,6 @@ namespace CALRIRO.Org.Apache.Xerces.Impl.XS
 				}
 			}
 
-			static Delegate? cb_append_Ljava_lang_Object_;
 #pragma warning disable 0169
 			static Delegate GetAppend_Ljava_lang_Object_Handler ()
 			{
@@ -106,7 +102,6 @@ namespace CALRIRO.Org.Apache.Xerces.Impl.XS
 				}
 			}
 
-			static Delegate? cb_checkDuplicateValues;
 #pragma warning disable 0169
 			static Delegate GetCheckDuplicateValuesHandler ()
 			{
@@ -135,7 +130,6 @@ namespace CALRIRO.Org.Apache.Xerces.Impl.XS
 				}
 			}
 
-			static Delegate? cb_clear;
 #pragma warning disable 0169
 			static Delegate GetClearHandler ()
 			{
@@ -162,7 +156,6 @@ namespace CALRIRO.Org.Apache.Xerces.Impl.XS
 				}
 			}
 
-			static Delegate? cb_contains;
 #pragma warning disable 0169
 			static Delegate GetContainsHandler ()
 			{
@@ -193,7 +186,6 @@ namespace CALRIRO.Org.Apache.Xerces.Impl.XS
 				}
 			}
 
-			static Delegate? cb_contains_Ljava_lang_Object_;
 #pragma warning disable 0169
 			static Delegate GetContains_Ljava_lang_Object_Handler ()
 			{
@@ -227,7 +219,6 @@ namespace CALRIRO.Org.Apache.Xerces.Impl.XS
 				}
 			}
 
-			static Delegate? cb_endDocument;
 #pragma warning disable 0169
 			static Delegate GetEndDocumentHandler ()
 			{
@@ -254,7 +245,6 @@ namespace CALRIRO.Org.Apache.Xerces.Impl.XS
 				}
 			}
 
-			static Delegate? cb_endDocumentFragment;
 #pragma warning disable 0169
 			static Delegate GetEndDocumentFragmentHandler ()
 			{
@@ -281,7 +271,6 @@ namespace CALRIRO.Org.Apache.Xerces.Impl.XS
 				}
 			}
 
-			static Delegate? cb_endValueScope;
 #pragma warning disable 0169
 			static Delegate GetEndValueScopeHandler ()
 			{
@@ -308,7 +297,6 @@ namespace CALRIRO.Org.Apache.Xerces.Impl.XS
 				}
 			}
 
-			static Delegate? cb_reportError_Ljava_lang_String_arrayLjava_lang_Object_;
 #pragma warning disable 0169
 			static Delegate GetReportError_Ljava_lang_String_arrayLjava_lang_Object_Handler ()
 			{
@@ -358,7 +346,6 @@ namespace CALRIRO.Org.Apache.Xerces.Impl.XS
 				}
 			}
 
-			static Delegate? cb_startValueScope;
 #pragma warning disable 0169
 			static Delegate GetStartValueScopeHandler ()
 			{
@@ -385,7 +372,6 @@ namespace CALRIRO.Org.Apache.Xerces.Impl.XS
 				}
 			}
 
-			static Delegate? cb_toString_arrayLjava_lang_Object_;
 #pragma warning disable 0169
 			static Delegate GetToString_arrayLjava_lang_Object_Handler ()
 			{
@@ -431,7 +417,6 @@ namespace CALRIRO.Org.Apache.Xerces.Impl.XS
 				}
 			}
 
-			static Delegate? cb_toString_Ljava_util_Vector_II;
 #pragma warning disable 0169
 			static Delegate GetToString_Ljava_util_Vector_IIHandler ()
 			{
@@ -846,7 +831,7 @@ namespace CALRIRO.Org.Apache.Xerces.Impl.XS
 			}
 
 
-			internal static new readonly JniPeerMembers _members;
+			internal static new readonly JniPeerMembers _members = new XAPeerMembers ("mf/org/apache/xerces/impl/xs/XMLSchemaValidator$ValueStoreCache", typeof (ValueStoreCache));
 			internal static new IntPtr class_ref {
 				get {
 					return _members.JniPeerType.PeerReference.Handle;

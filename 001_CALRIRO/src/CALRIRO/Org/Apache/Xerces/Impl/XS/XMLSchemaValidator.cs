@@ -543,35 +543,11 @@ namespace CALRIRO.Org.Apache.Xerces.Impl.XS {
 		/// overrides a method. Each one is created once and reused, which keeps it reachable for as
 		/// long as the Java side may invoke it.
 		/// </summary>
-		static Delegate cb_getDocumentHandler;
-		static Delegate cb_setDocumentHandler_Lmf_org_apache_xerces_xni_XMLDocumentHandler_;
-		static Delegate cb_getDocumentSource;
-		static Delegate cb_setDocumentSource_Lmf_org_apache_xerces_xni_parser_XMLDocumentSource_;
 		/// <summary>
 		/// The name of each cached delegate encodes the Java method name and its JNI parameter
 		/// signature. Overloads therefore each get their own slot, and the names must stay in step
 		/// with the registered signatures.
 		/// </summary>
-		static Delegate cb_activateField_Lmf_org_apache_xerces_impl_xs_identity_Field_I;
-		static Delegate cb_characterData_Ljava_lang_String_Lmf_org_apache_xerces_xni_Augmentations_;
-		static Delegate cb_characters_Lmf_org_apache_xerces_xni_XMLString_Lmf_org_apache_xerces_xni_Augmentations_;
-		static Delegate cb_comment_Lmf_org_apache_xerces_xni_XMLString_Lmf_org_apache_xerces_xni_Augmentations_;
-		static Delegate cb_doctypeDecl_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Lmf_org_apache_xerces_xni_Augmentations_;
-		static Delegate cb_elementDefault_Ljava_lang_String_;
-		static Delegate cb_emptyElement_Lmf_org_apache_xerces_xni_QName_Lmf_org_apache_xerces_xni_XMLAttributes_Lmf_org_apache_xerces_xni_Augmentations_;
-		static Delegate cb_endCDATA_Lmf_org_apache_xerces_xni_Augmentations_;
-		static Delegate cb_endDocument_Lmf_org_apache_xerces_xni_Augmentations_;
-		static Delegate cb_endElement_Lmf_org_apache_xerces_xni_QName_Lmf_org_apache_xerces_xni_Augmentations_;
-		static Delegate cb_endGeneralEntity_Ljava_lang_String_Lmf_org_apache_xerces_xni_Augmentations_;
-		static Delegate cb_endValueScopeFor_Lmf_org_apache_xerces_impl_xs_identity_IdentityConstraint_I;
-		static Delegate cb_getFeatureDefault_Ljava_lang_String_;
-		static Delegate cb_getGlobalElementDecl_Lmf_org_apache_xerces_xni_QName_;
-		static Delegate cb_getPropertyDefault_Ljava_lang_String_;
-		static Delegate cb_getRecognizedFeatures;
-		static Delegate cb_getRecognizedProperties;
-		static Delegate cb_ignorableWhitespace_Lmf_org_apache_xerces_xni_XMLString_Lmf_org_apache_xerces_xni_Augmentations_;
-		static Delegate cb_processingInstruction_Ljava_lang_String_Lmf_org_apache_xerces_xni_XMLString_Lmf_org_apache_xerces_xni_Augmentations_;
-		static Delegate cb_reset_Lmf_org_apache_xerces_xni_parser_XMLComponentManager_;
 		/// <summary>
 		/// The trailing Z stands for the boolean parameter of setFeature. This is the same JNI type
 		/// code that is used for the boolean fields.

@@ -43,7 +43,7 @@ namespace CALRIRO.Org.Apache.Xerces.Impl.XS.Opti {
 		static Delegate cb_startElement_Lmf_org_apache_xerces_xni_QName_Lmf_org_apache_xerces_xni_XMLAttributes_II;
 		static Delegate cb_startElement_Lmf_org_apache_xerces_xni_QName_Lmf_org_apache_xerces_xni_XMLAttributes_III;
 		[Register (".ctor", "()V", "")]
-		public SchemaDOM () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe SchemaDOM () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A non-zero Handle means a subclass constructor or an activation path already bound a
 			// Java peer, so creating a second Java instance here would orphan it.
