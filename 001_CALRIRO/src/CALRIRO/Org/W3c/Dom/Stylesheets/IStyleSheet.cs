@@ -8,17 +8,17 @@ namespace CALRIRO.Org.W3c.Dom.Stylesheets
 	/// Binds the Java StyleSheet interface; the third Register argument names the invoker type that
 	/// wraps Java objects returned as this interface, so renaming that invoker breaks the binding.
 	/// </summary>
-	[Register("mf/org/w3c/dom/stylesheets/StyleSheet", "", "MF.Org.W3c.Dom.Stylesheets.IStyleSheetInvoker")]
+	[Register("mf/org/w3c/dom/stylesheets/StyleSheet", "", "CALRIRO.Org.W3c.Dom.Stylesheets.IStyleSheetInvoker")]
 	public interface IStyleSheet : IJavaObject
 	{
 		bool Disabled
 		{
 			// The JNI signature "()Z" must match the Java getter exactly; a mismatch fails only
 			// when the method is first looked up at run time.
-			[Register("getDisabled", "()Z", "GetGetDisabledHandler:MF.Org.W3c.Dom.Stylesheets.IStyleSheetInvoker, PrinterBinding")]
+			[Register("getDisabled", "()Z", "GetGetDisabledHandler:CALRIRO.Org.W3c.Dom.Stylesheets.IStyleSheetInvoker, PrinterBinding")]
 			get;
 
-			[Register("setDisabled", "(Z)V", "GetSetDisabled_ZHandler:MF.Org.W3c.Dom.Stylesheets.IStyleSheetInvoker, PrinterBinding")]
+			[Register("setDisabled", "(Z)V", "GetSetDisabled_ZHandler:CALRIRO.Org.W3c.Dom.Stylesheets.IStyleSheetInvoker, PrinterBinding")]
 			set;
 		}
 
@@ -27,14 +27,14 @@ namespace CALRIRO.Org.W3c.Dom.Stylesheets
 		/// </summary>
 		string Href
 		{
-			[Register("getHref", "()Ljava/lang/String;", "GetGetHrefHandler:MF.Org.W3c.Dom.Stylesheets.IStyleSheetInvoker, PrinterBinding")]
+			[Register("getHref", "()Ljava/lang/String;", "GetGetHrefHandler:CALRIRO.Org.W3c.Dom.Stylesheets.IStyleSheetInvoker, PrinterBinding")]
 			get;
 		}
 	
 
 		IMediaList Media 
 		{
-			[Register("getMedia", "()Lmf/org/w3c/dom/stylesheets/MediaList;", "GetGetMediaHandler:MF.Org.W3c.Dom.Stylesheets.IStyleSheetInvoker, PrinterBinding")]
+			[Register("getMedia", "()Lmf/org/w3c/dom/stylesheets/MediaList;", "GetGetMediaHandler:CALRIRO.Org.W3c.Dom.Stylesheets.IStyleSheetInvoker, PrinterBinding")]
 			get;
 		}
 	
@@ -43,7 +43,7 @@ namespace CALRIRO.Org.W3c.Dom.Stylesheets
 		/// </summary>
 		CALRIRO.Org.W3c.Dom.INode OwnerNode 
 		{
-			[Register("getOwnerNode", "()Lmf/org/w3c/dom/Node;", "GetGetOwnerNodeHandler:MF.Org.W3c.Dom.Stylesheets.IStyleSheetInvoker, PrinterBinding")]
+			[Register("getOwnerNode", "()Lmf/org/w3c/dom/Node;", "GetGetOwnerNodeHandler:CALRIRO.Org.W3c.Dom.Stylesheets.IStyleSheetInvoker, PrinterBinding")]
 			get;
 		}
 	
@@ -53,19 +53,19 @@ namespace CALRIRO.Org.W3c.Dom.Stylesheets
 		/// </summary>
 		IStyleSheet ParentStyleSheet 
 		{
-			[Register("getParentStyleSheet", "()Lmf/org/w3c/dom/stylesheets/StyleSheet;", "GetGetParentStyleSheetHandler:MF.Org.W3c.Dom.Stylesheets.IStyleSheetInvoker, PrinterBinding")]
+			[Register("getParentStyleSheet", "()Lmf/org/w3c/dom/stylesheets/StyleSheet;", "GetGetParentStyleSheetHandler:CALRIRO.Org.W3c.Dom.Stylesheets.IStyleSheetInvoker, PrinterBinding")]
 			get;
 		}
 	
 		string Title 
 		{
-			[Register("getTitle", "()Ljava/lang/String;", "GetGetTitleHandler:MF.Org.W3c.Dom.Stylesheets.IStyleSheetInvoker, PrinterBinding")]
+			[Register("getTitle", "()Ljava/lang/String;", "GetGetTitleHandler:CALRIRO.Org.W3c.Dom.Stylesheets.IStyleSheetInvoker, PrinterBinding")]
 			get;
 		}
 	
 		string Type 
 		{
-			[Register("getType", "()Ljava/lang/String;", "GetGetTypeHandler:MF.Org.W3c.Dom.Stylesheets.IStyleSheetInvoker, PrinterBinding")]
+			[Register("getType", "()Ljava/lang/String;", "GetGetTypeHandler:CALRIRO.Org.W3c.Dom.Stylesheets.IStyleSheetInvoker, PrinterBinding")]
 			get;
 		}
 	

@@ -4,7 +4,7 @@ using Android.Runtime;
 namespace CALRIRO.Org.W3c.Dom.Svg
 {
 
-	[Register("mf/org/w3c/dom/svg/SVGAngle", "", "MF.Org.W3c.Dom.Svg.ISVGAngleInvoker")]
+	[Register("mf/org/w3c/dom/svg/SVGAngle", "", "CALRIRO.Org.W3c.Dom.Svg.ISVGAngleInvoker")]
 	public interface ISVGAngle : IJavaObject
 	{
 	
@@ -14,7 +14,7 @@ namespace CALRIRO.Org.W3c.Dom.Svg
 		/// </summary>
 		short UnitType
 		{
-			[Register("getUnitType", "()S", "GetGetUnitTypeHandler:MF.Org.W3c.Dom.Svg.ISVGAngleInvoker, PrinterBinding")]
+			[Register("getUnitType", "()S", "GetGetUnitTypeHandler:CALRIRO.Org.W3c.Dom.Svg.ISVGAngleInvoker, PrinterBinding")]
 			get;
 		}
 	
@@ -23,10 +23,10 @@ namespace CALRIRO.Org.W3c.Dom.Svg
 		/// </summary>
 		float Value
 		{
-			[Register("getValue", "()F", "GetGetValueHandler:MF.Org.W3c.Dom.Svg.ISVGAngleInvoker, PrinterBinding")]
+			[Register("getValue", "()F", "GetGetValueHandler:CALRIRO.Org.W3c.Dom.Svg.ISVGAngleInvoker, PrinterBinding")]
 			get;
 
-			[Register("setValue", "(F)V", "GetSetValue_FHandler:MF.Org.W3c.Dom.Svg.ISVGAngleInvoker, PrinterBinding")]
+			[Register("setValue", "(F)V", "GetSetValue_FHandler:CALRIRO.Org.W3c.Dom.Svg.ISVGAngleInvoker, PrinterBinding")]
 			set;
 		}
 	
@@ -35,32 +35,32 @@ namespace CALRIRO.Org.W3c.Dom.Svg
 		/// </summary>
 		string ValueAsString
 		{
-			[Register("getValueAsString", "()Ljava/lang/String;", "GetGetValueAsStringHandler:MF.Org.W3c.Dom.Svg.ISVGAngleInvoker, PrinterBinding")]
+			[Register("getValueAsString", "()Ljava/lang/String;", "GetGetValueAsStringHandler:CALRIRO.Org.W3c.Dom.Svg.ISVGAngleInvoker, PrinterBinding")]
 			get;
 
-			[Register("setValueAsString", "(Ljava/lang/String;)V", "GetSetValueAsString_Ljava_lang_String_Handler:MF.Org.W3c.Dom.Svg.ISVGAngleInvoker, PrinterBinding")]
+			[Register("setValueAsString", "(Ljava/lang/String;)V", "GetSetValueAsString_Ljava_lang_String_Handler:CALRIRO.Org.W3c.Dom.Svg.ISVGAngleInvoker, PrinterBinding")]
 			set;
 		}
 	
 		float ValueInSpecifiedUnits
 		{
-			[Register("getValueInSpecifiedUnits", "()F", "GetGetValueInSpecifiedUnitsHandler:MF.Org.W3c.Dom.Svg.ISVGAngleInvoker, PrinterBinding")]
+			[Register("getValueInSpecifiedUnits", "()F", "GetGetValueInSpecifiedUnitsHandler:CALRIRO.Org.W3c.Dom.Svg.ISVGAngleInvoker, PrinterBinding")]
 			get;
 
-			[Register("setValueInSpecifiedUnits", "(F)V", "GetSetValueInSpecifiedUnits_FHandler:MF.Org.W3c.Dom.Svg.ISVGAngleInvoker, PrinterBinding")]
+			[Register("setValueInSpecifiedUnits", "(F)V", "GetSetValueInSpecifiedUnits_FHandler:CALRIRO.Org.W3c.Dom.Svg.ISVGAngleInvoker, PrinterBinding")]
 			set;
 		}
 	
 		/// <summary>
 		/// Takes a unit code as a Java short; the codes themselves are defined on the Java side.
 		/// </summary>
-		[Register("convertToSpecifiedUnits", "(S)V", "GetConvertToSpecifiedUnits_SHandler:MF.Org.W3c.Dom.Svg.ISVGAngleInvoker, PrinterBinding")]
+		[Register("convertToSpecifiedUnits", "(S)V", "GetConvertToSpecifiedUnits_SHandler:CALRIRO.Org.W3c.Dom.Svg.ISVGAngleInvoker, PrinterBinding")]
 		void ConvertToSpecifiedUnits(short p0);
 	
 		/// <summary>
 		/// The parameter order is the unit code, then the value, matching the descriptor "(SF)V".
 		/// </summary>
-		[Register("newValueSpecifiedUnits", "(SF)V", "GetNewValueSpecifiedUnits_SFHandler:MF.Org.W3c.Dom.Svg.ISVGAngleInvoker, PrinterBinding")]
+		[Register("newValueSpecifiedUnits", "(SF)V", "GetNewValueSpecifiedUnits_SFHandler:CALRIRO.Org.W3c.Dom.Svg.ISVGAngleInvoker, PrinterBinding")]
 		void NewValueSpecifiedUnits(short p0, float p1);
 	
 	}

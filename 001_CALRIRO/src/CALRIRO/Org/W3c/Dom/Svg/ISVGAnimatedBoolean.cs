@@ -5,22 +5,22 @@ namespace CALRIRO.Org.W3c.Dom.Svg
 	/// <summary>
 	/// Only the base value has a setter; the animated value is read-only.
 	/// </summary>
-	[Register("mf/org/w3c/dom/svg/SVGAnimatedBoolean", "", "MF.Org.W3c.Dom.Svg.ISVGAnimatedBooleanInvoker")]
+	[Register("mf/org/w3c/dom/svg/SVGAnimatedBoolean", "", "CALRIRO.Org.W3c.Dom.Svg.ISVGAnimatedBooleanInvoker")]
 	public interface ISVGAnimatedBoolean : IJavaObject
 	{
 	
 		bool AnimVal 
 		{
-			[Register("getAnimVal", "()Z", "GetGetAnimValHandler:MF.Org.W3c.Dom.Svg.ISVGAnimatedBooleanInvoker, PrinterBinding")]
+			[Register("getAnimVal", "()Z", "GetGetAnimValHandler:CALRIRO.Org.W3c.Dom.Svg.ISVGAnimatedBooleanInvoker, PrinterBinding")]
 			get;
 		}
 	
 		bool BaseVal 
 		{
-			[Register("getBaseVal", "()Z", "GetGetBaseValHandler:MF.Org.W3c.Dom.Svg.ISVGAnimatedBooleanInvoker, PrinterBinding")]
+			[Register("getBaseVal", "()Z", "GetGetBaseValHandler:CALRIRO.Org.W3c.Dom.Svg.ISVGAnimatedBooleanInvoker, PrinterBinding")]
 			get;
 
-			[Register("setBaseVal", "(Z)V", "GetSetBaseVal_ZHandler:MF.Org.W3c.Dom.Svg.ISVGAnimatedBooleanInvoker, PrinterBinding")]
+			[Register("setBaseVal", "(Z)V", "GetSetBaseVal_ZHandler:CALRIRO.Org.W3c.Dom.Svg.ISVGAnimatedBooleanInvoker, PrinterBinding")]
 			set;
 		}
 	

@@ -2,7 +2,7 @@ using Android.Runtime;
 
 namespace CALRIRO.Org.W3c.Dom.Svg
 {
-	[Register("mf/org/w3c/dom/svg/SVGAnimatedEnumeration", "", "MF.Org.W3c.Dom.Svg.ISVGAnimatedEnumerationInvoker")]
+	[Register("mf/org/w3c/dom/svg/SVGAnimatedEnumeration", "", "CALRIRO.Org.W3c.Dom.Svg.ISVGAnimatedEnumerationInvoker")]
 	public interface ISVGAnimatedEnumeration : IJavaObject
 	{
 	
@@ -11,16 +11,16 @@ namespace CALRIRO.Org.W3c.Dom.Svg
 		/// </summary>
 		short AnimVal 
 		{
-			[Register("getAnimVal", "()S", "GetGetAnimValHandler:MF.Org.W3c.Dom.Svg.ISVGAnimatedEnumerationInvoker, PrinterBinding")]
+			[Register("getAnimVal", "()S", "GetGetAnimValHandler:CALRIRO.Org.W3c.Dom.Svg.ISVGAnimatedEnumerationInvoker, PrinterBinding")]
 			get;
 		}
 	
 		short BaseVal 
 		{
-			[Register("getBaseVal", "()S", "GetGetBaseValHandler:MF.Org.W3c.Dom.Svg.ISVGAnimatedEnumerationInvoker, PrinterBinding")]
+			[Register("getBaseVal", "()S", "GetGetBaseValHandler:CALRIRO.Org.W3c.Dom.Svg.ISVGAnimatedEnumerationInvoker, PrinterBinding")]
 			get;
 
-			[Register("setBaseVal", "(S)V", "GetSetBaseVal_SHandler:MF.Org.W3c.Dom.Svg.ISVGAnimatedEnumerationInvoker, PrinterBinding")]
+			[Register("setBaseVal", "(S)V", "GetSetBaseVal_SHandler:CALRIRO.Org.W3c.Dom.Svg.ISVGAnimatedEnumerationInvoker, PrinterBinding")]
 			set;
 		}
 	

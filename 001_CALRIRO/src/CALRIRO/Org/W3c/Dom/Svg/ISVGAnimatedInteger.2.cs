@@ -2,7 +2,7 @@ using Android.Runtime;
 
 namespace CALRIRO.Org.W3c.Dom.Svg
 {
-	[Register("mf/org/w3c/dom/svg/SVGAnimatedInteger", "", "MF.Org.W3c.Dom.Svg.ISVGAnimatedIntegerInvoker")]
+	[Register("mf/org/w3c/dom/svg/SVGAnimatedInteger", "", "CALRIRO.Org.W3c.Dom.Svg.ISVGAnimatedIntegerInvoker")]
 	public interface ISVGAnimatedInteger : IJavaObject
 	{
 	
@@ -11,16 +11,16 @@ namespace CALRIRO.Org.W3c.Dom.Svg
 		/// </summary>
 		int AnimVal 
 		{
-			[Register("getAnimVal", "()I", "GetGetAnimValHandler:MF.Org.W3c.Dom.Svg.ISVGAnimatedIntegerInvoker, PrinterBinding")]
+			[Register("getAnimVal", "()I", "GetGetAnimValHandler:CALRIRO.Org.W3c.Dom.Svg.ISVGAnimatedIntegerInvoker, PrinterBinding")]
 			get;
 		}
 	
 		int BaseVal 
 		{
-			[Register("getBaseVal", "()I", "GetGetBaseValHandler:MF.Org.W3c.Dom.Svg.ISVGAnimatedIntegerInvoker, PrinterBinding")]
+			[Register("getBaseVal", "()I", "GetGetBaseValHandler:CALRIRO.Org.W3c.Dom.Svg.ISVGAnimatedIntegerInvoker, PrinterBinding")]
 			get;
 
-			[Register("setBaseVal", "(I)V", "GetSetBaseVal_IHandler:MF.Org.W3c.Dom.Svg.ISVGAnimatedIntegerInvoker, PrinterBinding")]
+			[Register("setBaseVal", "(I)V", "GetSetBaseVal_IHandler:CALRIRO.Org.W3c.Dom.Svg.ISVGAnimatedIntegerInvoker, PrinterBinding")]
 			set;
 		}
 	

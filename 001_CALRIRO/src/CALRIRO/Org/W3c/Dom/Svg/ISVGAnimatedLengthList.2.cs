@@ -5,19 +5,19 @@ namespace CALRIRO.Org.W3c.Dom.Svg
 	/// <summary>
 	/// Both members return list objects; no setter exists at this level.
 	/// </summary>
-	[Register("mf/org/w3c/dom/svg/SVGAnimatedLengthList", "", "MF.Org.W3c.Dom.Svg.ISVGAnimatedLengthListInvoker")]
+	[Register("mf/org/w3c/dom/svg/SVGAnimatedLengthList", "", "CALRIRO.Org.W3c.Dom.Svg.ISVGAnimatedLengthListInvoker")]
 	public interface ISVGAnimatedLengthList : IJavaObject
 	{
 	
 		ISVGLengthList AnimVal 
 		{
-			[Register("getAnimVal", "()Lmf/org/w3c/dom/svg/SVGLengthList;", "GetGetAnimValHandler:MF.Org.W3c.Dom.Svg.ISVGAnimatedLengthListInvoker, PrinterBinding")]
+			[Register("getAnimVal", "()Lmf/org/w3c/dom/svg/SVGLengthList;", "GetGetAnimValHandler:CALRIRO.Org.W3c.Dom.Svg.ISVGAnimatedLengthListInvoker, PrinterBinding")]
 			get;
 		}
 	
 		ISVGLengthList BaseVal 
 		{
-			[Register("getBaseVal", "()Lmf/org/w3c/dom/svg/SVGLengthList;", "GetGetBaseValHandler:MF.Org.W3c.Dom.Svg.ISVGAnimatedLengthListInvoker, PrinterBinding")]
+			[Register("getBaseVal", "()Lmf/org/w3c/dom/svg/SVGLengthList;", "GetGetBaseValHandler:CALRIRO.Org.W3c.Dom.Svg.ISVGAnimatedLengthListInvoker, PrinterBinding")]
 			get;
 		}
 	

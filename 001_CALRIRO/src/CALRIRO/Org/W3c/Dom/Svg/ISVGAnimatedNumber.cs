@@ -2,7 +2,7 @@ using Android.Runtime;
 
 namespace CALRIRO.Org.W3c.Dom.Svg
 {
-	[Register("mf/org/w3c/dom/svg/SVGAnimatedNumber", "", "MF.Org.W3c.Dom.Svg.ISVGAnimatedNumberInvoker")]
+	[Register("mf/org/w3c/dom/svg/SVGAnimatedNumber", "", "CALRIRO.Org.W3c.Dom.Svg.ISVGAnimatedNumberInvoker")]
 	public interface ISVGAnimatedNumber : IJavaObject
 	{
 	
@@ -11,16 +11,16 @@ namespace CALRIRO.Org.W3c.Dom.Svg
 		/// </summary>
 		float AnimVal 
 		{
-			[Register("getAnimVal", "()F", "GetGetAnimValHandler:MF.Org.W3c.Dom.Svg.ISVGAnimatedNumberInvoker, PrinterBinding")]
+			[Register("getAnimVal", "()F", "GetGetAnimValHandler:CALRIRO.Org.W3c.Dom.Svg.ISVGAnimatedNumberInvoker, PrinterBinding")]
 			get;
 		}
 	
 		float BaseVal 
 		{
-			[Register("getBaseVal", "()F", "GetGetBaseValHandler:MF.Org.W3c.Dom.Svg.ISVGAnimatedNumberInvoker, PrinterBinding")]
+			[Register("getBaseVal", "()F", "GetGetBaseValHandler:CALRIRO.Org.W3c.Dom.Svg.ISVGAnimatedNumberInvoker, PrinterBinding")]
 			get;
 
-			[Register("setBaseVal", "(F)V", "GetSetBaseVal_FHandler:MF.Org.W3c.Dom.Svg.ISVGAnimatedNumberInvoker, PrinterBinding")]
+			[Register("setBaseVal", "(F)V", "GetSetBaseVal_FHandler:CALRIRO.Org.W3c.Dom.Svg.ISVGAnimatedNumberInvoker, PrinterBinding")]
 			set;
 		}
 	

@@ -2,7 +2,7 @@ using Android.Runtime;
 
 namespace CALRIRO.Org.W3c.Dom.Svg
 {
-	[Register("mf/org/w3c/dom/svg/SVGAnimatedPoints", "", "MF.Org.W3c.Dom.Svg.ISVGAnimatedPointsInvoker")]
+	[Register("mf/org/w3c/dom/svg/SVGAnimatedPoints", "", "CALRIRO.Org.W3c.Dom.Svg.ISVGAnimatedPointsInvoker")]
 	public interface ISVGAnimatedPoints : IJavaObject
 	{
 	
@@ -11,13 +11,13 @@ namespace CALRIRO.Org.W3c.Dom.Svg
 		/// </summary>
 		ISVGPointList AnimatedPoints 
 		{
-			[Register("getAnimatedPoints", "()Lmf/org/w3c/dom/svg/SVGPointList;", "GetGetAnimatedPointsHandler:MF.Org.W3c.Dom.Svg.ISVGAnimatedPointsInvoker, PrinterBinding")]
+			[Register("getAnimatedPoints", "()Lmf/org/w3c/dom/svg/SVGPointList;", "GetGetAnimatedPointsHandler:CALRIRO.Org.W3c.Dom.Svg.ISVGAnimatedPointsInvoker, PrinterBinding")]
 			get;
 		}
 	
 		ISVGPointList Points 
 		{
-			[Register("getPoints", "()Lmf/org/w3c/dom/svg/SVGPointList;", "GetGetPointsHandler:MF.Org.W3c.Dom.Svg.ISVGAnimatedPointsInvoker, PrinterBinding")]
+			[Register("getPoints", "()Lmf/org/w3c/dom/svg/SVGPointList;", "GetGetPointsHandler:CALRIRO.Org.W3c.Dom.Svg.ISVGAnimatedPointsInvoker, PrinterBinding")]
 			get;
 		}
 	

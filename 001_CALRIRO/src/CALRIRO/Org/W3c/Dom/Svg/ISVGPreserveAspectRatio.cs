@@ -8,7 +8,7 @@ namespace CALRIRO.Org.W3c.Dom.Svg
     /// Binds the Java SVGPreserveAspectRatio type; the Invoker named in the attribute wraps Java
     /// instances that have no managed class.
     /// </summary>
-    [Register("mf/org/w3c/dom/svg/SVGPreserveAspectRatio", "", "MF.Org.W3c.Dom.Svg.ISVGPreserveAspectRatioInvoker")]
+    [Register("mf/org/w3c/dom/svg/SVGPreserveAspectRatio", "", "CALRIRO.Org.W3c.Dom.Svg.ISVGPreserveAspectRatioInvoker")]
     public interface ISVGPreserveAspectRatio : IJavaObject, IDisposable
     {
         /// <summary>
@@ -17,9 +17,9 @@ namespace CALRIRO.Org.W3c.Dom.Svg
         /// </summary>
         short Align
         {
-            [Register("getAlign", "()S", "GetGetAlignHandler:MF.Org.W3c.Dom.Svg.ISVGPreserveAspectRatioInvoker, PrinterBinding")]
+            [Register("getAlign", "()S", "GetGetAlignHandler:CALRIRO.Org.W3c.Dom.Svg.ISVGPreserveAspectRatioInvoker, PrinterBinding")]
             get;
-            [Register("setAlign", "(S)V", "GetSetAlign_SHandler:MF.Org.W3c.Dom.Svg.ISVGPreserveAspectRatioInvoker, PrinterBinding")]
+            [Register("setAlign", "(S)V", "GetSetAlign_SHandler:CALRIRO.Org.W3c.Dom.Svg.ISVGPreserveAspectRatioInvoker, PrinterBinding")]
             set;
         }
 
@@ -30,9 +30,9 @@ namespace CALRIRO.Org.W3c.Dom.Svg
         /// </summary>
         short MeetOrSlice
         {
-            [Register("getMeetOrSlice", "()S", "GetGetMeetOrSliceHandler:MF.Org.W3c.Dom.Svg.ISVGPreserveAspectRatioInvoker, PrinterBinding")]
+            [Register("getMeetOrSlice", "()S", "GetGetMeetOrSliceHandler:CALRIRO.Org.W3c.Dom.Svg.ISVGPreserveAspectRatioInvoker, PrinterBinding")]
             get;
-            [Register("setMeetOrSlice", "(S)V", "GetSetMeetOrSlice_SHandler:MF.Org.W3c.Dom.Svg.ISVGPreserveAspectRatioInvoker, PrinterBinding")]
+            [Register("setMeetOrSlice", "(S)V", "GetSetMeetOrSlice_SHandler:CALRIRO.Org.W3c.Dom.Svg.ISVGPreserveAspectRatioInvoker, PrinterBinding")]
             set;
         }
     }

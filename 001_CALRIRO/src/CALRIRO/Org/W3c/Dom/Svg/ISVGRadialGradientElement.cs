@@ -8,7 +8,7 @@ namespace CALRIRO.Org.W3c.Dom.Svg
     /// Radial gradient element binding; the interface list repeats every inherited Java interface
     /// so casts from a Java handle resolve.
     /// </summary>
-    [Register("mf/org/w3c/dom/svg/SVGRadialGradientElement", "", "MF.Org.W3c.Dom.Svg.ISVGRadialGradientElementInvoker")]
+    [Register("mf/org/w3c/dom/svg/SVGRadialGradientElement", "", "CALRIRO.Org.W3c.Dom.Svg.ISVGRadialGradientElementInvoker")]
     public interface ISVGRadialGradientElement : ISVGGradientElement, ISVGElement, IElement, INode, IJavaObject, IDisposable, ISVGExternalResourcesRequired, ISVGStylable, ISVGURIReference
     {
         /// <summary>
@@ -17,14 +17,14 @@ namespace CALRIRO.Org.W3c.Dom.Svg
         /// </summary>
         ISVGAnimatedLength Cx
         {
-            [Register("getCx", "()Lmf/org/w3c/dom/svg/SVGAnimatedLength;", "GetGetCxHandler:MF.Org.W3c.Dom.Svg.ISVGRadialGradientElementInvoker, PrinterBinding")]
+            [Register("getCx", "()Lmf/org/w3c/dom/svg/SVGAnimatedLength;", "GetGetCxHandler:CALRIRO.Org.W3c.Dom.Svg.ISVGRadialGradientElementInvoker, PrinterBinding")]
             get;
         }
 
 
         ISVGAnimatedLength Cy
         {
-            [Register("getCy", "()Lmf/org/w3c/dom/svg/SVGAnimatedLength;", "GetGetCyHandler:MF.Org.W3c.Dom.Svg.ISVGRadialGradientElementInvoker, PrinterBinding")]
+            [Register("getCy", "()Lmf/org/w3c/dom/svg/SVGAnimatedLength;", "GetGetCyHandler:CALRIRO.Org.W3c.Dom.Svg.ISVGRadialGradientElementInvoker, PrinterBinding")]
             get;
         }
 
@@ -34,14 +34,14 @@ namespace CALRIRO.Org.W3c.Dom.Svg
         /// </summary>
         ISVGAnimatedLength Fx
         {
-            [Register("getFx", "()Lmf/org/w3c/dom/svg/SVGAnimatedLength;", "GetGetFxHandler:MF.Org.W3c.Dom.Svg.ISVGRadialGradientElementInvoker, PrinterBinding")]
+            [Register("getFx", "()Lmf/org/w3c/dom/svg/SVGAnimatedLength;", "GetGetFxHandler:CALRIRO.Org.W3c.Dom.Svg.ISVGRadialGradientElementInvoker, PrinterBinding")]
             get;
         }
 
 
         ISVGAnimatedLength Fy
         {
-            [Register("getFy", "()Lmf/org/w3c/dom/svg/SVGAnimatedLength;", "GetGetFyHandler:MF.Org.W3c.Dom.Svg.ISVGRadialGradientElementInvoker, PrinterBinding")]
+            [Register("getFy", "()Lmf/org/w3c/dom/svg/SVGAnimatedLength;", "GetGetFyHandler:CALRIRO.Org.W3c.Dom.Svg.ISVGRadialGradientElementInvoker, PrinterBinding")]
             get;
         }
 
@@ -50,7 +50,7 @@ namespace CALRIRO.Org.W3c.Dom.Svg
         /// R is bound as a method, not a property, so callers write GetR(). Renaming it would
         /// change the managed surface, but the Java name "getR" must stay.
         /// </summary>
-        [Register("getR", "()Lmf/org/w3c/dom/svg/SVGAnimatedLength;", "GetGetRHandler:MF.Org.W3c.Dom.Svg.ISVGRadialGradientElementInvoker, PrinterBinding")]
+        [Register("getR", "()Lmf/org/w3c/dom/svg/SVGAnimatedLength;", "GetGetRHandler:CALRIRO.Org.W3c.Dom.Svg.ISVGRadialGradientElementInvoker, PrinterBinding")]
         ISVGAnimatedLength GetR();
     }
 }

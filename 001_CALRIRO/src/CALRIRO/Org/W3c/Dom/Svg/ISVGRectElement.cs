@@ -8,7 +8,7 @@ namespace CALRIRO.Org.W3c.Dom.Svg
     /// Rect element binding; it also implements the events, transform and locatable interfaces so
     /// one handle can be used as any of them.
     /// </summary>
-    [Register("mf/org/w3c/dom/svg/SVGRectElement", "", "MF.Org.W3c.Dom.Svg.ISVGRectElementInvoker")]
+    [Register("mf/org/w3c/dom/svg/SVGRectElement", "", "CALRIRO.Org.W3c.Dom.Svg.ISVGRectElementInvoker")]
     public interface ISVGRectElement : CALRIRO.Org.W3c.Dom.Events.IEventTarget, IJavaObject, IDisposable, ISVGElement, IElement, INode, ISVGExternalResourcesRequired, ISVGLangSpace, ISVGStylable, ISVGTests, ISVGTransformable, ISVGLocatable
     {
         /// <summary>
@@ -17,28 +17,28 @@ namespace CALRIRO.Org.W3c.Dom.Svg
         /// </summary>
         ISVGAnimatedLength Height
         {
-            [Register("getHeight", "()Lmf/org/w3c/dom/svg/SVGAnimatedLength;", "GetGetHeightHandler:MF.Org.W3c.Dom.Svg.ISVGRectElementInvoker, PrinterBinding")]
+            [Register("getHeight", "()Lmf/org/w3c/dom/svg/SVGAnimatedLength;", "GetGetHeightHandler:CALRIRO.Org.W3c.Dom.Svg.ISVGRectElementInvoker, PrinterBinding")]
             get;
         }
 
 
         ISVGAnimatedLength Rx
         {
-            [Register("getRx", "()Lmf/org/w3c/dom/svg/SVGAnimatedLength;", "GetGetRxHandler:MF.Org.W3c.Dom.Svg.ISVGRectElementInvoker, PrinterBinding")]
+            [Register("getRx", "()Lmf/org/w3c/dom/svg/SVGAnimatedLength;", "GetGetRxHandler:CALRIRO.Org.W3c.Dom.Svg.ISVGRectElementInvoker, PrinterBinding")]
             get;
         }
 
 
         ISVGAnimatedLength Ry
         {
-            [Register("getRy", "()Lmf/org/w3c/dom/svg/SVGAnimatedLength;", "GetGetRyHandler:MF.Org.W3c.Dom.Svg.ISVGRectElementInvoker, PrinterBinding")]
+            [Register("getRy", "()Lmf/org/w3c/dom/svg/SVGAnimatedLength;", "GetGetRyHandler:CALRIRO.Org.W3c.Dom.Svg.ISVGRectElementInvoker, PrinterBinding")]
             get;
         }
 
 
         ISVGAnimatedLength Width
         {
-            [Register("getWidth", "()Lmf/org/w3c/dom/svg/SVGAnimatedLength;", "GetGetWidthHandler:MF.Org.W3c.Dom.Svg.ISVGRectElementInvoker, PrinterBinding")]
+            [Register("getWidth", "()Lmf/org/w3c/dom/svg/SVGAnimatedLength;", "GetGetWidthHandler:CALRIRO.Org.W3c.Dom.Svg.ISVGRectElementInvoker, PrinterBinding")]
             get;
         }
 
@@ -47,10 +47,10 @@ namespace CALRIRO.Org.W3c.Dom.Svg
         /// X and Y are methods here as well, so they stay consistent with ISVGRect and
         /// ISVGSVGElement.
         /// </summary>
-        [Register("getX", "()Lmf/org/w3c/dom/svg/SVGAnimatedLength;", "GetGetXHandler:MF.Org.W3c.Dom.Svg.ISVGRectElementInvoker, PrinterBinding")]
+        [Register("getX", "()Lmf/org/w3c/dom/svg/SVGAnimatedLength;", "GetGetXHandler:CALRIRO.Org.W3c.Dom.Svg.ISVGRectElementInvoker, PrinterBinding")]
         ISVGAnimatedLength GetX();
 
-        [Register("getY", "()Lmf/org/w3c/dom/svg/SVGAnimatedLength;", "GetGetYHandler:MF.Org.W3c.Dom.Svg.ISVGRectElementInvoker, PrinterBinding")]
+        [Register("getY", "()Lmf/org/w3c/dom/svg/SVGAnimatedLength;", "GetGetYHandler:CALRIRO.Org.W3c.Dom.Svg.ISVGRectElementInvoker, PrinterBinding")]
         ISVGAnimatedLength GetY();
     }
 }

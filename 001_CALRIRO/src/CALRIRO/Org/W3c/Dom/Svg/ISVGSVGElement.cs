@@ -7,7 +7,7 @@ namespace CALRIRO.Org.W3c.Dom.Svg
     /// Root svg element binding. It aggregates CSS, document style, view, event and SVG interfaces,
     /// so one Java object serves all of these roles.
     /// </summary>
-    [Register("mf/org/w3c/dom/svg/SVGSVGElement", "", "MF.Org.W3c.Dom.Svg.ISVGSVGElementInvoker")]
+    [Register("mf/org/w3c/dom/svg/SVGSVGElement", "", "CALRIRO.Org.W3c.Dom.Svg.ISVGSVGElementInvoker")]
     public interface ISVGSVGElement : CALRIRO.Org.W3c.Dom.Css.IDocumentCSS, CALRIRO.Org.W3c.Dom.Stylesheets.IDocumentStyle, IJavaObject, IDisposable, CALRIRO.Org.W3c.Dom.Css.IViewCSS, CALRIRO.Org.W3c.Dom.Views.IAbstractView, CALRIRO.Org.W3c.Dom.Events.IDocumentEvent, CALRIRO.Org.W3c.Dom.Events.IEventTarget, ISVGElement, IElement, INode, ISVGExternalResourcesRequired, ISVGFitToViewBox, ISVGLangSpace, ISVGLocatable, ISVGStylable, ISVGTests, ISVGZoomAndPan
     {
         /// <summary>
@@ -15,18 +15,18 @@ namespace CALRIRO.Org.W3c.Dom.Svg
         /// </summary>
         string ContentScriptType
         {
-            [Register("getContentScriptType", "()Ljava/lang/String;", "GetGetContentScriptTypeHandler:MF.Org.W3c.Dom.Svg.ISVGSVGElementInvoker, PrinterBinding")]
+            [Register("getContentScriptType", "()Ljava/lang/String;", "GetGetContentScriptTypeHandler:CALRIRO.Org.W3c.Dom.Svg.ISVGSVGElementInvoker, PrinterBinding")]
             get;
-            [Register("setContentScriptType", "(Ljava/lang/String;)V", "GetSetContentScriptType_Ljava_lang_String_Handler:MF.Org.W3c.Dom.Svg.ISVGSVGElementInvoker, PrinterBinding")]
+            [Register("setContentScriptType", "(Ljava/lang/String;)V", "GetSetContentScriptType_Ljava_lang_String_Handler:CALRIRO.Org.W3c.Dom.Svg.ISVGSVGElementInvoker, PrinterBinding")]
             set;
         }
 
 
         string ContentStyleType
         {
-            [Register("getContentStyleType", "()Ljava/lang/String;", "GetGetContentStyleTypeHandler:MF.Org.W3c.Dom.Svg.ISVGSVGElementInvoker, PrinterBinding")]
+            [Register("getContentStyleType", "()Ljava/lang/String;", "GetGetContentStyleTypeHandler:CALRIRO.Org.W3c.Dom.Svg.ISVGSVGElementInvoker, PrinterBinding")]
             get;
-            [Register("setContentStyleType", "(Ljava/lang/String;)V", "GetSetContentStyleType_Ljava_lang_String_Handler:MF.Org.W3c.Dom.Svg.ISVGSVGElementInvoker, PrinterBinding")]
+            [Register("setContentStyleType", "(Ljava/lang/String;)V", "GetSetContentStyleType_Ljava_lang_String_Handler:CALRIRO.Org.W3c.Dom.Svg.ISVGSVGElementInvoker, PrinterBinding")]
             set;
         }
 
@@ -36,18 +36,18 @@ namespace CALRIRO.Org.W3c.Dom.Svg
         /// </summary>
         float CurrentScale
         {
-            [Register("getCurrentScale", "()F", "GetGetCurrentScaleHandler:MF.Org.W3c.Dom.Svg.ISVGSVGElementInvoker, PrinterBinding")]
+            [Register("getCurrentScale", "()F", "GetGetCurrentScaleHandler:CALRIRO.Org.W3c.Dom.Svg.ISVGSVGElementInvoker, PrinterBinding")]
             get;
-            [Register("setCurrentScale", "(F)V", "GetSetCurrentScale_FHandler:MF.Org.W3c.Dom.Svg.ISVGSVGElementInvoker, PrinterBinding")]
+            [Register("setCurrentScale", "(F)V", "GetSetCurrentScale_FHandler:CALRIRO.Org.W3c.Dom.Svg.ISVGSVGElementInvoker, PrinterBinding")]
             set;
         }
 
 
         float CurrentTime
         {
-            [Register("getCurrentTime", "()F", "GetGetCurrentTimeHandler:MF.Org.W3c.Dom.Svg.ISVGSVGElementInvoker, PrinterBinding")]
+            [Register("getCurrentTime", "()F", "GetGetCurrentTimeHandler:CALRIRO.Org.W3c.Dom.Svg.ISVGSVGElementInvoker, PrinterBinding")]
             get;
-            [Register("setCurrentTime", "(F)V", "GetSetCurrentTime_FHandler:MF.Org.W3c.Dom.Svg.ISVGSVGElementInvoker, PrinterBinding")]
+            [Register("setCurrentTime", "(F)V", "GetSetCurrentTime_FHandler:CALRIRO.Org.W3c.Dom.Svg.ISVGSVGElementInvoker, PrinterBinding")]
             set;
         }
 
@@ -58,21 +58,21 @@ namespace CALRIRO.Org.W3c.Dom.Svg
         /// </summary>
         ISVGPoint CurrentTranslate
         {
-            [Register("getCurrentTranslate", "()Lmf/org/w3c/dom/svg/SVGPoint;", "GetGetCurrentTranslateHandler:MF.Org.W3c.Dom.Svg.ISVGSVGElementInvoker, PrinterBinding")]
+            [Register("getCurrentTranslate", "()Lmf/org/w3c/dom/svg/SVGPoint;", "GetGetCurrentTranslateHandler:CALRIRO.Org.W3c.Dom.Svg.ISVGSVGElementInvoker, PrinterBinding")]
             get;
         }
 
 
         ISVGViewSpec CurrentView
         {
-            [Register("getCurrentView", "()Lmf/org/w3c/dom/svg/SVGViewSpec;", "GetGetCurrentViewHandler:MF.Org.W3c.Dom.Svg.ISVGSVGElementInvoker, PrinterBinding")]
+            [Register("getCurrentView", "()Lmf/org/w3c/dom/svg/SVGViewSpec;", "GetGetCurrentViewHandler:CALRIRO.Org.W3c.Dom.Svg.ISVGSVGElementInvoker, PrinterBinding")]
             get;
         }
 
 
         ISVGAnimatedLength Height
         {
-            [Register("getHeight", "()Lmf/org/w3c/dom/svg/SVGAnimatedLength;", "GetGetHeightHandler:MF.Org.W3c.Dom.Svg.ISVGSVGElementInvoker, PrinterBinding")]
+            [Register("getHeight", "()Lmf/org/w3c/dom/svg/SVGAnimatedLength;", "GetGetHeightHandler:CALRIRO.Org.W3c.Dom.Svg.ISVGSVGElementInvoker, PrinterBinding")]
             get;
         }
 
@@ -83,28 +83,28 @@ namespace CALRIRO.Org.W3c.Dom.Svg
         /// </summary>
         float PixelUnitToMillimeterX
         {
-            [Register("getPixelUnitToMillimeterX", "()F", "GetGetPixelUnitToMillimeterXHandler:MF.Org.W3c.Dom.Svg.ISVGSVGElementInvoker, PrinterBinding")]
+            [Register("getPixelUnitToMillimeterX", "()F", "GetGetPixelUnitToMillimeterXHandler:CALRIRO.Org.W3c.Dom.Svg.ISVGSVGElementInvoker, PrinterBinding")]
             get;
         }
 
 
         float PixelUnitToMillimeterY
         {
-            [Register("getPixelUnitToMillimeterY", "()F", "GetGetPixelUnitToMillimeterYHandler:MF.Org.W3c.Dom.Svg.ISVGSVGElementInvoker, PrinterBinding")]
+            [Register("getPixelUnitToMillimeterY", "()F", "GetGetPixelUnitToMillimeterYHandler:CALRIRO.Org.W3c.Dom.Svg.ISVGSVGElementInvoker, PrinterBinding")]
             get;
         }
 
 
         float ScreenPixelToMillimeterX
         {
-            [Register("getScreenPixelToMillimeterX", "()F", "GetGetScreenPixelToMillimeterXHandler:MF.Org.W3c.Dom.Svg.ISVGSVGElementInvoker, PrinterBinding")]
+            [Register("getScreenPixelToMillimeterX", "()F", "GetGetScreenPixelToMillimeterXHandler:CALRIRO.Org.W3c.Dom.Svg.ISVGSVGElementInvoker, PrinterBinding")]
             get;
         }
 
 
         float ScreenPixelToMillimeterY
         {
-            [Register("getScreenPixelToMillimeterY", "()F", "GetGetScreenPixelToMillimeterYHandler:MF.Org.W3c.Dom.Svg.ISVGSVGElementInvoker, PrinterBinding")]
+            [Register("getScreenPixelToMillimeterY", "()F", "GetGetScreenPixelToMillimeterYHandler:CALRIRO.Org.W3c.Dom.Svg.ISVGSVGElementInvoker, PrinterBinding")]
             get;
         }
 
@@ -114,9 +114,9 @@ namespace CALRIRO.Org.W3c.Dom.Svg
         /// </summary>
         bool UseCurrentView
         {
-            [Register("getUseCurrentView", "()Z", "GetGetUseCurrentViewHandler:MF.Org.W3c.Dom.Svg.ISVGSVGElementInvoker, PrinterBinding")]
+            [Register("getUseCurrentView", "()Z", "GetGetUseCurrentViewHandler:CALRIRO.Org.W3c.Dom.Svg.ISVGSVGElementInvoker, PrinterBinding")]
             get;
-            [Register("setUseCurrentView", "(Z)V", "GetSetUseCurrentView_ZHandler:MF.Org.W3c.Dom.Svg.ISVGSVGElementInvoker, PrinterBinding")]
+            [Register("setUseCurrentView", "(Z)V", "GetSetUseCurrentView_ZHandler:CALRIRO.Org.W3c.Dom.Svg.ISVGSVGElementInvoker, PrinterBinding")]
             set;
         }
 
@@ -126,111 +126,111 @@ namespace CALRIRO.Org.W3c.Dom.Svg
         /// </summary>
         ISVGRect Viewport
         {
-            [Register("getViewport", "()Lmf/org/w3c/dom/svg/SVGRect;", "GetGetViewportHandler:MF.Org.W3c.Dom.Svg.ISVGSVGElementInvoker, PrinterBinding")]
+            [Register("getViewport", "()Lmf/org/w3c/dom/svg/SVGRect;", "GetGetViewportHandler:CALRIRO.Org.W3c.Dom.Svg.ISVGSVGElementInvoker, PrinterBinding")]
             get;
         }
 
 
         ISVGAnimatedLength Width
         {
-            [Register("getWidth", "()Lmf/org/w3c/dom/svg/SVGAnimatedLength;", "GetGetWidthHandler:MF.Org.W3c.Dom.Svg.ISVGSVGElementInvoker, PrinterBinding")]
+            [Register("getWidth", "()Lmf/org/w3c/dom/svg/SVGAnimatedLength;", "GetGetWidthHandler:CALRIRO.Org.W3c.Dom.Svg.ISVGSVGElementInvoker, PrinterBinding")]
             get;
         }
 
 
-        [Register("animationsPaused", "()Z", "GetAnimationsPausedHandler:MF.Org.W3c.Dom.Svg.ISVGSVGElementInvoker, PrinterBinding")]
+        [Register("animationsPaused", "()Z", "GetAnimationsPausedHandler:CALRIRO.Org.W3c.Dom.Svg.ISVGSVGElementInvoker, PrinterBinding")]
         bool AnimationsPaused();
 
         /// <summary>
         /// Both arguments must be Java-backed objects; managed implementations are passed by their
         /// Java handle.
         /// </summary>
-        [Register("checkEnclosure", "(Lmf/org/w3c/dom/svg/SVGElement;Lmf/org/w3c/dom/svg/SVGRect;)Z", "GetCheckEnclosure_Lmf_org_w3c_dom_svg_SVGElement_Lmf_org_w3c_dom_svg_SVGRect_Handler:MF.Org.W3c.Dom.Svg.ISVGSVGElementInvoker, PrinterBinding")]
+        [Register("checkEnclosure", "(Lmf/org/w3c/dom/svg/SVGElement;Lmf/org/w3c/dom/svg/SVGRect;)Z", "GetCheckEnclosure_Lmf_org_w3c_dom_svg_SVGElement_Lmf_org_w3c_dom_svg_SVGRect_Handler:CALRIRO.Org.W3c.Dom.Svg.ISVGSVGElementInvoker, PrinterBinding")]
         bool CheckEnclosure(ISVGElement p0, ISVGRect p1);
 
-        [Register("checkIntersection", "(Lmf/org/w3c/dom/svg/SVGElement;Lmf/org/w3c/dom/svg/SVGRect;)Z", "GetCheckIntersection_Lmf_org_w3c_dom_svg_SVGElement_Lmf_org_w3c_dom_svg_SVGRect_Handler:MF.Org.W3c.Dom.Svg.ISVGSVGElementInvoker, PrinterBinding")]
+        [Register("checkIntersection", "(Lmf/org/w3c/dom/svg/SVGElement;Lmf/org/w3c/dom/svg/SVGRect;)Z", "GetCheckIntersection_Lmf_org_w3c_dom_svg_SVGElement_Lmf_org_w3c_dom_svg_SVGRect_Handler:CALRIRO.Org.W3c.Dom.Svg.ISVGSVGElementInvoker, PrinterBinding")]
         bool CheckIntersection(ISVGElement p0, ISVGRect p1);
 
         /// <summary>
         /// Each create method is a factory on the Java side that returns a new Java object wrapped
         /// by its Invoker.
         /// </summary>
-        [Register("createSVGAngle", "()Lmf/org/w3c/dom/svg/SVGAngle;", "GetCreateSVGAngleHandler:MF.Org.W3c.Dom.Svg.ISVGSVGElementInvoker, PrinterBinding")]
+        [Register("createSVGAngle", "()Lmf/org/w3c/dom/svg/SVGAngle;", "GetCreateSVGAngleHandler:CALRIRO.Org.W3c.Dom.Svg.ISVGSVGElementInvoker, PrinterBinding")]
         ISVGAngle CreateSVGAngle();
 
-        [Register("createSVGLength", "()Lmf/org/w3c/dom/svg/SVGLength;", "GetCreateSVGLengthHandler:MF.Org.W3c.Dom.Svg.ISVGSVGElementInvoker, PrinterBinding")]
+        [Register("createSVGLength", "()Lmf/org/w3c/dom/svg/SVGLength;", "GetCreateSVGLengthHandler:CALRIRO.Org.W3c.Dom.Svg.ISVGSVGElementInvoker, PrinterBinding")]
         ISVGLength CreateSVGLength();
 
-        [Register("createSVGMatrix", "()Lmf/org/w3c/dom/svg/SVGMatrix;", "GetCreateSVGMatrixHandler:MF.Org.W3c.Dom.Svg.ISVGSVGElementInvoker, PrinterBinding")]
+        [Register("createSVGMatrix", "()Lmf/org/w3c/dom/svg/SVGMatrix;", "GetCreateSVGMatrixHandler:CALRIRO.Org.W3c.Dom.Svg.ISVGSVGElementInvoker, PrinterBinding")]
         ISVGMatrix CreateSVGMatrix();
 
-        [Register("createSVGNumber", "()Lmf/org/w3c/dom/svg/SVGNumber;", "GetCreateSVGNumberHandler:MF.Org.W3c.Dom.Svg.ISVGSVGElementInvoker, PrinterBinding")]
+        [Register("createSVGNumber", "()Lmf/org/w3c/dom/svg/SVGNumber;", "GetCreateSVGNumberHandler:CALRIRO.Org.W3c.Dom.Svg.ISVGSVGElementInvoker, PrinterBinding")]
         ISVGNumber CreateSVGNumber();
 
-        [Register("createSVGPoint", "()Lmf/org/w3c/dom/svg/SVGPoint;", "GetCreateSVGPointHandler:MF.Org.W3c.Dom.Svg.ISVGSVGElementInvoker, PrinterBinding")]
+        [Register("createSVGPoint", "()Lmf/org/w3c/dom/svg/SVGPoint;", "GetCreateSVGPointHandler:CALRIRO.Org.W3c.Dom.Svg.ISVGSVGElementInvoker, PrinterBinding")]
         ISVGPoint CreateSVGPoint();
 
-        [Register("createSVGRect", "()Lmf/org/w3c/dom/svg/SVGRect;", "GetCreateSVGRectHandler:MF.Org.W3c.Dom.Svg.ISVGSVGElementInvoker, PrinterBinding")]
+        [Register("createSVGRect", "()Lmf/org/w3c/dom/svg/SVGRect;", "GetCreateSVGRectHandler:CALRIRO.Org.W3c.Dom.Svg.ISVGSVGElementInvoker, PrinterBinding")]
         ISVGRect CreateSVGRect();
 
-        [Register("createSVGTransform", "()Lmf/org/w3c/dom/svg/SVGTransform;", "GetCreateSVGTransformHandler:MF.Org.W3c.Dom.Svg.ISVGSVGElementInvoker, PrinterBinding")]
+        [Register("createSVGTransform", "()Lmf/org/w3c/dom/svg/SVGTransform;", "GetCreateSVGTransformHandler:CALRIRO.Org.W3c.Dom.Svg.ISVGSVGElementInvoker, PrinterBinding")]
         ISVGTransform CreateSVGTransform();
 
         /// <summary>
         /// Builds a transform from a matrix argument; the argument type must be an ISVGMatrix bound
         /// to Java.
         /// </summary>
-        [Register("createSVGTransformFromMatrix", "(Lmf/org/w3c/dom/svg/SVGMatrix;)Lmf/org/w3c/dom/svg/SVGTransform;", "GetCreateSVGTransformFromMatrix_Lmf_org_w3c_dom_svg_SVGMatrix_Handler:MF.Org.W3c.Dom.Svg.ISVGSVGElementInvoker, PrinterBinding")]
+        [Register("createSVGTransformFromMatrix", "(Lmf/org/w3c/dom/svg/SVGMatrix;)Lmf/org/w3c/dom/svg/SVGTransform;", "GetCreateSVGTransformFromMatrix_Lmf_org_w3c_dom_svg_SVGMatrix_Handler:CALRIRO.Org.W3c.Dom.Svg.ISVGSVGElementInvoker, PrinterBinding")]
         ISVGTransform CreateSVGTransformFromMatrix(ISVGMatrix p0);
 
-        [Register("deselectAll", "()V", "GetDeselectAllHandler:MF.Org.W3c.Dom.Svg.ISVGSVGElementInvoker, PrinterBinding")]
+        [Register("deselectAll", "()V", "GetDeselectAllHandler:CALRIRO.Org.W3c.Dom.Svg.ISVGSVGElementInvoker, PrinterBinding")]
         void DeselectAll();
 
-        [Register("forceRedraw", "()V", "GetForceRedrawHandler:MF.Org.W3c.Dom.Svg.ISVGSVGElementInvoker, PrinterBinding")]
+        [Register("forceRedraw", "()V", "GetForceRedrawHandler:CALRIRO.Org.W3c.Dom.Svg.ISVGSVGElementInvoker, PrinterBinding")]
         void ForceRedraw();
 
         /// <summary>
         /// Looks the id up on the Java side and returns it as the generic IElement; callers cast to
         /// a more specific SVG interface.
         /// </summary>
-        [Register("getElementById", "(Ljava/lang/String;)Lmf/org/w3c/dom/Element;", "GetGetElementById_Ljava_lang_String_Handler:MF.Org.W3c.Dom.Svg.ISVGSVGElementInvoker, PrinterBinding")]
+        [Register("getElementById", "(Ljava/lang/String;)Lmf/org/w3c/dom/Element;", "GetGetElementById_Ljava_lang_String_Handler:CALRIRO.Org.W3c.Dom.Svg.ISVGSVGElementInvoker, PrinterBinding")]
         IElement GetElementById(string p0);
 
         /// <summary>
         /// Argument order is rectangle first, then element. This is the reverse of CheckEnclosure,
         /// so the two are easy to swap by mistake.
         /// </summary>
-        [Register("getEnclosureList", "(Lmf/org/w3c/dom/svg/SVGRect;Lmf/org/w3c/dom/svg/SVGElement;)Lmf/org/w3c/dom/NodeList;", "GetGetEnclosureList_Lmf_org_w3c_dom_svg_SVGRect_Lmf_org_w3c_dom_svg_SVGElement_Handler:MF.Org.W3c.Dom.Svg.ISVGSVGElementInvoker, PrinterBinding")]
+        [Register("getEnclosureList", "(Lmf/org/w3c/dom/svg/SVGRect;Lmf/org/w3c/dom/svg/SVGElement;)Lmf/org/w3c/dom/NodeList;", "GetGetEnclosureList_Lmf_org_w3c_dom_svg_SVGRect_Lmf_org_w3c_dom_svg_SVGElement_Handler:CALRIRO.Org.W3c.Dom.Svg.ISVGSVGElementInvoker, PrinterBinding")]
         INodeList GetEnclosureList(ISVGRect p0, ISVGElement p1);
 
-        [Register("getIntersectionList", "(Lmf/org/w3c/dom/svg/SVGRect;Lmf/org/w3c/dom/svg/SVGElement;)Lmf/org/w3c/dom/NodeList;", "GetGetIntersectionList_Lmf_org_w3c_dom_svg_SVGRect_Lmf_org_w3c_dom_svg_SVGElement_Handler:MF.Org.W3c.Dom.Svg.ISVGSVGElementInvoker, PrinterBinding")]
+        [Register("getIntersectionList", "(Lmf/org/w3c/dom/svg/SVGRect;Lmf/org/w3c/dom/svg/SVGElement;)Lmf/org/w3c/dom/NodeList;", "GetGetIntersectionList_Lmf_org_w3c_dom_svg_SVGRect_Lmf_org_w3c_dom_svg_SVGElement_Handler:CALRIRO.Org.W3c.Dom.Svg.ISVGSVGElementInvoker, PrinterBinding")]
         INodeList GetIntersectionList(ISVGRect p0, ISVGElement p1);
 
-        [Register("getX", "()Lmf/org/w3c/dom/svg/SVGAnimatedLength;", "GetGetXHandler:MF.Org.W3c.Dom.Svg.ISVGSVGElementInvoker, PrinterBinding")]
+        [Register("getX", "()Lmf/org/w3c/dom/svg/SVGAnimatedLength;", "GetGetXHandler:CALRIRO.Org.W3c.Dom.Svg.ISVGSVGElementInvoker, PrinterBinding")]
         ISVGAnimatedLength GetX();
 
-        [Register("getY", "()Lmf/org/w3c/dom/svg/SVGAnimatedLength;", "GetGetYHandler:MF.Org.W3c.Dom.Svg.ISVGSVGElementInvoker, PrinterBinding")]
+        [Register("getY", "()Lmf/org/w3c/dom/svg/SVGAnimatedLength;", "GetGetYHandler:CALRIRO.Org.W3c.Dom.Svg.ISVGSVGElementInvoker, PrinterBinding")]
         ISVGAnimatedLength GetY();
 
-        [Register("pauseAnimations", "()V", "GetPauseAnimationsHandler:MF.Org.W3c.Dom.Svg.ISVGSVGElementInvoker, PrinterBinding")]
+        [Register("pauseAnimations", "()V", "GetPauseAnimationsHandler:CALRIRO.Org.W3c.Dom.Svg.ISVGSVGElementInvoker, PrinterBinding")]
         void PauseAnimations();
 
         /// <summary>
         /// Takes and returns a Java int; keep the returned value to pass to UnsuspendRedraw later.
         /// </summary>
-        [Register("suspendRedraw", "(I)I", "GetSuspendRedraw_IHandler:MF.Org.W3c.Dom.Svg.ISVGSVGElementInvoker, PrinterBinding")]
+        [Register("suspendRedraw", "(I)I", "GetSuspendRedraw_IHandler:CALRIRO.Org.W3c.Dom.Svg.ISVGSVGElementInvoker, PrinterBinding")]
         int SuspendRedraw(int p0);
 
-        [Register("unpauseAnimations", "()V", "GetUnpauseAnimationsHandler:MF.Org.W3c.Dom.Svg.ISVGSVGElementInvoker, PrinterBinding")]
+        [Register("unpauseAnimations", "()V", "GetUnpauseAnimationsHandler:CALRIRO.Org.W3c.Dom.Svg.ISVGSVGElementInvoker, PrinterBinding")]
         void UnpauseAnimations();
 
-        [Register("unsuspendRedraw", "(I)V", "GetUnsuspendRedraw_IHandler:MF.Org.W3c.Dom.Svg.ISVGSVGElementInvoker, PrinterBinding")]
+        [Register("unsuspendRedraw", "(I)V", "GetUnsuspendRedraw_IHandler:CALRIRO.Org.W3c.Dom.Svg.ISVGSVGElementInvoker, PrinterBinding")]
         void UnsuspendRedraw(int p0);
 
         /// <summary>
         /// No argument, unlike UnsuspendRedraw, which takes an int.
         /// </summary>
-        [Register("unsuspendRedrawAll", "()V", "GetUnsuspendRedrawAllHandler:MF.Org.W3c.Dom.Svg.ISVGSVGElementInvoker, PrinterBinding")]
+        [Register("unsuspendRedrawAll", "()V", "GetUnsuspendRedrawAllHandler:CALRIRO.Org.W3c.Dom.Svg.ISVGSVGElementInvoker, PrinterBinding")]
         void UnsuspendRedrawAll();
     }
 }

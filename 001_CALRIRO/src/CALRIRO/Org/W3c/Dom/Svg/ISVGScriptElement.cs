@@ -6,7 +6,7 @@ namespace CALRIRO.Org.W3c.Dom.Svg
     /// <summary>
     /// Script element binding; the only member it adds is the Type string.
     /// </summary>
-    [Register("mf/org/w3c/dom/svg/SVGScriptElement", "", "MF.Org.W3c.Dom.Svg.ISVGScriptElementInvoker")]
+    [Register("mf/org/w3c/dom/svg/SVGScriptElement", "", "CALRIRO.Org.W3c.Dom.Svg.ISVGScriptElementInvoker")]
     public interface ISVGScriptElement : ISVGElement, IElement, INode, IJavaObject, IDisposable, ISVGExternalResourcesRequired, ISVGURIReference
     {
         /// <summary>
@@ -15,9 +15,9 @@ namespace CALRIRO.Org.W3c.Dom.Svg
         /// </summary>
         string Type
         {
-            [Register("getType", "()Ljava/lang/String;", "GetGetTypeHandler:MF.Org.W3c.Dom.Svg.ISVGScriptElementInvoker, PrinterBinding")]
+            [Register("getType", "()Ljava/lang/String;", "GetGetTypeHandler:CALRIRO.Org.W3c.Dom.Svg.ISVGScriptElementInvoker, PrinterBinding")]
             get;
-            [Register("setType", "(Ljava/lang/String;)V", "GetSetType_Ljava_lang_String_Handler:MF.Org.W3c.Dom.Svg.ISVGScriptElementInvoker, PrinterBinding")]
+            [Register("setType", "(Ljava/lang/String;)V", "GetSetType_Ljava_lang_String_Handler:CALRIRO.Org.W3c.Dom.Svg.ISVGScriptElementInvoker, PrinterBinding")]
             set;
         }
 

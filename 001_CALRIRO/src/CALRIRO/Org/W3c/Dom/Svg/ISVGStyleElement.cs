@@ -6,32 +6,32 @@ namespace CALRIRO.Org.W3c.Dom.Svg
     /// <summary>
     /// Style element binding; all four members are read-write strings.
     /// </summary>
-    [Register("mf/org/w3c/dom/svg/SVGStyleElement", "", "MF.Org.W3c.Dom.Svg.ISVGStyleElementInvoker")]
+    [Register("mf/org/w3c/dom/svg/SVGStyleElement", "", "CALRIRO.Org.W3c.Dom.Svg.ISVGStyleElementInvoker")]
     public interface ISVGStyleElement : ISVGElement, IElement, INode, IJavaObject, IDisposable
     {
         string Media
         {
-            [Register("getMedia", "()Ljava/lang/String;", "GetGetMediaHandler:MF.Org.W3c.Dom.Svg.ISVGStyleElementInvoker, PrinterBinding")]
+            [Register("getMedia", "()Ljava/lang/String;", "GetGetMediaHandler:CALRIRO.Org.W3c.Dom.Svg.ISVGStyleElementInvoker, PrinterBinding")]
             get;
-            [Register("setMedia", "(Ljava/lang/String;)V", "GetSetMedia_Ljava_lang_String_Handler:MF.Org.W3c.Dom.Svg.ISVGStyleElementInvoker, PrinterBinding")]
+            [Register("setMedia", "(Ljava/lang/String;)V", "GetSetMedia_Ljava_lang_String_Handler:CALRIRO.Org.W3c.Dom.Svg.ISVGStyleElementInvoker, PrinterBinding")]
             set;
         }
 
 
         string Title
         {
-            [Register("getTitle", "()Ljava/lang/String;", "GetGetTitleHandler:MF.Org.W3c.Dom.Svg.ISVGStyleElementInvoker, PrinterBinding")]
+            [Register("getTitle", "()Ljava/lang/String;", "GetGetTitleHandler:CALRIRO.Org.W3c.Dom.Svg.ISVGStyleElementInvoker, PrinterBinding")]
             get;
-            [Register("setTitle", "(Ljava/lang/String;)V", "GetSetTitle_Ljava_lang_String_Handler:MF.Org.W3c.Dom.Svg.ISVGStyleElementInvoker, PrinterBinding")]
+            [Register("setTitle", "(Ljava/lang/String;)V", "GetSetTitle_Ljava_lang_String_Handler:CALRIRO.Org.W3c.Dom.Svg.ISVGStyleElementInvoker, PrinterBinding")]
             set;
         }
 
 
         string Type
         {
-            [Register("getType", "()Ljava/lang/String;", "GetGetTypeHandler:MF.Org.W3c.Dom.Svg.ISVGStyleElementInvoker, PrinterBinding")]
+            [Register("getType", "()Ljava/lang/String;", "GetGetTypeHandler:CALRIRO.Org.W3c.Dom.Svg.ISVGStyleElementInvoker, PrinterBinding")]
             get;
-            [Register("setType", "(Ljava/lang/String;)V", "GetSetType_Ljava_lang_String_Handler:MF.Org.W3c.Dom.Svg.ISVGStyleElementInvoker, PrinterBinding")]
+            [Register("setType", "(Ljava/lang/String;)V", "GetSetType_Ljava_lang_String_Handler:CALRIRO.Org.W3c.Dom.Svg.ISVGStyleElementInvoker, PrinterBinding")]
             set;
         }
 
@@ -42,9 +42,9 @@ namespace CALRIRO.Org.W3c.Dom.Svg
         /// </summary>
         string XMLspace
         {
-            [Register("getXMLspace", "()Ljava/lang/String;", "GetGetXMLspaceHandler:MF.Org.W3c.Dom.Svg.ISVGStyleElementInvoker, PrinterBinding")]
+            [Register("getXMLspace", "()Ljava/lang/String;", "GetGetXMLspaceHandler:CALRIRO.Org.W3c.Dom.Svg.ISVGStyleElementInvoker, PrinterBinding")]
             get;
-            [Register("setXMLspace", "(Ljava/lang/String;)V", "GetSetXMLspace_Ljava_lang_String_Handler:MF.Org.W3c.Dom.Svg.ISVGStyleElementInvoker, PrinterBinding")]
+            [Register("setXMLspace", "(Ljava/lang/String;)V", "GetSetXMLspace_Ljava_lang_String_Handler:CALRIRO.Org.W3c.Dom.Svg.ISVGStyleElementInvoker, PrinterBinding")]
             set;
         }
 
