@@ -20,7 +20,7 @@ namespace Org.Xml.Sax
     }
 
     [Register("org/xml/sax/SAXParseException", DoNotGenerateAcw = true)]
-    public class SAXParseException : Java.Lang.Exception
+    public class SAXParseException : SAXException
     {
         static readonly JniPeerMembers _members = new XAPeerMembers("org/xml/sax/SAXParseException", typeof(SAXParseException));
         public override JniPeerMembers JniPeerMembers => _members;
