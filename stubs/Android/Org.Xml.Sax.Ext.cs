@@ -10,6 +10,11 @@ namespace Org.Xml.Sax.Ext
     {
     }
 
+    [Register("org/xml/sax/ext/DeclHandler", "", "Org.Xml.Sax.Ext.IDeclHandlerInvoker")]
+    public interface IDeclHandler : IJavaObject
+    {
+    }
+
     [Register("org/xml/sax/ext/Attributes2", "", "Org.Xml.Sax.Ext.IAttributes2Invoker")]
     public interface IAttributes2 : global::Org.Xml.Sax.IAttributes
     {

@@ -91,6 +91,11 @@ namespace Org.Xml.Sax
         protected SAXException(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
     }
 
+    [Register("org/xml/sax/DocumentHandler", "", "Org.Xml.Sax.IDocumentHandlerInvoker")]
+    public interface IDocumentHandler : IJavaObject
+    {
+    }
+
     [Register("org/xml/sax/AttributeList", "", "Org.Xml.Sax.IAttributeListInvoker")]
     public interface IAttributeList : IJavaObject
     {

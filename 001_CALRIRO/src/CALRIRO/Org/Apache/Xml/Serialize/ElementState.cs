@@ -4,7 +4,6 @@ using Android.Runtime;
 using Android.Views;
 using Android.Widget;
 using Android.OS;
-using Android.Webkit;
 using Java.Interop;
 
 namespace CALRIRO.Org.Apache.Xml.Serialize {
@@ -53,7 +52,7 @@ namespace CALRIRO.Org.Apache.Xml.Serialize {
 		}
 
 		[Android.Runtime.Register(".ctor", "()V", "")]
-		public ElementState() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe ElementState() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A nonzero handle means a Java peer is already bound, for example when the runtime
 			// wraps an object that Java created. Returning here avoids creating a second Java
@@ -80,10 +79,10 @@ namespace CALRIRO.Org.Apache.Xml.Serialize {
 			{
 				// The key must match the Java field name and type descriptor exactly. A mismatch
 				// is only detected at runtime, when the field is looked up.
-				JniObjectReference field = _members.InstanceFields.GetObjectValue("localName.Ljava/lang/String;", this);
+				JniObjectReference @field = _members.InstanceFields.GetObjectValue("localName.Ljava/lang/String;", this);
 				// TransferLocalRef lets GetString release the field's local reference once it has
 				// copied the text.
-				return JNIEnv.GetString(field.Handle, JniHandleOwnership.TransferLocalRef);
+				return JNIEnv.GetString(@field.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set
 			{
@@ -107,8 +106,8 @@ namespace CALRIRO.Org.Apache.Xml.Serialize {
 		{
 			get
 			{
-				JniObjectReference field = _members.InstanceFields.GetObjectValue("namespaceURI.Ljava/lang/String;", this);
-				return JNIEnv.GetString(field.Handle, JniHandleOwnership.TransferLocalRef);
+				JniObjectReference @field = _members.InstanceFields.GetObjectValue("namespaceURI.Ljava/lang/String;", this);
+				return JNIEnv.GetString(@field.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set
 			{
@@ -129,8 +128,8 @@ namespace CALRIRO.Org.Apache.Xml.Serialize {
 		{
 			get
 			{
-				JniObjectReference field = _members.InstanceFields.GetObjectValue("rawName.Ljava/lang/String;", this);
-				return JNIEnv.GetString(field.Handle, JniHandleOwnership.TransferLocalRef);
+				JniObjectReference @field = _members.InstanceFields.GetObjectValue("rawName.Ljava/lang/String;", this);
+				return JNIEnv.GetString(@field.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set
 			{
@@ -223,10 +222,10 @@ namespace CALRIRO.Org.Apache.Xml.Serialize {
 		{
 			get
 			{
-				JniObjectReference field = _members.InstanceFields.GetObjectValue("prefixes.Ljava/util/Hashtable;", this);
+				JniObjectReference @field = _members.InstanceFields.GetObjectValue("prefixes.Ljava/util/Hashtable;", this);
 				// The result wraps the Java Hashtable held in the field, and the wrapper takes
 				// over the field's local reference.
-				return global::Java.Lang.Object.GetObject<global::Java.Util.Hashtable>(field.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Java.Util.Hashtable>(@field.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set
 			{
