@@ -7,7 +7,7 @@ namespace CALRIRO.Org.Apache.Html.Dom
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='mf.org.apache.html.dom']/class[@name='HTMLButtonElementImpl']"
 	[global::Android.Runtime.Register ("mf/org/apache/html/dom/HTMLButtonElementImpl", DoNotGenerateAcw=true)]
-	public class HTMLButtonElementImpl : global::CALRIRO.Org.Apache.Html.Dom.HTMLElementImpl, global::CALRIRO.Org.Apache.Html.Dom.IHTMLFormControl, global::CALRIRO.Org.W3c.Dom.Html.IHTMLButtonElement {
+	public partial class HTMLButtonElementImpl : global::CALRIRO.Org.Apache.Html.Dom.HTMLElementImpl, global::CALRIRO.Org.Apache.Html.Dom.IHTMLFormControl, global::CALRIRO.Org.W3c.Dom.Html.IHTMLButtonElement {
 
 		/// <summary>
 		/// JNI handle of the Java class mf/org/apache/html/dom/HTMLButtonElementImpl, read from
