@@ -6,7 +6,7 @@ namespace CALRIRO.Org.Apache.Wml.Dom
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='mf.org.apache.wml.dom']/class[@name='WMLTdElementImpl']"
 	[global::Android.Runtime.Register ("mf/org/apache/wml/dom/WMLTdElementImpl", DoNotGenerateAcw=true)]
-	public class WMLTdElementImpl : global::CALRIRO.Org.Apache.Wml.Dom.WMLElementImpl, global::CALRIRO.Org.Apache.Wml.Dom.IWMLTdElement {
+	public class WMLTdElementImpl : global::CALRIRO.Org.Apache.Wml.Dom.WMLElementImpl, global::CALRIRO.Org.Apache.Wml.IWMLTdElement {
 		internal static new IntPtr class_ref {
 			get {
 				return _members.JniPeerType.PeerReference.Handle;

@@ -6,7 +6,7 @@ namespace CALRIRO.Org.Apache.Wml.Dom
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='mf.org.apache.wml.dom']/class[@name='WMLTemplateElementImpl']"
 	[global::Android.Runtime.Register ("mf/org/apache/wml/dom/WMLTemplateElementImpl", DoNotGenerateAcw=true)]
-	public class WMLTemplateElementImpl : global::CALRIRO.Org.Apache.Wml.Dom.WMLElementImpl, global::CALRIRO.Org.Apache.Wml.Dom.IWMLTemplateElement {
+	public class WMLTemplateElementImpl : global::CALRIRO.Org.Apache.Wml.Dom.WMLElementImpl, global::CALRIRO.Org.Apache.Wml.IWMLTemplateElement {
 		internal static new IntPtr class_ref {
 			get {
 				return _members.JniPeerType.PeerReference.Handle;

@@ -9,7 +9,7 @@ namespace CALRIRO.Org.Apache.Wml.Dom {
 	/// end of the class.
 	/// </summary>
 	[global::Android.Runtime.Register ("mf/org/apache/wml/dom/WMLCardElementImpl", DoNotGenerateAcw=true)]
-	public class WMLCardElementImpl : global::CALRIRO.Org.Apache.Wml.Dom.WMLElementImpl, global::CALRIRO.Org.Apache.Wml.Dom.IWMLCardElement {
+	public class WMLCardElementImpl : global::CALRIRO.Org.Apache.Wml.Dom.WMLElementImpl, global::CALRIRO.Org.Apache.Wml.IWMLCardElement {
 
 		/// <summary>
 		/// These hold one delegate per accessor for calls that come from Java. Each is built on

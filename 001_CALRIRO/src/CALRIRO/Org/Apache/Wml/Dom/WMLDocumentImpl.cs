@@ -8,7 +8,7 @@ namespace CALRIRO.Org.Apache.Wml.Dom {
 	/// of the class.
 	/// </summary>
 	[global::Android.Runtime.Register ("mf/org/apache/wml/dom/WMLDocumentImpl", DoNotGenerateAcw=true)]
-	public class WMLDocumentImpl : global::CALRIRO.Org.Apache.Xerces.Dom.DocumentImpl, global::CALRIRO.Org.Apache.Wml.Dom.IWMLDocument {
+	public class WMLDocumentImpl : global::CALRIRO.Org.Apache.Xerces.Dom.DocumentImpl, global::CALRIRO.Org.Apache.Wml.IWMLDocument {
 
 		internal static new IntPtr class_ref {
 			get {

@@ -6,7 +6,7 @@ using Java.Interop;
 
 namespace CALRIRO.Org.Apache.Wml.Dom {
 	[global::Android.Runtime.Register ("mf/org/apache/wml/dom/WMLElementImpl", DoNotGenerateAcw=true)]
-	public class WMLElementImpl : global::CALRIRO.Org.Apache.Xerces.Dom.ElementImpl, global::CALRIRO.Org.Apache.Wml.Dom.IWMLElement {
+	public partial class WMLElementImpl : global::CALRIRO.Org.Apache.Xerces.Dom.ElementImpl, global::CALRIRO.Org.Apache.Wml.IWMLElement {
 		internal  static IntPtr class_ref {
 			get {
 				return _members.JniPeerType.PeerReference.Handle;

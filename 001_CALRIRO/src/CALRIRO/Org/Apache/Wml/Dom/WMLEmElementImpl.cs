@@ -6,7 +6,7 @@ using Java.Interop;
 
 namespace CALRIRO.Org.Apache.Wml.Dom {
 	[global::Android.Runtime.Register ("mf/org/apache/wml/dom/WMLEmElementImpl", DoNotGenerateAcw=true)]
-	public class WMLEmElementImpl : global::CALRIRO.Org.Apache.Wml.Dom.WMLElementImpl, global::CALRIRO.Org.Apache.Wml.Dom.IWMLEmElement {
+	public class WMLEmElementImpl : global::CALRIRO.Org.Apache.Wml.Dom.WMLElementImpl, global::CALRIRO.Org.Apache.Wml.IWMLEmElement {
 		internal  static IntPtr class_ref {
 			get {
 				return _members.JniPeerType.PeerReference.Handle;

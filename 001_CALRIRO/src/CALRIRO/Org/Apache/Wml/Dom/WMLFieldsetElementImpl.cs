@@ -9,7 +9,7 @@ namespace CALRIRO.Org.Apache.Wml.Dom
 	/// here already exists and is bound as is.
 	/// </summary>
 	[global::Android.Runtime.Register ("mf/org/apache/wml/dom/WMLFieldsetElementImpl", DoNotGenerateAcw=true)]
-	public class WMLFieldsetElementImpl : global::CALRIRO.Org.Apache.Wml.Dom.WMLElementImpl, global::CALRIRO.Org.Apache.Wml.Dom.IWMLFieldsetElement {
+	public class WMLFieldsetElementImpl : global::CALRIRO.Org.Apache.Wml.Dom.WMLElementImpl, global::CALRIRO.Org.Apache.Wml.IWMLFieldsetElement {
 
 		internal new static IntPtr class_ref {
 			get {

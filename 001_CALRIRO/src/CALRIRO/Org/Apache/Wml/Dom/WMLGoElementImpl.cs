@@ -9,7 +9,7 @@ namespace CALRIRO.Org.Apache.Wml.Dom
 	/// Java class exactly.
 	/// </summary>
 	[global::Android.Runtime.Register ("mf/org/apache/wml/dom/WMLGoElementImpl", DoNotGenerateAcw=true)]
-	public class WMLGoElementImpl : global::CALRIRO.Org.Apache.Wml.Dom.WMLElementImpl, global::CALRIRO.Org.Apache.Wml.Dom.IWMLGoElement {
+	public class WMLGoElementImpl : global::CALRIRO.Org.Apache.Wml.Dom.WMLElementImpl, global::CALRIRO.Org.Apache.Wml.IWMLGoElement {
 
 		internal new static IntPtr class_ref {
 			get {

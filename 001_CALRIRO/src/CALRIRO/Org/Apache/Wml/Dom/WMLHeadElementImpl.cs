@@ -9,7 +9,7 @@ namespace CALRIRO.Org.Apache.Wml.Dom
 	/// WMLElementImpl.
 	/// </summary>
 	[global::Android.Runtime.Register ("mf/org/apache/wml/dom/WMLHeadElementImpl", DoNotGenerateAcw=true)]
-	public class WMLHeadElementImpl : global::CALRIRO.Org.Apache.Wml.Dom.WMLElementImpl, global::CALRIRO.Org.Apache.Wml.Dom.IWMLHeadElement {
+	public class WMLHeadElementImpl : global::CALRIRO.Org.Apache.Wml.Dom.WMLElementImpl, global::CALRIRO.Org.Apache.Wml.IWMLHeadElement {
 
 		internal new static IntPtr class_ref {
 			get {

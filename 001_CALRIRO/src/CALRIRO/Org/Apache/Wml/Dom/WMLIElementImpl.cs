@@ -9,7 +9,7 @@ namespace CALRIRO.Org.Apache.Wml.Dom
 	/// WMLElementImpl.
 	/// </summary>
 	[global::Android.Runtime.Register ("mf/org/apache/wml/dom/WMLIElementImpl", DoNotGenerateAcw=true)]
-	public class WMLIElementImpl : global::CALRIRO.Org.Apache.Wml.Dom.WMLElementImpl, global::CALRIRO.Org.Apache.Wml.Dom.IWMLIElement {
+	public class WMLIElementImpl : global::CALRIRO.Org.Apache.Wml.Dom.WMLElementImpl, global::CALRIRO.Org.Apache.Wml.IWMLIElement {
 
 		internal new static IntPtr class_ref {
 			get {

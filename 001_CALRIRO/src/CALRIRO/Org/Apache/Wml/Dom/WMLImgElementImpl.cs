@@ -6,7 +6,7 @@ namespace CALRIRO.Org.Apache.Wml.Dom
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='mf.org.apache.wml.dom']/class[@name='WMLImgElementImpl']"
 	[global::Android.Runtime.Register ("mf/org/apache/wml/dom/WMLImgElementImpl", DoNotGenerateAcw=true)]
-	public class WMLImgElementImpl : global::CALRIRO.Org.Apache.Wml.Dom.WMLElementImpl, global::CALRIRO.Org.Apache.Wml.Dom.IWMLImgElement {
+	public class WMLImgElementImpl : global::CALRIRO.Org.Apache.Wml.Dom.WMLElementImpl, global::CALRIRO.Org.Apache.Wml.IWMLImgElement {
 		/// <summary>
 		/// Managed peer for the Java class mf/org/apache/wml/dom/WMLImgElementImpl. Each property
 		/// get or set is one JNI call on the Java object, and no value is kept on the managed side.

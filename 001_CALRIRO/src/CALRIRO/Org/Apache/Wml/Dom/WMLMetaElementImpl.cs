@@ -6,7 +6,7 @@ using Java.Interop;
 namespace CALRIRO.Org.Apache.Wml.Dom {
 	// Metadata.xml XPath class reference: path="/api/package[@name='mf.org.apache.wml.dom']/class[@name='WMLMetaElementImpl']"
 	[global::Android.Runtime.Register ("mf/org/apache/wml/dom/WMLMetaElementImpl", DoNotGenerateAcw=true)]
-	public class WMLMetaElementImpl : global::CALRIRO.Org.Apache.Wml.Dom.WMLElementImpl, global::CALRIRO.Org.Apache.Wml.Dom.IWMLMetaElement {
+	public class WMLMetaElementImpl : global::CALRIRO.Org.Apache.Wml.Dom.WMLElementImpl, global::CALRIRO.Org.Apache.Wml.IWMLMetaElement {
 		/// <summary>
 		/// Hides the base class_ref so this class yields the JNI class of WMLMetaElementImpl rather
 		/// than that of WMLElementImpl.

@@ -5,7 +5,7 @@ using Java.Interop;
 namespace CALRIRO.Org.Apache.Wml.Dom {
 	// Metadata.xml XPath class reference: path="/api/package[@name='mf.org.apache.wml.dom']/class[@name='WMLNoopElementImpl']"
 	[global::Android.Runtime.Register ("mf/org/apache/wml/dom/WMLNoopElementImpl", DoNotGenerateAcw=true)]
-	public class WMLNoopElementImpl : global::CALRIRO.Org.Apache.Wml.Dom.WMLElementImpl, global::CALRIRO.Org.Apache.Wml.Dom.IWMLNoopElement {
+	public class WMLNoopElementImpl : global::CALRIRO.Org.Apache.Wml.Dom.WMLElementImpl, global::CALRIRO.Org.Apache.Wml.IWMLNoopElement {
 		internal new static IntPtr class_ref {
 			get {
 				return _members.JniPeerType.PeerReference.Handle;

@@ -6,7 +6,7 @@ using Java.Interop;
 namespace CALRIRO.Org.Apache.Wml.Dom {
 	// Metadata.xml XPath class reference: path="/api/package[@name='mf.org.apache.wml.dom']/class[@name='WMLOneventElementImpl']"
 	[global::Android.Runtime.Register ("mf/org/apache/wml/dom/WMLOneventElementImpl", DoNotGenerateAcw=true)]
-	public class WMLOneventElementImpl : global::CALRIRO.Org.Apache.Wml.Dom.WMLElementImpl, global::CALRIRO.Org.Apache.Wml.Dom.IWMLOneventElement {
+	public class WMLOneventElementImpl : global::CALRIRO.Org.Apache.Wml.Dom.WMLElementImpl, global::CALRIRO.Org.Apache.Wml.IWMLOneventElement {
 		internal new static IntPtr class_ref {
 			get {
 				return _members.JniPeerType.PeerReference.Handle;

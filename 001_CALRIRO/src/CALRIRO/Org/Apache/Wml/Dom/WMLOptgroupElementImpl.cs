@@ -6,7 +6,7 @@ using Java.Interop;
 namespace CALRIRO.Org.Apache.Wml.Dom {
 	// Metadata.xml XPath class reference: path="/api/package[@name='mf.org.apache.wml.dom']/class[@name='WMLOptgroupElementImpl']"
 	[global::Android.Runtime.Register ("mf/org/apache/wml/dom/WMLOptgroupElementImpl", DoNotGenerateAcw=true)]
-	public class WMLOptgroupElementImpl : global::CALRIRO.Org.Apache.Wml.Dom.WMLElementImpl, global::CALRIRO.Org.Apache.Wml.Dom.IWMLOptgroupElement {
+	public class WMLOptgroupElementImpl : global::CALRIRO.Org.Apache.Wml.Dom.WMLElementImpl, global::CALRIRO.Org.Apache.Wml.IWMLOptgroupElement {
 		internal new static IntPtr class_ref {
 			get {
 				return _members.JniPeerType.PeerReference.Handle;

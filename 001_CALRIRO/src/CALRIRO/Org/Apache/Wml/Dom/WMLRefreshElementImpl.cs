@@ -12,7 +12,7 @@ namespace CALRIRO.Org.Apache.Wml.Dom {
 	/// mf/org/apache/wml/dom/WMLRefreshElementImpl
 	/// </java-name>
 	[global::Android.Runtime.Register ("mf/org/apache/wml/dom/WMLRefreshElementImpl", DoNotGenerateAcw=true)]
-	public partial class WMLRefreshElementImpl : global::CALRIRO.Org.Apache.Wml.Dom.WMLElementImpl, global::CALRIRO.Org.Apache.Wml.Dom.IWMLRefreshElement {
+	public partial class WMLRefreshElementImpl : global::CALRIRO.Org.Apache.Wml.Dom.WMLElementImpl, global::CALRIRO.Org.Apache.Wml.IWMLRefreshElement {
 		/// <summary>
 		/// Hides the base class_ref so it yields the JNI class handle of this Java type, not the
 		/// parent's.

@@ -13,7 +13,7 @@ namespace CALRIRO.Org.Apache.Wml.Dom {
 	/// mf/org/apache/wml/dom/WMLSelectElementImpl
 	/// </java-name>
 	[global::Android.Runtime.Register ("mf/org/apache/wml/dom/WMLSelectElementImpl", DoNotGenerateAcw=true)]
-	public partial class WMLSelectElementImpl : global::CALRIRO.Org.Apache.Wml.Dom.WMLElementImpl, global::CALRIRO.Org.Apache.Wml.Dom.IWMLSelectElement {
+	public partial class WMLSelectElementImpl : global::CALRIRO.Org.Apache.Wml.Dom.WMLElementImpl, global::CALRIRO.Org.Apache.Wml.IWMLSelectElement {
 		/// <summary>
 		/// Hides the base class_ref so it yields the JNI class handle of this Java type rather than
 		/// the parent's.

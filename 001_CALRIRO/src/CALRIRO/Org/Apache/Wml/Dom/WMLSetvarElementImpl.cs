@@ -13,7 +13,7 @@ namespace CALRIRO.Org.Apache.Wml.Dom {
 	/// mf/org/apache/wml/dom/WMLSetvarElementImpl
 	/// </java-name>
 	[global::Android.Runtime.Register ("mf/org/apache/wml/dom/WMLSetvarElementImpl", DoNotGenerateAcw=true)]
-	public partial class WMLSetvarElementImpl : global::CALRIRO.Org.Apache.Wml.Dom.WMLElementImpl, global::CALRIRO.Org.Apache.Wml.Dom.IWMLSetvarElement {
+	public partial class WMLSetvarElementImpl : global::CALRIRO.Org.Apache.Wml.Dom.WMLElementImpl, global::CALRIRO.Org.Apache.Wml.IWMLSetvarElement {
 		/// <summary>
 		/// Hides the base class_ref so it yields the JNI class handle of this Java type rather than
 		/// the parent's.
