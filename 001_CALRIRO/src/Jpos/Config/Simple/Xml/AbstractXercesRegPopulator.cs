@@ -6,7 +6,7 @@ using Java.Interop;
 namespace Jpos.Config.Simple.Xml {
 	// Metadata.xml XPath class reference: path="/api/package[@name='jpos.config.simple.xml']/class[@name='AbstractXercesRegPopulator']"
 	[global::Android.Runtime.Register ("jpos/config/simple/xml/AbstractXercesRegPopulator", DoNotGenerateAcw=true)]
-	public abstract class AbstractXercesRegPopulator : global::Jpos.Config.Simple.AbstractRegPopulator, global::Jpos.Config.Simple.Xml.IXmlRegPopulator {
+	public abstract class AbstractXercesRegPopulator : global::Jpos.Config.AbstractRegPopulator, global::Jpos.Config.Simple.Xml.IXmlRegPopulator {
 		/// <summary>
 		/// One member table per Java class caches method and field IDs; every call below looks up
 		/// its JNI signature string here, so a signature must match the Java method exactly or the

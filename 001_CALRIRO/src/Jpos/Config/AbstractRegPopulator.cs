@@ -2,7 +2,7 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Jpos.Config.Simple {
+namespace Jpos.Config {
 
 	// jpos.config.simple.AbstractRegPopulator: the base of AbstractXercesRegPopulator.
 	[Register ("jpos/config/simple/AbstractRegPopulator", DoNotGenerateAcw=true)]
