@@ -35,118 +35,78 @@ namespace CALRIRO.Org.Apache.Xerces.Dom
 		public virtual unsafe global::CALRIRO.Org.W3c.Dom.INamedNodeMap Attributes {
 			[Register ("getAttributes", "()Lmf/org/w3c/dom/NamedNodeMap;", "")]
 			get {
-				const string __id = "getAttributes.()Lmf/org/w3c/dom/NamedNodeMap;";
-				try {
-					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-					return global::Java.Lang.Object.GetObject<global::CALRIRO.Org.W3c.Dom.INamedNodeMap> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-				} finally {
-				}
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("getAttributes.()Lmf/org/w3c/dom/NamedNodeMap;", this, null);
+				return global::Java.Lang.Object.GetObject<global::CALRIRO.Org.W3c.Dom.INamedNodeMap> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
 		public virtual unsafe string BaseURI {
 			[Register ("getBaseURI", "()Ljava/lang/String;", "")]
 			get {
-				const string __id = "getBaseURI.()Ljava/lang/String;";
-				try {
-					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-					return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-				} finally {
-				}
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("getBaseURI.()Ljava/lang/String;", this, null);
+				return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
 		public virtual unsafe global::CALRIRO.Org.W3c.Dom.INodeList ChildNodes {
 			[Register ("getChildNodes", "()Lmf/org/w3c/dom/NodeList;", "")]
 			get {
-				const string __id = "getChildNodes.()Lmf/org/w3c/dom/NodeList;";
-				try {
-					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-					return global::Java.Lang.Object.GetObject<global::CALRIRO.Org.W3c.Dom.INodeList> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-				} finally {
-				}
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("getChildNodes.()Lmf/org/w3c/dom/NodeList;", this, null);
+				return global::Java.Lang.Object.GetObject<global::CALRIRO.Org.W3c.Dom.INodeList> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
 		public virtual unsafe global::CALRIRO.Org.W3c.Dom.INode FirstChild {
 			[Register ("getFirstChild", "()Lmf/org/w3c/dom/Node;", "")]
 			get {
-				const string __id = "getFirstChild.()Lmf/org/w3c/dom/Node;";
-				try {
-					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-					return global::Java.Lang.Object.GetObject<global::CALRIRO.Org.W3c.Dom.INode> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-				} finally {
-				}
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("getFirstChild.()Lmf/org/w3c/dom/Node;", this, null);
+				return global::Java.Lang.Object.GetObject<global::CALRIRO.Org.W3c.Dom.INode> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
 		public virtual unsafe bool HasAttributes {
 			[Register ("hasAttributes", "()Z", "")]
 			get {
-				const string __id = "hasAttributes.()Z";
-				try {
-					return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-				} finally {
-				}
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod ("hasAttributes.()Z", this, null);
 			}
 		}
 
 		public virtual unsafe bool HasChildNodes {
 			[Register ("hasChildNodes", "()Z", "")]
 			get {
-				const string __id = "hasChildNodes.()Z";
-				try {
-					return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-				} finally {
-				}
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod ("hasChildNodes.()Z", this, null);
 			}
 		}
 
 		public virtual unsafe global::CALRIRO.Org.W3c.Dom.INode LastChild {
 			[Register ("getLastChild", "()Lmf/org/w3c/dom/Node;", "")]
 			get {
-				const string __id = "getLastChild.()Lmf/org/w3c/dom/Node;";
-				try {
-					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-					return global::Java.Lang.Object.GetObject<global::CALRIRO.Org.W3c.Dom.INode> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-				} finally {
-				}
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("getLastChild.()Lmf/org/w3c/dom/Node;", this, null);
+				return global::Java.Lang.Object.GetObject<global::CALRIRO.Org.W3c.Dom.INode> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
 		public virtual unsafe string LocalName {
 			[Register ("getLocalName", "()Ljava/lang/String;", "")]
 			get {
-				const string __id = "getLocalName.()Ljava/lang/String;";
-				try {
-					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-					return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-				} finally {
-				}
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("getLocalName.()Ljava/lang/String;", this, null);
+				return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
 		public virtual unsafe string NamespaceURI {
 			[Register ("getNamespaceURI", "()Ljava/lang/String;", "")]
 			get {
-				const string __id = "getNamespaceURI.()Ljava/lang/String;";
-				try {
-					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-					return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-				} finally {
-				}
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("getNamespaceURI.()Ljava/lang/String;", this, null);
+				return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
 		public virtual unsafe global::CALRIRO.Org.W3c.Dom.INode NextSibling {
 			[Register ("getNextSibling", "()Lmf/org/w3c/dom/Node;", "")]
 			get {
-				const string __id = "getNextSibling.()Lmf/org/w3c/dom/Node;";
-				try {
-					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-					return global::Java.Lang.Object.GetObject<global::CALRIRO.Org.W3c.Dom.INode> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-				} finally {
-				}
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("getNextSibling.()Lmf/org/w3c/dom/Node;", this, null);
+				return global::Java.Lang.Object.GetObject<global::CALRIRO.Org.W3c.Dom.INode> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -161,12 +121,8 @@ namespace CALRIRO.Org.Apache.Xerces.Dom
 		public virtual unsafe string NodeValue {
 			[Register ("getNodeValue", "()Ljava/lang/String;", "")]
 			get {
-				const string __id = "getNodeValue.()Ljava/lang/String;";
-				try {
-					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-					return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-				} finally {
-				}
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("getNodeValue.()Ljava/lang/String;", this, null);
+				return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			[Register ("setNodeValue", "(Ljava/lang/String;)V", "")]
 			set {
@@ -185,36 +141,24 @@ namespace CALRIRO.Org.Apache.Xerces.Dom
 		public virtual unsafe global::CALRIRO.Org.W3c.Dom.IDocument OwnerDocument {
 			[Register ("getOwnerDocument", "()Lmf/org/w3c/dom/Document;", "")]
 			get {
-				const string __id = "getOwnerDocument.()Lmf/org/w3c/dom/Document;";
-				try {
-					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-					return global::Java.Lang.Object.GetObject<global::CALRIRO.Org.W3c.Dom.IDocument> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-				} finally {
-				}
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("getOwnerDocument.()Lmf/org/w3c/dom/Document;", this, null);
+				return global::Java.Lang.Object.GetObject<global::CALRIRO.Org.W3c.Dom.IDocument> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
 		public virtual unsafe global::CALRIRO.Org.W3c.Dom.INode ParentNode {
 			[Register ("getParentNode", "()Lmf/org/w3c/dom/Node;", "")]
 			get {
-				const string __id = "getParentNode.()Lmf/org/w3c/dom/Node;";
-				try {
-					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-					return global::Java.Lang.Object.GetObject<global::CALRIRO.Org.W3c.Dom.INode> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-				} finally {
-				}
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("getParentNode.()Lmf/org/w3c/dom/Node;", this, null);
+				return global::Java.Lang.Object.GetObject<global::CALRIRO.Org.W3c.Dom.INode> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
 		public virtual unsafe string Prefix {
 			[Register ("getPrefix", "()Ljava/lang/String;", "")]
 			get {
-				const string __id = "getPrefix.()Ljava/lang/String;";
-				try {
-					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-					return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-				} finally {
-				}
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("getPrefix.()Ljava/lang/String;", this, null);
+				return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			[Register ("setPrefix", "(Ljava/lang/String;)V", "")]
 			set {
@@ -233,24 +177,16 @@ namespace CALRIRO.Org.Apache.Xerces.Dom
 		public virtual unsafe global::CALRIRO.Org.W3c.Dom.INode PreviousSibling {
 			[Register ("getPreviousSibling", "()Lmf/org/w3c/dom/Node;", "")]
 			get {
-				const string __id = "getPreviousSibling.()Lmf/org/w3c/dom/Node;";
-				try {
-					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-					return global::Java.Lang.Object.GetObject<global::CALRIRO.Org.W3c.Dom.INode> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-				} finally {
-				}
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("getPreviousSibling.()Lmf/org/w3c/dom/Node;", this, null);
+				return global::Java.Lang.Object.GetObject<global::CALRIRO.Org.W3c.Dom.INode> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
 		public virtual unsafe string TextContent {
 			[Register ("getTextContent", "()Ljava/lang/String;", "")]
 			get {
-				const string __id = "getTextContent.()Ljava/lang/String;";
-				try {
-					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-					return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-				} finally {
-				}
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("getTextContent.()Ljava/lang/String;", this, null);
+				return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			[Register ("setTextContent", "(Ljava/lang/String;)V", "")]
 			set {
@@ -269,39 +205,27 @@ namespace CALRIRO.Org.Apache.Xerces.Dom
 		[Register ("appendChild", "(Lmf/org/w3c/dom/Node;)Lmf/org/w3c/dom/Node;", "")]
 		public virtual unsafe global::CALRIRO.Org.W3c.Dom.INode AppendChild (global::CALRIRO.Org.W3c.Dom.INode p0)
 		{
-			const string __id = "appendChild.(Lmf/org/w3c/dom/Node;)Lmf/org/w3c/dom/Node;";
-			try {
-				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::CALRIRO.Org.W3c.Dom.INode> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			} finally {
-			}
+			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+			__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+			var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("appendChild.(Lmf/org/w3c/dom/Node;)Lmf/org/w3c/dom/Node;", this, __args);
+			return global::Java.Lang.Object.GetObject<global::CALRIRO.Org.W3c.Dom.INode> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
 		[Register ("cloneNode", "(Z)Lmf/org/w3c/dom/Node;", "")]
 		public virtual unsafe global::CALRIRO.Org.W3c.Dom.INode CloneNode (bool p0)
 		{
-			const string __id = "cloneNode.(Z)Lmf/org/w3c/dom/Node;";
-			try {
-				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (p0);
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::CALRIRO.Org.W3c.Dom.INode> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			} finally {
-			}
+			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+			__args [0] = new JniArgumentValue (p0);
+			var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("cloneNode.(Z)Lmf/org/w3c/dom/Node;", this, __args);
+			return global::Java.Lang.Object.GetObject<global::CALRIRO.Org.W3c.Dom.INode> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
 		[Register ("compareDocumentPosition", "(Lmf/org/w3c/dom/Node;)S", "")]
 		public virtual unsafe short CompareDocumentPosition (global::CALRIRO.Org.W3c.Dom.INode p0)
 		{
-			const string __id = "compareDocumentPosition.(Lmf/org/w3c/dom/Node;)S";
-			try {
-				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
-				return _members.InstanceMethods.InvokeVirtualInt16Method (__id, this, __args);
-			} finally {
-			}
+			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+			__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+			return _members.InstanceMethods.InvokeVirtualInt16Method ("compareDocumentPosition.(Lmf/org/w3c/dom/Node;)S", this, __args);
 		}
 
 		[Register ("getFeature", "(Ljava/lang/String;Ljava/lang/String;)Ljava/lang/Object;", "")]
@@ -340,15 +264,11 @@ namespace CALRIRO.Org.Apache.Xerces.Dom
 		[Register ("insertBefore", "(Lmf/org/w3c/dom/Node;Lmf/org/w3c/dom/Node;)Lmf/org/w3c/dom/Node;", "")]
 		public virtual unsafe global::CALRIRO.Org.W3c.Dom.INode InsertBefore (global::CALRIRO.Org.W3c.Dom.INode p0, global::CALRIRO.Org.W3c.Dom.INode p1)
 		{
-			const string __id = "insertBefore.(Lmf/org/w3c/dom/Node;Lmf/org/w3c/dom/Node;)Lmf/org/w3c/dom/Node;";
-			try {
-				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
-				__args [1] = new JniArgumentValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::CALRIRO.Org.W3c.Dom.INode> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			} finally {
-			}
+			JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+			__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+			__args [1] = new JniArgumentValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+			var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("insertBefore.(Lmf/org/w3c/dom/Node;Lmf/org/w3c/dom/Node;)Lmf/org/w3c/dom/Node;", this, __args);
+			return global::Java.Lang.Object.GetObject<global::CALRIRO.Org.W3c.Dom.INode> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
 		[Register ("isDefaultNamespace", "(Ljava/lang/String;)Z", "")]
@@ -368,25 +288,17 @@ namespace CALRIRO.Org.Apache.Xerces.Dom
 		[Register ("isEqualNode", "(Lmf/org/w3c/dom/Node;)Z", "")]
 		public virtual unsafe bool IsEqualNode (global::CALRIRO.Org.W3c.Dom.INode p0)
 		{
-			const string __id = "isEqualNode.(Lmf/org/w3c/dom/Node;)Z";
-			try {
-				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
-				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
-			} finally {
-			}
+			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+			__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+			return _members.InstanceMethods.InvokeVirtualBooleanMethod ("isEqualNode.(Lmf/org/w3c/dom/Node;)Z", this, __args);
 		}
 
 		[Register ("isSameNode", "(Lmf/org/w3c/dom/Node;)Z", "")]
 		public virtual unsafe bool IsSameNode (global::CALRIRO.Org.W3c.Dom.INode p0)
 		{
-			const string __id = "isSameNode.(Lmf/org/w3c/dom/Node;)Z";
-			try {
-				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
-				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
-			} finally {
-			}
+			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+			__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+			return _members.InstanceMethods.InvokeVirtualBooleanMethod ("isSameNode.(Lmf/org/w3c/dom/Node;)Z", this, __args);
 		}
 
 		[Register ("isSupported", "(Ljava/lang/String;Ljava/lang/String;)Z", "")]
@@ -439,38 +351,26 @@ namespace CALRIRO.Org.Apache.Xerces.Dom
 		[Register ("normalize", "()V", "")]
 		public virtual unsafe void Normalize ()
 		{
-			const string __id = "normalize.()V";
-			try {
-				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
-			} finally {
-			}
+			_members.InstanceMethods.InvokeVirtualVoidMethod ("normalize.()V", this, null);
 		}
 
 		[Register ("removeChild", "(Lmf/org/w3c/dom/Node;)Lmf/org/w3c/dom/Node;", "")]
 		public virtual unsafe global::CALRIRO.Org.W3c.Dom.INode RemoveChild (global::CALRIRO.Org.W3c.Dom.INode p0)
 		{
-			const string __id = "removeChild.(Lmf/org/w3c/dom/Node;)Lmf/org/w3c/dom/Node;";
-			try {
-				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::CALRIRO.Org.W3c.Dom.INode> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			} finally {
-			}
+			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+			__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+			var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("removeChild.(Lmf/org/w3c/dom/Node;)Lmf/org/w3c/dom/Node;", this, __args);
+			return global::Java.Lang.Object.GetObject<global::CALRIRO.Org.W3c.Dom.INode> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
 		[Register ("replaceChild", "(Lmf/org/w3c/dom/Node;Lmf/org/w3c/dom/Node;)Lmf/org/w3c/dom/Node;", "")]
 		public virtual unsafe global::CALRIRO.Org.W3c.Dom.INode ReplaceChild (global::CALRIRO.Org.W3c.Dom.INode p0, global::CALRIRO.Org.W3c.Dom.INode p1)
 		{
-			const string __id = "replaceChild.(Lmf/org/w3c/dom/Node;Lmf/org/w3c/dom/Node;)Lmf/org/w3c/dom/Node;";
-			try {
-				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
-				__args [1] = new JniArgumentValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::CALRIRO.Org.W3c.Dom.INode> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			} finally {
-			}
+			JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+			__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+			__args [1] = new JniArgumentValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+			var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("replaceChild.(Lmf/org/w3c/dom/Node;Lmf/org/w3c/dom/Node;)Lmf/org/w3c/dom/Node;", this, __args);
+			return global::Java.Lang.Object.GetObject<global::CALRIRO.Org.W3c.Dom.INode> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
 		[Register ("setUserData", "(Ljava/lang/String;Ljava/lang/Object;Lmf/org/w3c/dom/UserDataHandler;)Ljava/lang/Object;", "")]
