@@ -63,7 +63,7 @@ namespace CALRIRO.Org.Apache.Xerces.Jaxp.Datatype
         }
 
         [global::Android.Runtime.RegisterAttribute(".ctor", "()V", "")]
-        public DatatypeFactoryImpl() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe DatatypeFactoryImpl() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // A handle is already present when Java created the object and is only attaching this
             // managed peer. Creating another Java instance here would leave two objects for one
