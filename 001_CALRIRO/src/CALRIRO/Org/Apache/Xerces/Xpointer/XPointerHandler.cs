@@ -328,7 +328,7 @@ namespace CALRIRO.Org.Apache.Xerces.Xpointer
         /// Each read invokes the Java method afresh, so the result can change as parsing and
         /// resolution move on.
         /// </summary>
-        public bool IsChildFragmentResolved
+        public unsafe bool IsChildFragmentResolved
         {
             [Register("isChildFragmentResolved", "()Z", "GetIsChildFragmentResolvedHandler")]
             get =>
@@ -336,7 +336,7 @@ namespace CALRIRO.Org.Apache.Xerces.Xpointer
                     "isChildFragmentResolved.()Z", this, null);
         }
 
-        public bool IsFragmentResolved
+        public unsafe bool IsFragmentResolved
         {
             [Register("isFragmentResolved", "()Z", "GetIsFragmentResolvedHandler")]
             get =>
@@ -344,7 +344,7 @@ namespace CALRIRO.Org.Apache.Xerces.Xpointer
                     "isFragmentResolved.()Z", this, null);
         }
 
-        public bool IsXPointerResolved
+        public unsafe bool IsXPointerResolved
         {
             [Register("isXPointerResolved", "()Z", "GetIsXPointerResolvedHandler")]
             get =>
@@ -352,7 +352,7 @@ namespace CALRIRO.Org.Apache.Xerces.Xpointer
                     "isXPointerResolved.()Z", this, null);
         }
 
-        public IList PointerParts
+        public unsafe IList PointerParts
         {
             // Returns a new wrapper over the Java list on each read. The local reference from the
             // call is owned by that wrapper.
@@ -364,7 +364,7 @@ namespace CALRIRO.Org.Apache.Xerces.Xpointer
                         JniHandleOwnership.TransferLocalRef);
         }
 
-        public IXPointerPart XPointerPart
+        public unsafe IXPointerPart XPointerPart
         {
             [Register("getXPointerPart", "()Lmf/org/apache/xerces/xpointer/XPointerPart;", "GetGetXPointerPartHandler")]
             get =>
