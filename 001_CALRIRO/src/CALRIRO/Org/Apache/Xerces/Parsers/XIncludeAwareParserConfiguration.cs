@@ -179,7 +179,7 @@ namespace CALRIRO.Org.Apache.Xerces.Parsers
 		{}
 
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public XIncludeAwareParserConfiguration ()
+		public unsafe XIncludeAwareParserConfiguration ()
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A derived managed type may already have created the Java peer through its own

@@ -63,7 +63,7 @@ namespace CALRIRO.Org.Apache.Xerces.Parsers
 		{}
 
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public XIncludeParserConfiguration ()
+		public unsafe XIncludeParserConfiguration ()
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// Skips creation when a subclass constructor has already made the Java object.
