@@ -456,8 +456,10 @@ namespace Pelrano
         {
             if (e.DoLogout)
             {
-                // Only the field is cleared. The old timer object is not stopped here, and
-                // StartTimer checks this field to decide whether to create a new one.
+                // The timers stop with the session; StartTimer checks this field to decide
+                // whether to create a new one.
+                timer?.Stop();
+                deviceTimer?.Stop();
                 timer = null;
 
                 await ParseUser.LogOutAsync();

@@ -50,6 +50,11 @@ namespace Pelrano.Tests
 
             Assert.Equal("Log af?", FormsAppCompatActivity.ShownAlerts.Last().Title);
             Assert.Empty((JArray)Rows("_User").Single(u => (string)u["username"] == "restaurant")["sessionTokens"]);
+            // The logged-out order list polls no more: lost network shows no popup.
+            Environment.SetEnvironmentVariable("STANDIN_OFFLINE", "1");
+            Wait(10.5);
+            Assert.Empty(Rg.Plugins.Popup.Services.PopupNavigation.Instance.PopupStack);
+            Environment.SetEnvironmentVariable("STANDIN_OFFLINE", null);
             // The next start stays on the login page.
             Start();
             Wait(1);
