@@ -43,7 +43,7 @@ namespace Android.Runtime
         public static Delegate CreateDelegate(Delegate dlg) => dlg;
     }
 
-    /// <summary>A jvalue: eight bytes holding one argument of any Java type.</summary>
+    /// <summary>A jvalue: eight bytes holding one argument of any Java type (JavaVM.Arguments reads them).</summary>
     [StructLayout(LayoutKind.Explicit, Size = 8)]
     public struct JValue
     {
@@ -59,8 +59,6 @@ namespace Android.Runtime
         public JValue(double value) { raw = BitConverter.DoubleToInt64Bits(value); }
         public JValue(IntPtr value) { raw = value.ToInt64(); }
         public JValue(IJavaObject value) { raw = value == null ? 0 : value.Handle.ToInt64(); }
-
-        public long Raw => raw;
     }
 
     public static class ResourceIdManager
@@ -133,18 +131,7 @@ namespace Android.Runtime
         static object Call(IntPtr target, IntPtr method, JValue* args)
         {
             var id = (MemberId)JavaVM.Resolve(method);
-            var types = JavaVM.ParameterTypes(id.Signature);
-            var list = new object[types.Count];
-            for (int i = 0; i < list.Length; i++)
-                list[i] = JavaVM.FromRaw(args[i].Raw, types[i]);
-            try
-            {
-                return JavaVM.Invoke(JavaVM.Resolve(target), id.Class, id.Name, id.Signature, list);
-            }
-            catch (JavaThrow t)
-            {
-                throw JavaVM.Bound(t);
-            }
+            return JavaVM.Invoke(JavaVM.Resolve(target), id.Class, id.Name, id.Signature, JavaVM.Arguments(id.Signature, (long*)args));
         }
 
         static object Call(IntPtr target, IntPtr method, JValue[] args)
@@ -262,19 +249,7 @@ namespace Android.Runtime
 
         static IntPtr Create(string cls, string sig, JValue* args)
         {
-            var obj = new JavaObject(cls.Replace('.', '/'));
-            var types = JavaVM.ParameterTypes(sig);
-            var list = new object[types.Count];
-            for (int i = 0; i < list.Length; i++)
-                list[i] = JavaVM.FromRaw(args[i].Raw, types[i]);
-            try
-            {
-                JavaVM.Invoke(obj, obj.ClassName, "<init>", sig, list);
-            }
-            catch (JavaThrow t)
-            {
-                throw JavaVM.Bound(t);
-            }
+            var obj = JavaVM.Construct(cls, cls.Replace('.', '/'), sig, JavaVM.Arguments(sig, (long*)args));
             return JavaVM.NewRef(obj);
         }
 

@@ -30,7 +30,7 @@ namespace Java.Interop
         JniPeerMembers JniPeerMembers { get; }
     }
 
-    /// <summary>A jvalue: eight bytes holding one argument of any Java type.</summary>
+    /// <summary>A jvalue: eight bytes holding one argument of any Java type (JavaVM.Arguments reads them).</summary>
     [StructLayout(LayoutKind.Explicit, Size = 8)]
     public struct JniArgumentValue
     {
@@ -47,8 +47,6 @@ namespace Java.Interop
         public JniArgumentValue(IntPtr value) { raw = value.ToInt64(); }
         public JniArgumentValue(JniObjectReference value) { raw = value.Handle.ToInt64(); }
         public JniArgumentValue(IJavaPeerable value) { raw = value == null ? 0 : value.PeerReference.Handle.ToInt64(); }
-
-        public long Raw => raw;
     }
 
     public sealed class JniType
@@ -132,27 +130,13 @@ namespace Java.Interop
             return dot < 0 ? (encoded, "") : (encoded.Substring(0, dot), encoded.Substring(dot + 1));
         }
 
-        internal static unsafe object[] Args(string sig, JniArgumentValue* args)
-        {
-            var types = JavaVM.ParameterTypes(sig);
-            var list = new object[types.Count];
-            for (int i = 0; i < list.Length; i++)
-                list[i] = args == null ? null : JavaVM.FromRaw(args[i].Raw, types[i]);
-            return list;
-        }
+        internal static unsafe object[] Args(string sig, JniArgumentValue* args) => JavaVM.Arguments(sig, (long*)args);
 
         internal unsafe object Call(IJavaPeerable self, string encoded, JniArgumentValue* args)
         {
             var (name, sig) = Split(encoded);
             object target = self == null ? JavaClass.Get(JniPeerTypeName) : JavaVM.Resolve(self.PeerReference.Handle);
-            try
-            {
-                return JavaVM.Invoke(target, JniPeerTypeName, name, sig, Args(sig, args));
-            }
-            catch (JavaThrow t)
-            {
-                throw JavaVM.Bound(t);
-            }
+            return JavaVM.Invoke(target, JniPeerTypeName, name, sig, Args(sig, args));
         }
 
         internal static JniObjectReference Ref(object value) => new JniObjectReference(JavaVM.NewRef(value), JniObjectReferenceType.Local);
@@ -168,15 +152,7 @@ namespace Java.Interop
             public JniObjectReference StartCreateInstance(string constructorSignature, Type declaringType, JniArgumentValue* parameters)
             {
                 var reg = declaringType == null ? null : (Android.Runtime.RegisterAttribute)Attribute.GetCustomAttribute(declaringType, typeof(Android.Runtime.RegisterAttribute), false);
-                var obj = new JavaObject(reg?.Name ?? m.JniPeerTypeName);
-                try
-                {
-                    JavaVM.Invoke(obj, m.JniPeerTypeName, "<init>", constructorSignature, Args(constructorSignature, parameters));
-                }
-                catch (JavaThrow t)
-                {
-                    throw JavaVM.Bound(t);
-                }
+                var obj = JavaVM.Construct(reg?.Name ?? m.JniPeerTypeName, m.JniPeerTypeName, constructorSignature, Args(constructorSignature, parameters));
                 return new JniObjectReference(JavaVM.NewRef(obj), JniObjectReferenceType.Local);
             }
 

@@ -199,11 +199,26 @@ namespace StandIn
                 if (recent.Count > 500)
                     recent.RemoveAt(0);
             }
-            if (self != null && (behaviour == null || !behaviour.Invoke(self, method, signature, args, out result)))
-                result = PropertyBag(self, method, args);
+            try
+            {
+                if (self != null && (behaviour == null || !behaviour.Invoke(self, method, signature, args, out result)))
+                    result = PropertyBag(self, method, args);
+            }
+            catch (JavaThrow t)
+            {
+                throw Bound(t);
+            }
             result = ReturnAs(result, signature);
             call.Result = result;
             return result;
+        }
+
+        /// <summary>A new Java-side object of the class, its Java constructor run (behaviour looked up as invokedAs too).</summary>
+        public static JavaObject Construct(string className, string invokedAs, string signature, object[] args)
+        {
+            var obj = new JavaObject(className.Replace('.', '/'));
+            Invoke(obj, invokedAs, "<init>", signature, args);
+            return obj;
         }
 
         static object PropertyBag(JavaObject self, string method, object[] args)
@@ -272,6 +287,16 @@ namespace StandIn
                 i++;
                 list.Add(signature.Substring(start, i - start));
             }
+            return list;
+        }
+
+        /// <summary>The arguments of a JNI call, jvalues of 8 bytes each, as the Java side sees them.</summary>
+        public static unsafe object[] Arguments(string signature, long* raw)
+        {
+            var types = ParameterTypes(signature);
+            var list = new object[types.Count];
+            for (int i = 0; i < list.Length; i++)
+                list[i] = raw == null ? null : FromRaw(raw[i], types[i]);
             return list;
         }
 
