@@ -68,13 +68,19 @@ namespace Pelrano.Tests
 
         protected static string LastAlert => FormsAppCompatActivity.ShownAlerts.LastOrDefault()?.Title;
 
-        /// <summary>Logs in through the login page and waits for the order list's first poll.</summary>
-        protected static OrderPage LogIn()
+        /// <summary>Starts the app and logs in through the login page's own controls.</summary>
+        protected static void StartAndLogIn(string password = "pelrano123")
         {
             Start();
             Find<Entry>("txtUserName").Text = "restaurant";
-            Find<Entry>("txtPassword").Text = "pelrano123";
+            Find<Entry>("txtPassword").Text = password;
             Click("btnLogin");
+        }
+
+        /// <summary>Logs in through the login page and waits for the order list's first poll.</summary>
+        protected static OrderPage LogIn()
+        {
+            StartAndLogIn();
             Pump(() => Shown is OrderPage page && page.OrderList?.Count > 0, 20);
             return (OrderPage)Shown;
         }

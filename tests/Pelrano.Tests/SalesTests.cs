@@ -18,10 +18,7 @@ namespace Pelrano.Tests
         /// </summary>
         internal static void LogInWithoutWaitingForThePoll()
         {
-            Start();
-            Find<Entry>("txtUserName").Text = "restaurant";
-            Find<Entry>("txtPassword").Text = "pelrano123";
-            Click("btnLogin");
+            StartAndLogIn();
             Pump(() => FormsAppCompatActivity.ShownPages.OfType<OrderPage>().Any());
         }
 

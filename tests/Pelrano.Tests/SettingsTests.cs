@@ -17,10 +17,7 @@ namespace Pelrano.Tests
         static OrderPage LogInQuickly()
         {
             App.CurrentLocationDevice = null;
-            Start();
-            Find<Entry>("txtUserName").Text = "restaurant";
-            Find<Entry>("txtPassword").Text = "pelrano123";
-            Click("btnLogin");
+            StartAndLogIn();
             Pump(() => Shown is OrderPage && App.CurrentLocationDevice?.ObjectId != null);
             return (OrderPage)Shown;
         }

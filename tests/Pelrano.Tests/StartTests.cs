@@ -17,10 +17,7 @@ namespace Pelrano.Tests
         [Fact]
         public void AWrongPasswordShowsTheAlertAndStaysOnTheLoginPage()
         {
-            Start();
-            Find<Entry>("txtUserName").Text = "restaurant";
-            Find<Entry>("txtPassword").Text = "wrong";
-            Click("btnLogin");
+            StartAndLogIn("wrong");
             Pump(() => LastAlert != null);
             Assert.Equal("Log ind mislykkedes", LastAlert);
             Assert.IsType<LoginPage>(Shown);
