@@ -1,5 +1,5 @@
 // Stand-in for the JVM behind Mono.Android: no Java runtime exists here, so a handle is a key into
-// one table of .NET objects (Java-side objects, strings, arrays, classes), as DESIGN.md describes.
+// one table of .NET objects (Java-side objects, strings, arrays, classes).
 using System;
 using System.Collections.Generic;
 using System.IO;

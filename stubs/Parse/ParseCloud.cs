@@ -38,14 +38,7 @@ namespace Parse
                     });
 
                 case "deleteDiscountPlan":
-                    // The guests' discounts on the plan go with it.
-                    return Store.Use(true, store =>
-                    {
-                        string planId = Id(args, "objectId");
-                        foreach (var discount in store.All("UserDiscount").Where(r => PointsTo(r, "discountPlan", planId)).ToList())
-                            store.Delete("UserDiscount", (string)discount["objectId"]);
-                        return store.Delete("DiscountPlan", planId);
-                    });
+                    return Store.Use(true, store => store.Delete("DiscountPlan", Id(args, "objectId")));
 
                 case "saveLocation":
                     return Store.Use(true, store =>

@@ -8,7 +8,6 @@ namespace Parse
 {
     public class ParseConfig
     {
-        static ParseConfig current;
         readonly Dictionary<string, object> values;
 
         ParseConfig(Dictionary<string, object> values)
@@ -16,10 +15,7 @@ namespace Parse
             this.values = values;
         }
 
-        /// <summary>The config last fetched; before any fetch, the stored one (as the SDK's disk cache would hold).</summary>
-        public static ParseConfig CurrentConfig => current ?? Read();
-
-        public static Task<ParseConfig> GetAsync() => ParseObject.Run(() => current = Read());
+        public static Task<ParseConfig> GetAsync() => ParseObject.Run(Read);
 
         static ParseConfig Read()
         {
@@ -28,13 +24,6 @@ namespace Parse
             foreach (var pair in config)
                 values[pair.Key] = Store.Decode(pair.Value);
             return new ParseConfig(values);
-        }
-
-        public T Get<T>(string key)
-        {
-            if (!values.TryGetValue(key, out object value))
-                throw new KeyNotFoundException("The given key \"" + key + "\" was not present in the ParseConfig.");
-            return (T)Store.ConvertTo(value, typeof(T));
         }
 
         public bool TryGetValue<T>(string key, out T result)
