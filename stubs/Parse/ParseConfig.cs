@@ -1,6 +1,5 @@
 // Stand-in for the Parse SDK's ParseConfig (the SDK and its hosted backend can't be had here): the
 // values of the "config" section of STANDIN_HOME/parse.json.
-using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 
@@ -26,20 +25,6 @@ namespace Parse
             return new ParseConfig(values);
         }
 
-        public bool TryGetValue<T>(string key, out T result)
-        {
-            result = default;
-            if (!values.TryGetValue(key, out object value))
-                return false;
-            try
-            {
-                result = (T)Store.ConvertTo(value, typeof(T));
-                return true;
-            }
-            catch (Exception e) when (e is InvalidCastException || e is FormatException || e is OverflowException)
-            {
-                return false;
-            }
-        }
+        public bool TryGetValue<T>(string key, out T result) => Store.TryGetValue(values, key, out result);
     }
 }

@@ -54,21 +54,7 @@ namespace Parse
 
         public T Get<T>(string key) => (T)Store.ConvertTo(this[key], typeof(T));
 
-        public bool TryGetValue<T>(string key, out T result)
-        {
-            result = default;
-            if (!data.TryGetValue(key, out object value))
-                return false;
-            try
-            {
-                result = (T)Store.ConvertTo(value, typeof(T));
-                return true;
-            }
-            catch (Exception e) when (e is InvalidCastException || e is FormatException || e is OverflowException)
-            {
-                return false;
-            }
-        }
+        public bool TryGetValue<T>(string key, out T result) => Store.TryGetValue(data, key, out result);
 
         public bool ContainsKey(string key) => data.ContainsKey(key);
 

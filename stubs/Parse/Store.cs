@@ -224,6 +224,23 @@ namespace Parse
         static DateTime ParseDate(string iso) =>
             DateTime.Parse(iso, CultureInfo.InvariantCulture, DateTimeStyles.AdjustToUniversal | DateTimeStyles.AssumeUniversal);
 
+        /// <summary>The value of <paramref name="key"/> in <paramref name="values"/> as a T, or false when it is missing or can't be read as a T.</summary>
+        public static bool TryGetValue<T>(Dictionary<string, object> values, string key, out T result)
+        {
+            result = default;
+            if (!values.TryGetValue(key, out object value))
+                return false;
+            try
+            {
+                result = (T)ConvertTo(value, typeof(T));
+                return true;
+            }
+            catch (Exception e) when (e is InvalidCastException || e is FormatException || e is OverflowException)
+            {
+                return false;
+            }
+        }
+
         /// <summary>Converts a value the SDK holds to the type a caller asks for, as Get&lt;T&gt; does.</summary>
         public static object ConvertTo(object value, Type type)
         {
