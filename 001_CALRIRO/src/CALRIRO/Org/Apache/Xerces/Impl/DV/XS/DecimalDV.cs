@@ -59,10 +59,10 @@ namespace CALRIRO.Org.Apache.Xerces.Impl.DV.XS
 			get {
 
 				try {
-					// Nonvirtual dispatch always runs DecimalDV's own getAllowedFacets, even for a
-					// Java subclass, which matches the property having no handler for managed
-					// overrides.
-					short __ret = _members.InstanceMethods.InvokeNonvirtualInt16Method ("getAllowedFacets.()S", this, null);
+					// Virtual dispatch, so a Java subclass override of getAllowedFacets is
+					// honoured, and a managed override is reached through the registered
+					// handler.
+					short __ret = _members.InstanceMethods.InvokeVirtualInt16Method ("getAllowedFacets.()S", this, null);
 					return __ret;
 				} finally {
 				}
