@@ -57,6 +57,8 @@ namespace CALRIRO.Org.Apache.Xerces.Impl.XS.Opti {
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("(Ljava/lang/StringBuffer;Lmf/org/apache/xerces/impl/xs/opti/SchemaDOM;II)V", this, __args);
 			} finally {
+				global::System.GC.KeepAlive (str);
+				global::System.GC.KeepAlive (sDOM);
 			}
 		}
 	}
