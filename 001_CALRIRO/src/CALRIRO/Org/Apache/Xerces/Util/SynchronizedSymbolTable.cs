@@ -102,6 +102,7 @@ namespace CALRIRO.Org.Apache.Xerces.Util {
 				SetHandle (__R.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("(Lmf/org/apache/xerces/util/SymbolTable;)V", this, __args);
 			} finally {
+				global::System.GC.KeepAlive (symbolTable);
 			}
 		}
 	}
