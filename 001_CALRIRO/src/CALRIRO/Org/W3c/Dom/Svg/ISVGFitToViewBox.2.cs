@@ -5,7 +5,7 @@ namespace CALRIRO.Org.W3c.Dom.Svg
 {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='org.w3c.dom.svg']/interface[@name='SVGFitToViewBox']"
 	[Register ("mf/org/w3c/dom/svg/SVGFitToViewBox", "", "CALRIRO.Org.W3c.Dom.Svg.ISVGFitToViewBoxInvoker")]
-	public interface ISVGFitToViewBox : global::Android.Runtime.IJavaObject, global::System.IDisposable {
+	public partial interface ISVGFitToViewBox : global::Android.Runtime.IJavaObject, global::System.IDisposable {
 		
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.w3c.dom.svg']/interface[@name='SVGFitToViewBox']/method[@name='getPreserveAspectRatio' and count(parameter)=0]"
 		global::CALRIRO.Org.W3c.Dom.Svg.ISVGAnimatedPreserveAspectRatio PreserveAspectRatio {
