@@ -175,12 +175,12 @@ namespace Com.Cyrovia.Printer.Builder.Svg
 			internal Unit (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.cyrovia.printer.builder.svg']/class[@name='SVG.Unit']/method[@name='valueOf' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-			[Register ("valueOf", "(Ljava/lang/String;)Ljava/lang/Enum;", "")]
+			[Register ("valueOf", "(Ljava/lang/String;)Lcom/cyrovia/printer/builder/svg/SVG$Unit;", "")]
 			public static unsafe global::Java.Lang.Enum ValueOf (string name)
 			{
-				// The signature declares java.lang.Enum as the return type, so callers must cast
+				// The managed method declares java.lang.Enum as the return type, so callers must cast
 				// the result to Unit themselves.
-				const string __id = "valueOf.(Ljava/lang/String;)Ljava/lang/Enum;";
+				const string __id = "valueOf.(Ljava/lang/String;)Lcom/cyrovia/printer/builder/svg/SVG$Unit;";
 				// NewString creates a local reference that nothing else frees. The finally block
 				// deletes it even when the Java call throws.
 				IntPtr native_name = JNIEnv.NewString (name);
