@@ -1608,17 +1608,17 @@ namespace Com.Cyrovia.Services.Localsmartcardrw
             }
 
             // Metadata.xml XPath method reference: path="/api/package[@name='com.cyrovia.services.localsmartcardrw']/class[@name='LocalSmartCardRWService18$KICC_STEP']/method[@name='valueOf' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-            [Register ("valueOf", "(Ljava/lang/String;)Ljava/lang/Enum;", "")]
+            [Register ("valueOf", "(Ljava/lang/String;)Lcom/cyrovia/services/localsmartcardrw/LocalSmartCardRWService18$KICC_STEP;", "")]
             public static unsafe global::Java.Lang.Enum ValueOf (string name)
             {
                 // The name becomes a Java local reference for the call and is released in finally.
                 IntPtr native_name = JNIEnv.NewString (name);
-                const string __id = "valueOf.(Ljava/lang/String;)Ljava/lang/Enum;";
+                const string __id = "valueOf.(Ljava/lang/String;)Lcom/cyrovia/services/localsmartcardrw/LocalSmartCardRWService18$KICC_STEP;";
                 try {
                     JniArgumentValue* __args = stackalloc JniArgumentValue [1];
                     __args [0] = new JniArgumentValue (native_name);
                     var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-                    // Typed as Java.Lang.Enum because the bound signature returns java/lang/Enum.
+                    // Typed as Java.Lang.Enum to keep the declared return type of this member.
                     // Callers need JavaCast to KICC_STEP to use it as that type.
                     return global::Java.Lang.Object.GetObject<global::Java.Lang.Enum> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
                 } finally {
