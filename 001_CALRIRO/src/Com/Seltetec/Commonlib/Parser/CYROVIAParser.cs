@@ -81,12 +81,12 @@ namespace Com.Seltetec.Commonlib.Parser {
 
 		public virtual unsafe bool AsbMode {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.seltetec.commonlib.parser']/class[@name='CYROVIAParser']/method[@name='getAsbMode' and count(parameter)=0]"
-			[Register ("GetAsbMode", "()Z", "GetGetAsbModeHandler")]
+			[Register ("getAsbMode", "()Z", "GetGetAsbModeHandler")]
 			get {
-				const string __id = "GetAsbMode.()Z";
+				const string __id = "getAsbMode.()Z";
 			
 			try {
-				// The __id key is "<Java method name>.<JNI signature>". For "SetAsbMode.(Z)V", Z
+				// The __id key is "<Java method name>.<JNI signature>". For "setAsbMode.(Z)V", Z
 				// is a boolean argument and V a void return. Both parts must match the Java method
 				// exactly, or the lookup fails at the first call.
 				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
@@ -96,9 +96,9 @@ namespace Com.Seltetec.Commonlib.Parser {
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.seltetec.commonlib.parser']/class[@name='CYROVIAParser']/method[@name='setAsbMode' and count(parameter)=1 and parameter[1][@type='boolean']]"
-			[Register ("SetAsbMode", "(Z)V", "GetSetAsbMode_ZHandler")]
+			[Register ("setAsbMode", "(Z)V", "GetSetAsbMode_ZHandler")]
 			set {
-				const string __id = "SetAsbMode.(Z)V";
+				const string __id = "setAsbMode.(Z)V";
 
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
@@ -443,10 +443,10 @@ namespace Com.Seltetec.Commonlib.Parser {
 #pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.seltetec.commonlib.parser']/class[@name='CYROVIAParser']/method[@name='registerCallback' and count(parameter)=1 and parameter[1][@type='com.seltetec.commonlib.parser.CYROVIAParser.CallBackFunc']]"
-		[Register ("RegisterCallback", "(Lcom/seltetec/commonlib/parser/CYROVIAParser$CallBackFunc;)V", "GetRegisterCallback_Lcom_seltetec_commonlib_parser_CYROVIAParser_CallBackFunc_Handler")]
+		[Register ("registerCallback", "(Lcom/seltetec/commonlib/parser/CYROVIAParser$CallBackFunc;)V", "GetRegisterCallback_Lcom_seltetec_commonlib_parser_CYROVIAParser_CallBackFunc_Handler")]
 		public virtual unsafe void RegisterCallback (global::Com.Seltetec.Commonlib.Parser.CYROVIAParser.ICallBackFunc callBackFunc)
 		{
-			const string __id = "RegisterCallback.(Lcom/seltetec/commonlib/parser/CYROVIAParser$CallBackFunc;)V";
+			const string __id = "registerCallback.(Lcom/seltetec/commonlib/parser/CYROVIAParser$CallBackFunc;)V";
 
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
@@ -476,10 +476,10 @@ namespace Com.Seltetec.Commonlib.Parser {
 #pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.seltetec.commonlib.parser']/class[@name='CYROVIAParser']/method[@name='registerNativeCallback' and count(parameter)=0]"
-		[Register ("RegisterNativeCallback", "()V", "GetRegisterNativeCallbackHandler")]
+		[Register ("registerNativeCallback", "()V", "GetRegisterNativeCallbackHandler")]
 		public virtual unsafe void RegisterNativeCallback ()
 		{
-			const string __id = "RegisterNativeCallback.()V";
+			const string __id = "registerNativeCallback.()V";
 
 			try {
 				// No arguments, so null is passed in place of an argument buffer.
