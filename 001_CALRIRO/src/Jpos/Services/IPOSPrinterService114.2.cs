@@ -5,7 +5,7 @@ namespace Jpos.Services
 {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='jpos.services']/interface[@name='POSPrinterService114']"
 	[Register ("jpos/services/POSPrinterService114", "", "Jpos.Services.IPOSPrinterService114Invoker")]
-	public interface IPOSPrinterService114 : global::Jpos.Services.IPOSPrinterService113
+	public partial interface IPOSPrinterService114 : global::Jpos.Services.IPOSPrinterService113
 	{
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='jpos.services']/interface[@name='POSPrinterService114']/method[@name='getCountPDFPages' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
