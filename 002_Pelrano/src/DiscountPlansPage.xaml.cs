@@ -98,8 +98,7 @@ namespace Pelrano
                 return;
             }
 
-            // Text that does not parse as a number is not rejected; the plan is saved with
-            // Percentage left at 0.
+            // Text that does not parse as a number is rejected like an out-of-range value.
             if (Double.TryParse(percControl.Text.Trim(), out double perc))
             {
                 // Both bounds are inclusive, so 0 and 100 are accepted.
@@ -110,6 +109,11 @@ namespace Pelrano
                 }
 
                 plan.Percentage = perc;
+            }
+            else
+            {
+                await this.DisplayAlert("Rabat procent", "Rabat procenten skal være mellem 0 og 100", "OK");
+                return;
             }
 
             await Helpers.DiscountPlanHelper.Save(plan);
@@ -149,6 +153,11 @@ namespace Pelrano
                 }
 
                 plan.Percentage = perc;
+            }
+            else
+            {
+                await this.DisplayAlert("Rabat procent", "Rabat procenten skal være mellem 0 og 100", "OK");
+                return;
             }
 
             // The inputs are cleared before the save is awaited, so a failed save still leaves

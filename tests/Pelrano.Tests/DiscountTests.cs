@@ -133,6 +133,7 @@ namespace Pelrano.Tests
         [InlineData("Ny", "", "Rabat procent")]
         [InlineData("Ny", "-1", "Rabat procent")]
         [InlineData("Ny", "101", "Rabat procent")]
+        [InlineData("Ny", "abc", "Rabat procent")]
         public void CreateAndSaveRefuseAnEmptyNameOrAPercentageOutside0To100(string name, string percentage, string alert)
         {
             SalesTests.LogInWithoutWaitingForThePoll();
