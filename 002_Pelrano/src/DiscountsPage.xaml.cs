@@ -178,6 +178,11 @@ namespace Pelrano
             DiscountPlans = new ObservableCollection<DiscountPlanModel>(discountPlanList);
             lstDiscountPlans.ItemsSource = DiscountPlans;
 
+            if (xShowPlans.IsVisible && FoundUser != null)
+            {
+                await SetDiscountPlans();
+            }
+
         }
 
         protected virtual void OnPageClosed(SettingsPageEventArgs e)

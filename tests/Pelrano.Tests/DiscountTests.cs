@@ -55,6 +55,13 @@ namespace Pelrano.Tests
             Pump(() => !Find<Button>("btnSave").IsEnabled);
             Assert.Equal(new[] { RegularPlan }, GuestPlans());
 
+            // Back from the plans page, the guest's plans are shown again with their discount.
+            var shown = page.DiscountPlans;
+            ButtonOf(page, "Rabatordninger").SendClicked();
+            Pump(() => Shown is DiscountPlansPage plans && plans.ValidateData);
+            ButtonOf(Shown, "Luk").SendClicked();
+            Pump(() => page.DiscountPlans != shown && SwitchOf(page, RegularPlan).IsToggled);
+
             SwitchOf(page, StaffPlan).IsToggled = true;
             Click("btnSave");
             Pump(() => !Find<Button>("btnSave").IsEnabled);
