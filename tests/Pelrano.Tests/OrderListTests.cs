@@ -81,6 +81,12 @@ namespace Pelrano.Tests
         [Fact]
         public void ListsFifteenHighestFirstAndAddsTheNextWhenTheLastRowAppears()
         {
+            // An order saved without a number (-1) at another location is not this location's.
+            var stray = new ParseObject("Order");
+            stray["orderNumber"] = -1;
+            stray["location"] = ParseObject.CreateWithoutData("Location", "otherPlace1");
+            stray.SaveAsync().Wait();
+
             var page = LogIn();
             Assert.Equal(Enumerable.Range(1006, 15).Reverse(), Numbers(page));
 

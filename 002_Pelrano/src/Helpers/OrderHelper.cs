@@ -35,9 +35,9 @@ namespace Pelrano.Helpers
 				ParseQuery<ParseObject> containsDrinkQuery = ParseObject.GetQuery("Order").WhereEqualTo("isVisibleForLocation", true).WhereEqualTo("location", location).WhereEqualTo("containsDrink", true);
 				ParseQuery<ParseObject> containsDessertQuery = ParseObject.GetQuery("Order").WhereEqualTo("isVisibleForLocation", true).WhereEqualTo("location", location).WhereEqualTo("containsDessert", true);
 
-				// No order matches a negative orderNumber, so this acts as an empty seed that the
+				// No orderNumber is both below and above zero, so this acts as an empty seed that the
 				// Or calls widen; with all three category flags off the result stays empty.
-				var query = ParseObject.GetQuery("Order").WhereLessThan("orderNumber", 0); // initialize query to be an or Query
+				var query = ParseObject.GetQuery("Order").WhereLessThan("orderNumber", 0).WhereGreaterThan("orderNumber", 0); // initialize query to be an or Query
 
 				if (showFood)
 					query = query.Or(new ParseQuery<ParseObject>[] { containsFoodQuery });
@@ -211,7 +211,7 @@ namespace Pelrano.Helpers
         {
             try
             {
-                // Returns -1 on any failure; GetParseObject stores that value as the order number.
+                // Returns -1 on any failure; GetParseObject refuses to store that value as the order number.
                 ParseObject response = (ParseObject)await ParseCloud.CallFunctionAsync<object>("getOrderNumber", null);
                 return response.Get<int>("orderId");
             }
@@ -261,7 +261,12 @@ namespace Pelrano.Helpers
 				po = ParseObject.CreateWithoutData("Order", order.Id);
 
 			if (order.OrderNumber == 0)
-				order.OrderNumber = await GetOrderNumber();
+			{
+				var orderNumber = await GetOrderNumber();
+				if (orderNumber == -1)
+					throw new InvalidOperationException("No order number could be obtained.");
+				order.OrderNumber = orderNumber;
+			}
 
 			po["orderNumber"] = order.OrderNumber;
 	        po["locationName"] = order.LocationName;
