@@ -21,7 +21,7 @@ namespace Pelrano.Helpers
 			get
 			{
 				if (Application.Current.Properties.ContainsKey(sessionTokenKey))
-					return Application.Current.Properties[sessionTokenKey].ToString();
+					return Application.Current.Properties[sessionTokenKey]?.ToString();
 				return null;
 			}
 			set
