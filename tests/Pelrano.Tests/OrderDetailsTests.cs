@@ -74,6 +74,9 @@ namespace Pelrano.Tests
             if (autoClose)
                 Preferences.Set("autoclose", true);
             var page = LogIn();
+            var number = Descendants(DiscountTests.Cells(page.FindByName<ListView>("xOrderList"))
+                .Single(r => ((Order)r.BindingContext).OrderNumber == 1016)).OfType<Label>().First();
+            Assert.Equal(FontAttributes.Bold, number.FontAttributes);
             var details = Open(page, 1016);
             var clicked = details.FindByName<Button>(button);
 
@@ -82,6 +85,7 @@ namespace Pelrano.Tests
 
             Assert.Equal(asked, FormsAppCompatActivity.ShownAlerts.SingleOrDefault()?.Message);
             Assert.Equal(saved, page.OrderList.Single(o => o.OrderNumber == 1016).Status);
+            Assert.Equal(FontAttributes.None, number.FontAttributes);
             if (!autoClose)
             {
                 Assert.Same(details, Shown);

@@ -34,13 +34,24 @@ namespace Pelrano.Model
             {
                 return _status;
             }
-            // Raises changes only for StatusDescription and OrderCellStyle. PriorityBold, the
-            // *Enabled flags and the *BorderWidth values are not notified from here.
+            // Raises changes for the texts, styles, flags and widths derived from Status.
             set 
             {
                 _status = value;
+                this.OnPropertyChanged("Status");
                 this.OnPropertyChanged("StatusDescription");
                 this.OnPropertyChanged("OrderCellStyle");
+                this.OnPropertyChanged("PriorityBold");
+                this.OnPropertyChanged("StartPrepEnabled");
+                this.OnPropertyChanged("ReadyToServeEnabled");
+                this.OnPropertyChanged("CompleteEnabled");
+                this.OnPropertyChanged("RejectEnabled");
+                this.OnPropertyChanged("StartPrepBorderWidth");
+                this.OnPropertyChanged("ReadyToServeBorderWidth");
+                this.OnPropertyChanged("CompleteBorderWidth");
+                this.OnPropertyChanged("RejectBorderWidth");
+                this.OnPropertyChanged("ShortStatusDescription");
+                this.OnPropertyChanged("StatusSortOrder");
 
             }
         }
