@@ -132,13 +132,29 @@ namespace Pelrano.Model
             }
             set
             {
+                bool previous = _processed;
                 _processed = value;
 
                 // Every assignment, even an unchanged one, starts a save on the thread pool. The
                 // save is not awaited, so the setter raises TextColor before the save completes.
+                // If the save fails, the shown state goes back to the previous value.
                 Task.Run(async () =>
                 {
                     return await OrderItemHelper.SetProcessed(this, _processed);
+                }).ContinueWith(t =>
+                {
+                    if (t.IsFaulted || !t.Result)
+                    {
+                        Device.BeginInvokeOnMainThread(() =>
+                        {
+                            if (_processed == value)
+                            {
+                                _processed = previous;
+                                OnPropertyChanged("Processed");
+                                OnPropertyChanged("TextColor");
+                            }
+                        });
+                    }
                 });
                 
                 OnPropertyChanged("TextColor");
