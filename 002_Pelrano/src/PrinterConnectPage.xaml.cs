@@ -16,15 +16,6 @@ namespace Pelrano
         public PrinterConnectPage()
         {
             InitializeComponent();
-
-            // The platform side sends "PageClose" once the printer connects successfully, which
-            // closes this page.
-            MessagingCenter.Subscribe<MainActivity, string>(this, "PageClose", async (sender, arg) =>
-            {
-                xStatus.IsVisible = false;
-                await DisplayAlert("", "Printeren er tilsluttet korrekt.", "OK");
-                await Navigation.PopModalAsync();
-            });
         }
 
         async void btnClose_Clicked(object sender, EventArgs e)
@@ -37,6 +28,23 @@ namespace Pelrano
             base.OnAppearing();
 
             xDeviceList.ItemsSource = App.DeviceList;
+
+            // The platform side sends "PageClose" once the printer connects successfully, which
+            // closes this page.
+            MessagingCenter.Unsubscribe<MainActivity, string>(this, "PageClose");
+            MessagingCenter.Subscribe<MainActivity, string>(this, "PageClose", async (sender, arg) =>
+            {
+                xStatus.IsVisible = false;
+                await DisplayAlert("", "Printeren er tilsluttet korrekt.", "OK");
+                await Navigation.PopModalAsync();
+            });
+        }
+
+        protected override void OnDisappearing()
+        {
+            base.OnDisappearing();
+
+            MessagingCenter.Unsubscribe<MainActivity, string>(this, "PageClose");
         }
 
         void xDeviceList_ItemTapped(object sender, ItemTappedEventArgs e)
