@@ -11,8 +11,8 @@ namespace Pelrano
             InitializeComponent();
 
             // Leaves a 40-unit margin on each axis around the message frame.
-            this.xTextFrame.HeightRequest = DeviceDisplay.MainDisplayInfo.Height - 40;
-            this.xTextFrame.WidthRequest = DeviceDisplay.MainDisplayInfo.Width - 40;
+            this.xTextFrame.HeightRequest = DeviceDisplay.MainDisplayInfo.Height / DeviceDisplay.MainDisplayInfo.Density - 40;
+            this.xTextFrame.WidthRequest = DeviceDisplay.MainDisplayInfo.Width / DeviceDisplay.MainDisplayInfo.Density - 40;
         }
     }
 }
