@@ -135,6 +135,7 @@ namespace Pelrano
             catch (Exception ex)
             {
                 Console.WriteLine(ex.Message);
+                await DisplayAlert("Fejl", "Indstillingerne kunne ikke gemmes. Prøv igen.", "OK");
             }
         }
 
