@@ -10,7 +10,7 @@ using Xunit;
 
 namespace Pelrano.Tests
 {
-    /// <summary>Job 6: an order's details page, its print button and its status buttons.</summary>
+    /// <summary>An order's details page, its print button and its status buttons.</summary>
     public class OrderDetailsTests : AppTest
     {
         /// <summary>Taps the order's row in the list and waits for its details page.</summary>

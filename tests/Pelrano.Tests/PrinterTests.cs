@@ -11,7 +11,7 @@ using static Pelrano.Tests.OrderDetailsTests;
 
 namespace Pelrano.Tests
 {
-    /// <summary>Jobs 7 and 10: printing that fails, and connecting the printer.</summary>
+    /// <summary>Printing that fails, and connecting the printer.</summary>
     public class PrinterTests : AppTest
     {
         const string OtherAddress = "00:11:22:33:44:55";
