@@ -403,7 +403,7 @@ namespace Pelrano
             App.CurrentLocationDevice = await LocationDeviceHelper.GetLocationDevice();
 
             var settings = new SettingsPage();
-            settings.PageClosed += _settingsPage_PageClosed1;
+            settings.PageClosed += _settingsPage_PageClosed;
 
             await Navigation.PushModalAsync(settings);
         }
@@ -452,7 +452,7 @@ namespace Pelrano
             }
         }
 
-        async void _settingsPage_PageClosed1(object sender, SettingsPageEventArgs e)
+        async void _settingsPage_PageClosed(object sender, SettingsPageEventArgs e)
         {
             if (e.DoLogout)
             {

@@ -7,7 +7,7 @@ namespace Pelrano.ViewModel
     {
         public event PropertyChangedEventHandler PropertyChanged;
 
-        protected void OnPropertyChanges([CallerMemberName] string propertyName = null)
+        protected void OnPropertyChanged([CallerMemberName] string propertyName = null)
         {
             PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName));
         }
@@ -16,10 +16,10 @@ namespace Pelrano.ViewModel
         /// Always assigns and raises PropertyChanged, even when the value is unchanged; the name
         /// defaults to the calling member.
         /// </summary>
-        protected void SetPropertyValue<T>(ref T bakingFiled, T value, [CallerMemberName] string proertyName = null)
+        protected void SetPropertyValue<T>(ref T backingField, T value, [CallerMemberName] string propertyName = null)
         {
-            bakingFiled = value;
-            OnPropertyChanges(proertyName);
+            backingField = value;
+            OnPropertyChanged(propertyName);
         }
     }
 }
