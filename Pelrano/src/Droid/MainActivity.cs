@@ -127,10 +127,10 @@ namespace Pelrano.Droid
                 // sent, and failures are ignored.
                 try
                 {
-                    bool printer_open_status_ = await cyroviaPrinter.PrinterOpen(0, "SRP-350plusIII", arg, true);
-                    if (!printer_open_status_)
+                    bool printerOpenStatus = await cyroviaPrinter.PrinterOpen(0, Constants.DeviceLogicalname, arg, true);
+                    if (!printerOpenStatus)
                     {
-                        printer_open_status_ = await cyroviaPrinter.PrinterOpen(0, "SRP-350plusIII", arg, true);
+                        printerOpenStatus = await cyroviaPrinter.PrinterOpen(0, Constants.DeviceLogicalname, arg, true);
                     }
                 }
                 catch
@@ -418,10 +418,10 @@ namespace Pelrano.Droid
             bool status = false;
             try
             {
-                status = await cyroviaPrinter.PrinterOpen(0, "SRP-350plusIII", mac, true);
+                status = await cyroviaPrinter.PrinterOpen(0, Constants.DeviceLogicalname, mac, true);
                 if (!status)
                 {
-                    status = await cyroviaPrinter.PrinterOpen(0, "SRP-350plusIII", mac, true);
+                    status = await cyroviaPrinter.PrinterOpen(0, Constants.DeviceLogicalname, mac, true);
                 }
             }
             catch
