@@ -27,7 +27,7 @@ namespace CALRIRO.Org.Apache.Xerces.Impl.XS
 			protected XPathMatcherStack (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 		}
 
-		// The members of ValueStoreCache that its n_ callbacks (XMLSchemaValidator.6.cs) call.
+		// The members of ValueStoreCache that its n_ callbacks (XMLSchemaValidator.ValueStoreBaseAndCache.cs) call.
 		protected internal partial class ValueStoreCache {
 			[Register ("startDocument", "()V", "GetStartDocumentHandler")]
 			public virtual unsafe void StartDocument ()
