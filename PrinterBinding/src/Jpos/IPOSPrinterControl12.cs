@@ -1,839 +1,818 @@
 using System;
 using Android.Runtime;
 
-namespace Jpos {
-	// Metadata.xml XPath interface reference: path="/api/package[@name='jpos']/interface[@name='IPOSPrinterControl12']"
-	internal partial class IPOSPrinterControl12Invoker : global::Java.Lang.Object, global::Jpos.IPOSPrinterControl12 {
-#pragma warning disable 0169
-		/// <summary>
-		/// Called from Java through JNI when Java code reads JrnLineWidth on an object whose
-		/// implementation is managed; it returns the managed property's value as a Java int.
-		/// </summary>
-		static int n_GetJrnLineWidth (IntPtr jnienv, IntPtr native__this)
-		{
-			// DoNotTransfer is used because native__this is a reference the JNI caller still owns
-			// for the length of the call. Taking ownership here would release a handle that Java
-			// still uses after this method returns.
-			global::Jpos.IPOSPrinterControl12 __this = global::Java.Lang.Object.GetObject<global::Jpos.IPOSPrinterControl12> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			return __this.JrnLineWidth;
-		}
-#pragma warning restore 0169
+namespace Jpos
+{
+	/// <summary>
+	/// The Java name "jpos/POSPrinterControl12" must match the Java interface exactly. Java objects
+	/// that are not C# subclasses are wrapped in the invoker named here. Renaming that invoker
+	/// type, its namespace or the "PrinterBinding" assembly breaks the lookup at run time, not at
+	/// compile time.
+	/// </summary>
+	[global::Android.Runtime.Register ("jpos/POSPrinterControl12", "", "Jpos.IPOSPrinterControl12Invoker")]
+	public interface IPOSPrinterControl12 : IBaseControl, Android.Runtime.IJavaObject, System.IDisposable {
 
-		// Metadata.xml XPath interface reference: path="/api/package[@name='jpos']/interface[@name='IPOSPrinterControl12']/method[@name='getJrnLineWidth' and count(parameter)=0]"
-		public unsafe int JrnLineWidth {
-			get {
-				// The method ID is resolved on the first read and reused afterwards, which avoids
-				// a name and signature lookup on every call. The signature "()I" must match the
-				// Java declaration exactly, or the lookup fails.
-				if (id_getJrnLineWidth == IntPtr.Zero)
-					id_getJrnLineWidth = JNIEnv.GetMethodID (class_ref, "getJrnLineWidth", "()I");
-				return JNIEnv.CallIntMethod (Handle, id_getJrnLineWidth);
-			}
-		}
-	
 		/// <summary>
-		/// The delegate is kept in a static field so it stays reachable for as long as Java may
-		/// call back into it. If it were collected, the native entry point would refer to a
-		/// delegate that no longer exists.
+		/// Only properties registered with a setter can be written. All Cap* properties below are
+		/// get-only.
 		/// </summary>
-		static Delegate cb_getJrnNearEnd;
-#pragma warning disable 0169
-		/// <summary>
-		/// The delegate is built lazily on first request and the cached instance is returned from
-		/// then on, so every registration gets the same delegate.
-		/// </summary>
-		static Delegate GetGetJrnNearEndHandler ()
-		{
-			if (cb_getJrnNearEnd == null)
-				cb_getJrnNearEnd = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, bool>) n_GetJrnNearEnd);
-			return cb_getJrnNearEnd;
+		bool AsyncMode {
+			// Each accessor is registered separately, with the Java method name, its JNI signature
+			// and a handler lookup "Method:Type, Assembly". A read-write property therefore needs
+			// two attributes, and a setter without its own attribute is not exposed to Java
+			// callbacks.
+			[global::Android.Runtime.Register ("getAsyncMode", "()Z", "GetGetAsyncModeHandler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+			get;
+			// "(Z)V" takes a Java boolean and returns void. The handler name carries the "_Z"
+			// suffix so overloads by signature stay distinct, and it must match the invoker's
+			// static method name character for character.
+			[global::Android.Runtime.Register ("setAsyncMode", "(Z)V", "GetSetAsyncMode_ZHandler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+			set;
 		}
 
 		/// <summary>
-		/// The Java boolean arrives and leaves as a managed bool; the native wrapper performs the
-		/// marshaling.
+		/// "()I" returns a Java int, which is 32-bit signed like C# int, so no narrowing happens.
 		/// </summary>
-		static bool n_GetJrnNearEnd (IntPtr jnienv, IntPtr native__this)
-		{
-			global::Jpos.IPOSPrinterControl12 __this = global::Java.Lang.Object.GetObject<global::Jpos.IPOSPrinterControl12> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			return __this.JrnNearEnd;
-		}
-#pragma warning restore 0169
-
-		/// <summary>
-		/// Unlike id_getJrnLineWidth, this ID is an instance field, so each invoker instance
-		/// resolves it once on its first use.
-		/// </summary>
-		IntPtr id_getJrnNearEnd;
-		// Metadata.xml XPath interface reference: path="/api/package[@name='jpos']/interface[@name='IPOSPrinterControl12']/method[@name='getJrnNearEnd' and count(parameter)=0]"
-		public unsafe bool JrnNearEnd {
-			get {
-				if (id_getJrnNearEnd == IntPtr.Zero)
-					id_getJrnNearEnd = JNIEnv.GetMethodID (class_ref, "getJrnNearEnd", "()Z");
-				// "()Z" is the JNI signature for a method with no parameters that returns a
-				// boolean.
-				return JNIEnv.CallBooleanMethod (Handle, id_getJrnNearEnd);
-			}
-		}
-	
-		/// <summary>
-		/// The getter and setter callbacks for MapMode are cached separately because Java registers
-		/// them as two distinct native methods.
-		/// </summary>
-		static Delegate cb_getMapMode;
-#pragma warning disable 0169
-		static Delegate GetGetMapModeHandler ()
-		{
-			if (cb_getMapMode == null)
-				cb_getMapMode = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, int>) n_GetMapMode);
-			return cb_getMapMode;
+		int CapCharacterSet {
+			[global::Android.Runtime.Register ("getCapCharacterSet", "()I", "GetGetCapCharacterSetHandler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+			get;
 		}
 
-		static int n_GetMapMode (IntPtr jnienv, IntPtr native__this)
-		{
-			global::Jpos.IPOSPrinterControl12 __this = global::Java.Lang.Object.GetObject<global::Jpos.IPOSPrinterControl12> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			return __this.MapMode;
-		}
-#pragma warning restore 0169
-
-#pragma warning disable 0169
-		/// <summary>
-		/// The setter delegate is an Action because the Java setter returns void. Its third
-		/// parameter carries the new int value.
-		/// </summary>
-		static Delegate GetSetMapMode_IHandler ()
-		{
-			if (cb_setMapMode_I == null)
-				cb_setMapMode_I = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, int>) n_SetMapMode_I);
-			return cb_setMapMode_I;
+		bool CapConcurrentJrnRec {
+			[global::Android.Runtime.Register ("getCapConcurrentJrnRec", "()Z", "GetGetCapConcurrentJrnRecHandler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+			get;
 		}
 
-		/// <summary>
-		/// p0 is already an int, so the cast changes nothing. The value passes to the managed
-		/// setter unchecked, and any range rules are left to that implementation.
-		/// </summary>
-		static void n_SetMapMode_I (IntPtr jnienv, IntPtr native__this, int p0)
-		{
-			global::Jpos.IPOSPrinterControl12 __this = global::Java.Lang.Object.GetObject<global::Jpos.IPOSPrinterControl12> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			__this.MapMode = (int) p0;
-		}
-#pragma warning restore 0169
-
-		/// <summary>
-		/// The getter and setter IDs are cached independently. Reading MapMode never resolves the
-		/// setter's ID, and writing it never resolves the getter's.
-		/// </summary>
-		IntPtr id_getMapMode;
-		// Metadata.xml XPath interface reference: path="/api/package[@name='jpos']/interface[@name='IPOSPrinterControl12']/method[@name='getMapMode' and count(parameter)=0]"
-		public unsafe int MapMode {
-			get {
-				if (id_getMapMode == IntPtr.Zero)
-					id_getMapMode = JNIEnv.GetMethodID (class_ref, "getMapMode", "()I");
-				return JNIEnv.CallIntMethod (Handle, id_getMapMode);
-			}
-			// Writing the property forwards the value to the Java object's setMapMode. Nothing is
-			// stored on the managed side, so a later read always asks Java again.
-			set {
-				if (id_setMapMode_I == IntPtr.Zero)
-					id_setMapMode_I = JNIEnv.GetMethodID (class_ref, "setMapMode", "(I)V");
-				// A single-slot stack buffer is enough for the one argument. It lives only until
-				// the setter returns, and JNI reads it only during the call.
-				JValue* __args = stackalloc JValue [1];
-				// JValue wraps the int in the form that JNI expects for a "(I)V" call.
-				__args [0] = new JValue (value);
-				JNIEnv.CallVoidMethod (Handle, id_setMapMode_I, __args);
-			}
-		}
-	
-#pragma warning disable 0169
-		static Delegate GetGetOptReorderForFarsiHandler ()
-		{
-			if (cb_getOptReorderForFarsi == null)
-				cb_getOptReorderForFarsi = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, int>) n_GetOptReorderForFarsi);
-			return cb_getOptReorderForFarsi;
+		bool CapConcurrentJrnSlp {
+			[global::Android.Runtime.Register ("getCapConcurrentJrnSlp", "()Z", "GetGetCapConcurrentJrnSlpHandler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+			get;
 		}
 
-		static int n_GetOptReorderForFarsi (IntPtr jnienv, IntPtr native__this)
-		{
-			global::Jpos.IPOSPrinterControl12 __this = global::Java.Lang.Object.GetObject<global::Jpos.IPOSPrinterControl12> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			return __this.OptReorderForFarsi;
-		}
-#pragma warning restore 0169
-
-#pragma warning disable 0169
-		static Delegate GetSetOptReorderForFarsi_IHandler ()
-		{
-			if (cb_setOptReorderForFarsi_I == null)
-				cb_setOptReorderForFarsi_I = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, int>) n_SetOptReorderForFarsi_I);
-			return cb_setOptReorderForFarsi_I;
+		bool CapConcurrentRecSlp {
+			[global::Android.Runtime.Register ("getCapConcurrentRecSlp", "()Z", "GetGetCapConcurrentRecSlpHandler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+			get;
 		}
 
-		/// <summary>
-		/// This has the same shape as n_SetMapMode_I: the int from Java is handed to the managed
-		/// setter as it stands.
-		/// </summary>
-		static void n_SetOptReorderForFarsi_I (IntPtr jnienv, IntPtr native__this, int p0)
-		{
-			global::Jpos.IPOSPrinterControl12 __this = global::Java.Lang.Object.GetObject<global::Jpos.IPOSPrinterControl12> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			__this.OptReorderForFarsi = (int) p0;
-		}
-#pragma warning restore 0169
-
-		// Metadata.xml XPath interface reference: path="/api/package[@name='jpos']/interface[@name='IPOSPrinterControl12']/method[@name='getOptReorderForFarsi' and count(parameter)=0]"
-		public unsafe int OptReorderForFarsi {
-			get {
-				if (id_getOptReorderForFarsi == IntPtr.Zero)
-					id_getOptReorderForFarsi = JNIEnv.GetMethodID (class_ref, "getOptReorderForFarsi", "()I");
-				return JNIEnv.CallIntMethod (Handle, id_getOptReorderForFarsi);
-			}
-			// Only the value is forwarded here. Whether Java accepts or rejects a given int is
-			// decided by the Java implementation.
-			set {
-				if (id_setOptReorderForFarsi_I == IntPtr.Zero)
-					id_setOptReorderForFarsi_I = JNIEnv.GetMethodID (class_ref, "setOptReorderForFarsi", "(I)V");
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (value);
-				// Any Java exception thrown by the setter surfaces through the JNIEnv call wrapper
-				// rather than being swallowed here.
-				JNIEnv.CallVoidMethod (Handle, id_setOptReorderForFarsi_I, __args);
-			}
-		}
-	
-#pragma warning disable 0169
-		static Delegate GetGetOutputIDHandler ()
-		{
-			if (cb_getOutputID == null)
-				cb_getOutputID = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, int>) n_GetOutputID);
-			return cb_getOutputID;
+		bool CapCoverSensor {
+			[global::Android.Runtime.Register ("getCapCoverSensor", "()Z", "GetGetCapCoverSensorHandler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+			get;
 		}
 
-		static int n_GetOutputID (IntPtr jnienv, IntPtr native__this)
-		{
-			global::Jpos.IPOSPrinterControl12 __this = global::Java.Lang.Object.GetObject<global::Jpos.IPOSPrinterControl12> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			return __this.OutputID;
-		}
-#pragma warning restore 0169
-
-		/// <summary>
-		/// OutputID is read-only in this binding, so only a getter ID is cached.
-		/// </summary>
-		IntPtr id_getOutputID;
-		// Metadata.xml XPath interface reference: path="/api/package[@name='jpos']/interface[@name='IPOSPrinterControl12']/method[@name='getOutputID' and count(parameter)=0]"
-		public unsafe int OutputID {
-			get {
-				if (id_getOutputID == IntPtr.Zero)
-					id_getOutputID = JNIEnv.GetMethodID (class_ref, "getOutputID", "()I");
-				return JNIEnv.CallIntMethod (Handle, id_getOutputID);
-			}
-		}
-	
-#pragma warning disable 0169
-		static Delegate GetGetPresenterStatusHandler ()
-		{
-			if (cb_getPresenterStatus == null)
-				cb_getPresenterStatus = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, sbyte>) n_GetPresenterStatus);
-			return cb_getPresenterStatus;
+		bool CapJrn2Color {
+			[global::Android.Runtime.Register ("getCapJrn2Color", "()Z", "GetGetCapJrn2ColorHandler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+			get;
 		}
 
-		/// <summary>
-		/// The managed sbyte goes back to Java as a byte with no change in value.
-		/// </summary>
-		static sbyte n_GetPresenterStatus (IntPtr jnienv, IntPtr native__this)
-		{
-			global::Jpos.IPOSPrinterControl12 __this = global::Java.Lang.Object.GetObject<global::Jpos.IPOSPrinterControl12> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			return __this.PresenterStatus;
-		}
-#pragma warning restore 0169
-
-		// Metadata.xml XPath interface reference: path="/api/package[@name='jpos']/interface[@name='IPOSPrinterControl12']/method[@name='getPresenterStatus' and count(parameter)=0]"
-		public unsafe sbyte PresenterStatus {
-			get {
-				if (id_getPresenterStatus == IntPtr.Zero)
-					id_getPresenterStatus = JNIEnv.GetMethodID (class_ref, "getPresenterStatus", "()B");
-				// CallByteMethod returns the signed Java byte as an sbyte.
-				return JNIEnv.CallByteMethod (Handle, id_getPresenterStatus);
-			}
-		}
-	
-#pragma warning disable 0169
-		static Delegate GetGetRecBarCodeRotationListHandler ()
-		{
-			if (cb_getRecBarCodeRotationList == null)
-				cb_getRecBarCodeRotationList = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetRecBarCodeRotationList);
-			return cb_getRecBarCodeRotationList;
+		bool CapJrnBold {
+			[global::Android.Runtime.Register ("getCapJrnBold", "()Z", "GetGetCapJrnBoldHandler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+			get;
 		}
 
-		/// <summary>
-		/// This callback converts the managed string into a new Java string for the caller.
-		/// </summary>
-		static IntPtr n_GetRecBarCodeRotationList (IntPtr jnienv, IntPtr native__this)
-		{
-			global::Jpos.IPOSPrinterControl12 __this = global::Java.Lang.Object.GetObject<global::Jpos.IPOSPrinterControl12> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			// NewString creates a new local reference and returns it to Java, which takes it over
-			// as the method's result. A null managed string is expected to come back to Java as a
-			// null reference.
-			return JNIEnv.NewString (__this.RecBarCodeRotationList);
-		}
-#pragma warning restore 0169
-
-		// Metadata.xml XPath interface reference: path="/api/package[@name='jpos']/interface[@name='IPOSPrinterControl12']/method[@name='getRecBarCodeRotationList' and count(parameter)=0]"
-		public unsafe string RecBarCodeRotationList {
-			get {
-				if (id_getRecBarCodeRotationList == IntPtr.Zero)
-					id_getRecBarCodeRotationList = JNIEnv.GetMethodID (class_ref, "getRecBarCodeRotationList", "()Ljava/lang/String;");
-				// TransferLocalRef lets GetString take ownership of the local reference and
-				// release it once it has copied the text. Without it, each read would leak one
-				// local reference. A null Java string comes back as null.
-				return JNIEnv.GetString (JNIEnv.CallObjectMethod  (Handle, id_getRecBarCodeRotationList), JniHandleOwnership.TransferLocalRef);
-			}
-		}
-	
-#pragma warning disable 0169
-		static Delegate GetGetRecEmptyHandler ()
-		{
-			if (cb_getRecEmpty == null)
-				cb_getRecEmpty = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, bool>) n_GetRecEmpty);
-			return cb_getRecEmpty;
+		bool CapJrnDhigh {
+			[global::Android.Runtime.Register ("getCapJrnDhigh", "()Z", "GetGetCapJrnDhighHandler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+			get;
 		}
 
-		static bool n_GetRecEmpty (IntPtr jnienv, IntPtr native__this)
-		{
-			global::Jpos.IPOSPrinterControl12 __this = global::Java.Lang.Object.GetObject<global::Jpos.IPOSPrinterControl12> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			return __this.RecEmpty;
-		}
-#pragma warning restore 0169
-
-		/// <summary>
-		/// Status flags such as RecEmpty are read live from Java on every access and never cached.
-		/// Only the method ID is reused.
-		/// </summary>
-		IntPtr id_getRecEmpty;
-		// Metadata.xml XPath interface reference: path="/api/package[@name='jpos']/interface[@name='IPOSPrinterControl12']/method[@name='getRecEmpty' and count(parameter)=0]"
-		public unsafe bool RecEmpty {
-			get {
-				if (id_getRecEmpty == IntPtr.Zero)
-					id_getRecEmpty = JNIEnv.GetMethodID (class_ref, "getRecEmpty", "()Z");
-				return JNIEnv.CallBooleanMethod (Handle, id_getRecEmpty);
-			}
-		}
-	
-#pragma warning disable 0169
-		static Delegate GetGetRecLetterQualityHandler ()
-		{
-			if (cb_getRecLetterQuality == null)
-				cb_getRecLetterQuality = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, bool>) n_GetRecLetterQuality);
-			return cb_getRecLetterQuality;
+		bool CapJrnDwide {
+			[global::Android.Runtime.Register ("getCapJrnDwide", "()Z", "GetGetCapJrnDwideHandler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+			get;
 		}
 
-		static bool n_GetRecLetterQuality (IntPtr jnienv, IntPtr native__this)
-		{
-			global::Jpos.IPOSPrinterControl12 __this = global::Java.Lang.Object.GetObject<global::Jpos.IPOSPrinterControl12> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			return __this.RecLetterQuality;
+		bool CapJrnDwideDhigh {
+			[global::Android.Runtime.Register ("getCapJrnDwideDhigh", "()Z", "GetGetCapJrnDwideDhighHandler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+			get;
 		}
-#pragma warning restore 0169
 
-		/// <summary>
-		/// The suffix _Z follows the JNI type code for boolean, the same way _I marks the int
-		/// setters.
-		/// </summary>
-		static Delegate cb_setRecLetterQuality_Z;
-#pragma warning disable 0169
-		static Delegate GetSetRecLetterQuality_ZHandler ()
-		{
-			if (cb_setRecLetterQuality_Z == null)
-				cb_setRecLetterQuality_Z = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, bool>) n_SetRecLetterQuality_Z);
-			return cb_setRecLetterQuality_Z;
+		bool CapJrnEmptySensor {
+			[global::Android.Runtime.Register ("getCapJrnEmptySensor", "()Z", "GetGetCapJrnEmptySensorHandler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+			get;
+		}
+
+		bool CapJrnItalic {
+			[global::Android.Runtime.Register ("getCapJrnItalic", "()Z", "GetGetCapJrnItalicHandler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+			get;
+		}
+
+		bool CapJrnNearEndSensor {
+			[global::Android.Runtime.Register ("getCapJrnNearEndSensor", "()Z", "GetGetCapJrnNearEndSensorHandler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+			get;
+		}
+
+		bool CapJrnPresent {
+			[global::Android.Runtime.Register ("getCapJrnPresent", "()Z", "GetGetCapJrnPresentHandler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+			get;
+		}
+
+		bool CapJrnUnderline {
+			[global::Android.Runtime.Register ("getCapJrnUnderline", "()Z", "GetGetCapJrnUnderlineHandler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+			get;
+		}
+
+		bool CapRec2Color {
+			[global::Android.Runtime.Register ("getCapRec2Color", "()Z", "GetGetCapRec2ColorHandler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+			get;
+		}
+
+		bool CapRecBarCode {
+			[global::Android.Runtime.Register ("getCapRecBarCode", "()Z", "GetGetCapRecBarCodeHandler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+			get;
+		}
+
+		bool CapRecBitmap {
+			[global::Android.Runtime.Register ("getCapRecBitmap", "()Z", "GetGetCapRecBitmapHandler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+			get;
+		}
+
+		bool CapRecBold {
+			[global::Android.Runtime.Register ("getCapRecBold", "()Z", "GetGetCapRecBoldHandler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+			get;
+		}
+
+		bool CapRecDhigh {
+			[global::Android.Runtime.Register ("getCapRecDhigh", "()Z", "GetGetCapRecDhighHandler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+			get;
+		}
+
+		bool CapRecDwide {
+			[global::Android.Runtime.Register ("getCapRecDwide", "()Z", "GetGetCapRecDwideHandler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+			get;
+		}
+
+		bool CapRecDwideDhigh {
+			[global::Android.Runtime.Register ("getCapRecDwideDhigh", "()Z", "GetGetCapRecDwideDhighHandler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+			get;
+		}
+
+		bool CapRecEmptySensor {
+			[global::Android.Runtime.Register ("getCapRecEmptySensor", "()Z", "GetGetCapRecEmptySensorHandler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+			get;
+		}
+
+		bool CapRecItalic {
+			[global::Android.Runtime.Register ("getCapRecItalic", "()Z", "GetGetCapRecItalicHandler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+			get;
+		}
+
+		bool CapRecLeft90 {
+			[global::Android.Runtime.Register ("getCapRecLeft90", "()Z", "GetGetCapRecLeft90Handler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+			get;
+		}
+
+		bool CapRecNearEndSensor {
+			[global::Android.Runtime.Register ("getCapRecNearEndSensor", "()Z", "GetGetCapRecNearEndSensorHandler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+			get;
+		}
+
+		bool CapRecPapercut {
+			[global::Android.Runtime.Register ("getCapRecPapercut", "()Z", "GetGetCapRecPapercutHandler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+			get;
+		}
+
+		bool CapRecPresent {
+			[global::Android.Runtime.Register ("getCapRecPresent", "()Z", "GetGetCapRecPresentHandler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+			get;
+		}
+
+		bool CapRecRight90 {
+			[global::Android.Runtime.Register ("getCapRecRight90", "()Z", "GetGetCapRecRight90Handler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+			get;
+		}
+
+		bool CapRecRotate180 {
+			[global::Android.Runtime.Register ("getCapRecRotate180", "()Z", "GetGetCapRecRotate180Handler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+			get;
+		}
+
+		bool CapRecStamp {
+			[global::Android.Runtime.Register ("getCapRecStamp", "()Z", "GetGetCapRecStampHandler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+			get;
+		}
+
+		bool CapRecUnderline {
+			[global::Android.Runtime.Register ("getCapRecUnderline", "()Z", "GetGetCapRecUnderlineHandler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+			get;
+		}
+
+		bool CapSlp2Color {
+			[global::Android.Runtime.Register ("getCapSlp2Color", "()Z", "GetGetCapSlp2ColorHandler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+			get;
+		}
+
+		bool CapSlpBarCode {
+			[global::Android.Runtime.Register ("getCapSlpBarCode", "()Z", "GetGetCapSlpBarCodeHandler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+			get;
+		}
+
+		bool CapSlpBitmap {
+			[global::Android.Runtime.Register ("getCapSlpBitmap", "()Z", "GetGetCapSlpBitmapHandler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+			get;
+		}
+
+		bool CapSlpBold {
+			[global::Android.Runtime.Register ("getCapSlpBold", "()Z", "GetGetCapSlpBoldHandler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+			get;
+		}
+
+		bool CapSlpDhigh {
+			[global::Android.Runtime.Register ("getCapSlpDhigh", "()Z", "GetGetCapSlpDhighHandler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+			get;
+		}
+
+		bool CapSlpDwide {
+			[global::Android.Runtime.Register ("getCapSlpDwide", "()Z", "GetGetCapSlpDwideHandler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+			get;
+		}
+
+		bool CapSlpDwideDhigh {
+			[global::Android.Runtime.Register ("getCapSlpDwideDhigh", "()Z", "GetGetCapSlpDwideDhighHandler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+			get;
+		}
+
+		bool CapSlpEmptySensor {
+			[global::Android.Runtime.Register ("getCapSlpEmptySensor", "()Z", "GetGetCapSlpEmptySensorHandler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+			get;
+		}
+
+		bool CapSlpFullslip {
+			[global::Android.Runtime.Register ("getCapSlpFullslip", "()Z", "GetGetCapSlpFullslipHandler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+			get;
+		}
+
+		bool CapSlpItalic {
+			[global::Android.Runtime.Register ("getCapSlpItalic", "()Z", "GetGetCapSlpItalicHandler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+			get;
+		}
+
+		bool CapSlpLeft90 {
+			[global::Android.Runtime.Register ("getCapSlpLeft90", "()Z", "GetGetCapSlpLeft90Handler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+			get;
+		}
+
+		bool CapSlpNearEndSensor {
+			[global::Android.Runtime.Register ("getCapSlpNearEndSensor", "()Z", "GetGetCapSlpNearEndSensorHandler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+			get;
+		}
+
+		bool CapSlpPresent {
+			[global::Android.Runtime.Register ("getCapSlpPresent", "()Z", "GetGetCapSlpPresentHandler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+			get;
+		}
+
+		bool CapSlpRight90 {
+			[global::Android.Runtime.Register ("getCapSlpRight90", "()Z", "GetGetCapSlpRight90Handler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+			get;
+		}
+
+		bool CapSlpRotate180 {
+			[global::Android.Runtime.Register ("getCapSlpRotate180", "()Z", "GetGetCapSlpRotate180Handler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+			get;
+		}
+
+		bool CapSlpUnderline {
+			[global::Android.Runtime.Register ("getCapSlpUnderline", "()Z", "GetGetCapSlpUnderlineHandler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+			get;
 		}
 
 		/// <summary>
-		/// The Java boolean is passed through to the managed setter unchanged.
+		/// This is a read-only capability flag with no registered setter.
 		/// </summary>
-		static void n_SetRecLetterQuality_Z (IntPtr jnienv, IntPtr native__this, bool p0)
-		{
-			global::Jpos.IPOSPrinterControl12 __this = global::Java.Lang.Object.GetObject<global::Jpos.IPOSPrinterControl12> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			__this.RecLetterQuality = (bool) p0;
-		}
-#pragma warning restore 0169
-
-		// Metadata.xml XPath interface reference: path="/api/package[@name='jpos']/interface[@name='IPOSPrinterControl12']/method[@name='getRecLetterQuality' and count(parameter)=0]"
-		public unsafe bool RecLetterQuality {
-			get {
-				if (id_getRecLetterQuality == IntPtr.Zero)
-					id_getRecLetterQuality = JNIEnv.GetMethodID (class_ref, "getRecLetterQuality", "()Z");
-				return JNIEnv.CallBooleanMethod (Handle, id_getRecLetterQuality);
-			}
-			set {
-				if (id_setRecLetterQuality_Z == IntPtr.Zero)
-					id_setRecLetterQuality_Z = JNIEnv.GetMethodID (class_ref, "setRecLetterQuality", "(Z)V");
-				// One JValue slot holds the bool. JValue encodes it the way JNI expects for a
-				// "(Z)V" call.
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (value);
-				JNIEnv.CallVoidMethod (Handle, id_setRecLetterQuality_Z, __args);
-			}
-		}
-	
-#pragma warning disable 0169
-		static Delegate GetGetRecLineCharsHandler ()
-		{
-			if (cb_getRecLineChars == null)
-				cb_getRecLineChars = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, int>) n_GetRecLineChars);
-			return cb_getRecLineChars;
-		}
-
-		static int n_GetRecLineChars (IntPtr jnienv, IntPtr native__this)
-		{
-			global::Jpos.IPOSPrinterControl12 __this = global::Java.Lang.Object.GetObject<global::Jpos.IPOSPrinterControl12> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			return __this.RecLineChars;
-		}
-#pragma warning restore 0169
-
-#pragma warning disable 0169
-		static Delegate GetSetRecLineChars_IHandler ()
-		{
-			if (cb_setRecLineChars_I == null)
-				cb_setRecLineChars_I = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, int>) n_SetRecLineChars_I);
-			return cb_setRecLineChars_I;
-		}
-
-		static void n_SetRecLineChars_I (IntPtr jnienv, IntPtr native__this, int p0)
-		{
-			global::Jpos.IPOSPrinterControl12 __this = global::Java.Lang.Object.GetObject<global::Jpos.IPOSPrinterControl12> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			// The line character count is forwarded exactly as received. Validation, if any,
-			// belongs to the managed implementation.
-			__this.RecLineChars = (int) p0;
-		}
-#pragma warning restore 0169
-
-		// Metadata.xml XPath interface reference: path="/api/package[@name='jpos']/interface[@name='IPOSPrinterControl12']/method[@name='getRecLineChars' and count(parameter)=0]"
-		public unsafe int RecLineChars {
-			get {
-				if (id_getRecLineChars == IntPtr.Zero)
-					id_getRecLineChars = JNIEnv.GetMethodID (class_ref, "getRecLineChars", "()I");
-				return JNIEnv.CallIntMethod (Handle, id_getRecLineChars);
-			}
-			set {
-				if (id_setRecLineChars_I == IntPtr.Zero)
-					id_setRecLineChars_I = JNIEnv.GetMethodID (class_ref, "setRecLineChars", "(I)V");
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (value);
-				// This forwards the requested line character count to Java. Reading RecLineChars
-				// afterwards calls Java again, so it reports whatever Java kept, not necessarily
-				// the value just written.
-				JNIEnv.CallVoidMethod (Handle, id_setRecLineChars_I, __args);
-			}
-		}
-	
-#pragma warning disable 0169
-		static Delegate GetGetRecLineCharsListHandler ()
-		{
-			if (cb_getRecLineCharsList == null)
-				cb_getRecLineCharsList = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetRecLineCharsList);
-			return cb_getRecLineCharsList;
+		bool CapTransaction {
+			[global::Android.Runtime.Register ("getCapTransaction", "()Z", "GetGetCapTransactionHandler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+			get;
 		}
 
 		/// <summary>
-		/// This works the same way as n_GetRecBarCodeRotationList. The list is returned as one Java
-		/// string, and this layer does not parse it.
+		/// This is read-write. The getter and setter are separate Java calls, so a value read right
+		/// after a write reflects whatever the Java side stored.
 		/// </summary>
-		static IntPtr n_GetRecLineCharsList (IntPtr jnienv, IntPtr native__this)
-		{
-			global::Jpos.IPOSPrinterControl12 __this = global::Java.Lang.Object.GetObject<global::Jpos.IPOSPrinterControl12> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			return JNIEnv.NewString (__this.RecLineCharsList);
-		}
-#pragma warning restore 0169
-
-		// Metadata.xml XPath interface reference: path="/api/package[@name='jpos']/interface[@name='IPOSPrinterControl12']/method[@name='getRecLineCharsList' and count(parameter)=0]"
-		public unsafe string RecLineCharsList {
-			get {
-				if (id_getRecLineCharsList == IntPtr.Zero)
-					id_getRecLineCharsList = JNIEnv.GetMethodID (class_ref, "getRecLineCharsList", "()Ljava/lang/String;");
-				// The string is copied into managed memory and its local reference released, so
-				// the result does not depend on the Java object afterwards.
-				return JNIEnv.GetString (JNIEnv.CallObjectMethod  (Handle, id_getRecLineCharsList), JniHandleOwnership.TransferLocalRef);
-			}
-		}
-	
-#pragma warning disable 0169
-		static Delegate GetGetRecLineHeightHandler ()
-		{
-			if (cb_getRecLineHeight == null)
-				cb_getRecLineHeight = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, int>) n_GetRecLineHeight);
-			return cb_getRecLineHeight;
+		int CharacterSet {
+			[global::Android.Runtime.Register ("getCharacterSet", "()I", "GetGetCharacterSetHandler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+			get;
+			[global::Android.Runtime.Register ("setCharacterSet", "(I)V", "GetSetCharacterSet_IHandler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+			set;
 		}
 
-		static int n_GetRecLineHeight (IntPtr jnienv, IntPtr native__this)
-		{
-			global::Jpos.IPOSPrinterControl12 __this = global::Java.Lang.Object.GetObject<global::Jpos.IPOSPrinterControl12> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			return __this.RecLineHeight;
-		}
-#pragma warning restore 0169
-
-#pragma warning disable 0169
-		static Delegate GetSetRecLineHeight_IHandler ()
-		{
-			if (cb_setRecLineHeight_I == null)
-				cb_setRecLineHeight_I = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, int>) n_SetRecLineHeight_I);
-			return cb_setRecLineHeight_I;
+		string CharacterSetList {
+			// "Ljava/lang/String;" return values are converted to C# strings at the boundary, so a
+			// Java null arrives as a C# null.
+			[global::Android.Runtime.Register ("getCharacterSetList", "()Ljava/lang/String;", "GetGetCharacterSetListHandler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+			get;
 		}
 
-		static void n_SetRecLineHeight_I (IntPtr jnienv, IntPtr native__this, int p0)
-		{
-			global::Jpos.IPOSPrinterControl12 __this = global::Java.Lang.Object.GetObject<global::Jpos.IPOSPrinterControl12> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			__this.RecLineHeight = (int) p0;
-		}
-#pragma warning restore 0169
-
-		// Metadata.xml XPath interface reference: path="/api/package[@name='jpos']/interface[@name='IPOSPrinterControl12']/method[@name='getRecLineHeight' and count(parameter)=0]"
-		public unsafe int RecLineHeight {
-			get {
-				if (id_getRecLineHeight == IntPtr.Zero)
-					id_getRecLineHeight = JNIEnv.GetMethodID (class_ref, "getRecLineHeight", "()I");
-				return JNIEnv.CallIntMethod (Handle, id_getRecLineHeight);
-			}
-			set {
-				if (id_setRecLineHeight_I == IntPtr.Zero)
-					id_setRecLineHeight_I = JNIEnv.GetMethodID (class_ref, "setRecLineHeight", "(I)V");
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (value);
-				// Line height is passed on as a plain int. Its units are defined on the Java side.
-				JNIEnv.CallVoidMethod (Handle, id_setRecLineHeight_I, __args);
-			}
-		}
-	
-#pragma warning disable 0169
-		static Delegate GetGetRecLineSpacingHandler ()
-		{
-			if (cb_getRecLineSpacing == null)
-				cb_getRecLineSpacing = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, int>) n_GetRecLineSpacing);
-			return cb_getRecLineSpacing;
-		}
-
-		static int n_GetRecLineSpacing (IntPtr jnienv, IntPtr native__this)
-		{
-			global::Jpos.IPOSPrinterControl12 __this = global::Java.Lang.Object.GetObject<global::Jpos.IPOSPrinterControl12> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			return __this.RecLineSpacing;
-		}
-#pragma warning restore 0169
-
-#pragma warning disable 0169
-		static Delegate GetSetRecLineSpacing_IHandler ()
-		{
-			if (cb_setRecLineSpacing_I == null)
-				cb_setRecLineSpacing_I = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, int>) n_SetRecLineSpacing_I);
-			return cb_setRecLineSpacing_I;
-		}
-
-		static void n_SetRecLineSpacing_I (IntPtr jnienv, IntPtr native__this, int p0)
-		{
-			global::Jpos.IPOSPrinterControl12 __this = global::Java.Lang.Object.GetObject<global::Jpos.IPOSPrinterControl12> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			__this.RecLineSpacing = (int) p0;
-		}
-#pragma warning restore 0169
-
-		// Metadata.xml XPath interface reference: path="/api/package[@name='jpos']/interface[@name='IPOSPrinterControl12']/method[@name='getRecLineSpacing' and count(parameter)=0]"
-		public unsafe int RecLineSpacing {
-			get {
-				if (id_getRecLineSpacing == IntPtr.Zero)
-					id_getRecLineSpacing = JNIEnv.GetMethodID (class_ref, "getRecLineSpacing", "()I");
-				return JNIEnv.CallIntMethod (Handle, id_getRecLineSpacing);
-			}
-			set {
-				if (id_setRecLineSpacing_I == IntPtr.Zero)
-					id_setRecLineSpacing_I = JNIEnv.GetMethodID (class_ref, "setRecLineSpacing", "(I)V");
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (value);
-				// Line spacing is forwarded to Java in the same way as line height.
-				JNIEnv.CallVoidMethod (Handle, id_setRecLineSpacing_I, __args);
-			}
-		}
-	
-#pragma warning disable 0169
-		static Delegate GetGetRecLineWidthHandler ()
-		{
-			if (cb_getRecLineWidth == null)
-				cb_getRecLineWidth = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, int>) n_GetRecLineWidth);
-			return cb_getRecLineWidth;
-		}
-
-		static int n_GetRecLineWidth (IntPtr jnienv, IntPtr native__this)
-		{
-			global::Jpos.IPOSPrinterControl12 __this = global::Java.Lang.Object.GetObject<global::Jpos.IPOSPrinterControl12> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			return __this.RecLineWidth;
-		}
-#pragma warning restore 0169
-
-		/// <summary>
-		/// RecLineWidth is read-only, which is why no setter ID sits beside this one.
-		/// </summary>
-		IntPtr id_getRecLineWidth;
-		// Metadata.xml XPath interface reference: path="/api/package[@name='jpos']/interface[@name='IPOSPrinterControl12']/method[@name='getRecLineWidth' and count(parameter)=0]"
-		public unsafe int RecLineWidth {
-			get {
-				if (id_getRecLineWidth == IntPtr.Zero)
-					id_getRecLineWidth = JNIEnv.GetMethodID (class_ref, "getRecLineWidth", "()I");
-				return JNIEnv.CallIntMethod (Handle, id_getRecLineWidth);
-			}
-		}
-	
-#pragma warning disable 0169
-		static Delegate GetGetRecLinesToPaperCutHandler ()
-		{
-			if (cb_getRecLinesToPaperCut == null)
-				cb_getRecLinesToPaperCut = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, int>) n_GetRecLinesToPaperCut);
-			return cb_getRecLinesToPaperCut;
-		}
-
-		static int n_GetRecLinesToPaperCut (IntPtr jnienv, IntPtr native__this)
-		{
-			global::Jpos.IPOSPrinterControl12 __this = global::Java.Lang.Object.GetObject<global::Jpos.IPOSPrinterControl12> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			return __this.RecLinesToPaperCut;
-		}
-#pragma warning restore 0169
-
-		/// <summary>
-		/// RecLinesToPaperCut is read-only and fetched from Java on every access.
-		/// </summary>
-		IntPtr id_getRecLinesToPaperCut;
-		// Metadata.xml XPath interface reference: path="/api/package[@name='jpos']/interface[@name='IPOSPrinterControl12']/method[@name='getRecLinesToPaperCut' and count(parameter)=0]"
-		public unsafe int RecLinesToPaperCut {
-			get {
-				if (id_getRecLinesToPaperCut == IntPtr.Zero)
-					id_getRecLinesToPaperCut = JNIEnv.GetMethodID (class_ref, "getRecLinesToPaperCut", "()I");
-				return JNIEnv.CallIntMethod (Handle, id_getRecLinesToPaperCut);
-			}
-		}
-	
-#pragma warning disable 0169
-		static Delegate GetGetRecNearEndHandler ()
-		{
-			if (cb_getRecNearEnd == null)
-				cb_getRecNearEnd = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, bool>) n_GetRecNearEnd);
-			return cb_getRecNearEnd;
-		}
-
-		static bool n_GetRecNearEnd (IntPtr jnienv, IntPtr native__this)
-		{
-			global::Jpos.IPOSPrinterControl12 __this = global::Java.Lang.Object.GetObject<global::Jpos.IPOSPrinterControl12> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			return __this.RecNearEnd;
-		}
-#pragma warning restore 0169
-
-		// Metadata.xml XPath interface reference: path="/api/package[@name='jpos']/interface[@name='IPOSPrinterControl12']/method[@name='getRecNearEnd' and count(parameter)=0]"
-		public unsafe bool RecNearEnd {
-			get {
-				if (id_getRecNearEnd == IntPtr.Zero)
-					id_getRecNearEnd = JNIEnv.GetMethodID (class_ref, "getRecNearEnd", "()Z");
-				return JNIEnv.CallBooleanMethod (Handle, id_getRecNearEnd);
-			}
-		}
-	
-#pragma warning disable 0169
-		static Delegate GetGetRecSidewaysMaxCharsHandler ()
-		{
-			if (cb_getRecSidewaysMaxChars == null)
-				cb_getRecSidewaysMaxChars = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, int>) n_GetRecSidewaysMaxChars);
-			return cb_getRecSidewaysMaxChars;
-		}
-
-		static int n_GetRecSidewaysMaxChars (IntPtr jnienv, IntPtr native__this)
-		{
-			global::Jpos.IPOSPrinterControl12 __this = global::Java.Lang.Object.GetObject<global::Jpos.IPOSPrinterControl12> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			return __this.RecSidewaysMaxChars;
-		}
-#pragma warning restore 0169
-
-		/// <summary>
-		/// The sideways maximums are read-only. Each read performs a fresh JNI call.
-		/// </summary>
-		IntPtr id_getRecSidewaysMaxChars;
-		// Metadata.xml XPath interface reference: path="/api/package[@name='jpos']/interface[@name='IPOSPrinterControl12']/method[@name='getRecSidewaysMaxChars' and count(parameter)=0]"
-		public unsafe int RecSidewaysMaxChars {
-			get {
-				if (id_getRecSidewaysMaxChars == IntPtr.Zero)
-					id_getRecSidewaysMaxChars = JNIEnv.GetMethodID (class_ref, "getRecSidewaysMaxChars", "()I");
-				return JNIEnv.CallIntMethod (Handle, id_getRecSidewaysMaxChars);
-			}
-		}
-	
-#pragma warning disable 0169
-		static Delegate GetGetRecSidewaysMaxLinesHandler ()
-		{
-			if (cb_getRecSidewaysMaxLines == null)
-				cb_getRecSidewaysMaxLines = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, int>) n_GetRecSidewaysMaxLines);
-			return cb_getRecSidewaysMaxLines;
-		}
-
-		static int n_GetRecSidewaysMaxLines (IntPtr jnienv, IntPtr native__this)
-		{
-			global::Jpos.IPOSPrinterControl12 __this = global::Java.Lang.Object.GetObject<global::Jpos.IPOSPrinterControl12> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			return __this.RecSidewaysMaxLines;
-		}
-#pragma warning restore 0169
-
-		// Metadata.xml XPath interface reference: path="/api/package[@name='jpos']/interface[@name='IPOSPrinterControl12']/method[@name='getRecSidewaysMaxLines' and count(parameter)=0]"
-		public unsafe int RecSidewaysMaxLines {
-			get {
-				if (id_getRecSidewaysMaxLines == IntPtr.Zero)
-					id_getRecSidewaysMaxLines = JNIEnv.GetMethodID (class_ref, "getRecSidewaysMaxLines", "()I");
-				return JNIEnv.CallIntMethod (Handle, id_getRecSidewaysMaxLines);
-			}
-		}
-	
-#pragma warning disable 0169
-		static Delegate GetGetRotateSpecialHandler ()
-		{
-			if (cb_getRotateSpecial == null)
-				cb_getRotateSpecial = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, int>) n_GetRotateSpecial);
-			return cb_getRotateSpecial;
-		}
-
-		static int n_GetRotateSpecial (IntPtr jnienv, IntPtr native__this)
-		{
-			global::Jpos.IPOSPrinterControl12 __this = global::Java.Lang.Object.GetObject<global::Jpos.IPOSPrinterControl12> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			return __this.RotateSpecial;
-		}
-#pragma warning restore 0169
-
-#pragma warning disable 0169
-		static Delegate GetSetRotateSpecial_IHandler ()
-		{
-			if (cb_setRotateSpecial_I == null)
-				cb_setRotateSpecial_I = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, int>) n_SetRotateSpecial_I);
-			return cb_setRotateSpecial_I;
-		}
-
-		static void n_SetRotateSpecial_I (IntPtr jnienv, IntPtr native__this, int p0)
-		{
-			global::Jpos.IPOSPrinterControl12 __this = global::Java.Lang.Object.GetObject<global::Jpos.IPOSPrinterControl12> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			__this.RotateSpecial = (int) p0;
-		}
-#pragma warning restore 0169
-
-		/// <summary>
-		/// RotateSpecial has both accessors, so two IDs are cached here, each resolved on first
-		/// use.
-		/// </summary>
-		IntPtr id_setRotateSpecial_I;
-		// Metadata.xml XPath interface reference: path="/api/package[@name='jpos']/interface[@name='IPOSPrinterControl12']/method[@name='getRotateSpecial' and count(parameter)=0]"
-		public unsafe int RotateSpecial {
-			get {
-				if (id_getRotateSpecial == IntPtr.Zero)
-					id_getRotateSpecial = JNIEnv.GetMethodID (class_ref, "getRotateSpecial", "()I");
-				return JNIEnv.CallIntMethod (Handle, id_getRotateSpecial);
-			}
-			set {
-				if (id_setRotateSpecial_I == IntPtr.Zero)
-					id_setRotateSpecial_I = JNIEnv.GetMethodID (class_ref, "setRotateSpecial", "(I)V");
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (value);
-				// The int is forwarded to Java. This bridge does not check whether it is one of
-				// the allowed rotation values.
-				JNIEnv.CallVoidMethod (Handle, id_setRotateSpecial_I, __args);
-			}
-		}
-	
-#pragma warning disable 0169
-		static Delegate GetGetSlpBarCodeRotationListHandler ()
-		{
-			if (cb_getSlpBarCodeRotationList == null)
-				cb_getSlpBarCodeRotationList = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetSlpBarCodeRotationList);
-			return cb_getSlpBarCodeRotationList;
-		}
-
-		static IntPtr n_GetSlpBarCodeRotationList (IntPtr jnienv, IntPtr native__this)
-		{
-			global::Jpos.IPOSPrinterControl12 __this = global::Java.Lang.Object.GetObject<global::Jpos.IPOSPrinterControl12> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			return JNIEnv.NewString (__this.SlpBarCodeRotationList);
-		}
-#pragma warning restore 0169
-
-		// Metadata.xml XPath interface reference: path="/api/package[@name='jpos']/interface[@name='IPOSPrinterControl12']/method[@name='getSlpBarCodeRotationList' and count(parameter)=0]"
-		public unsafe string SlpBarCodeRotationList {
-			get {
-				if (id_getSlpBarCodeRotationList == IntPtr.Zero)
-					id_getSlpBarCodeRotationList = JNIEnv.GetMethodID (class_ref, "getSlpBarCodeRotationList", "()Ljava/lang/String;");
-				// As with the receipt list, the slip rotation list is copied out and its local
-				// reference released.
-				return JNIEnv.GetString (JNIEnv.CallObjectMethod  (Handle, id_getSlpBarCodeRotationList), JniHandleOwnership.TransferLocalRef);
-			}
-		}
-	
-#pragma warning disable 0169
-		static Delegate GetGetSlpEmptyHandler ()
-		{
-			if (cb_getSlpEmpty == null)
-				cb_getSlpEmpty = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, bool>) n_GetSlpEmpty);
-			return cb_getSlpEmpty;
-		}
-
-		static bool n_GetSlpEmpty (IntPtr jnienv, IntPtr native__this)
-		{
-			global::Jpos.IPOSPrinterControl12 __this = global::Java.Lang.Object.GetObject<global::Jpos.IPOSPrinterControl12> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			return __this.SlpEmpty;
-		}
-#pragma warning restore 0169
-
-		// Metadata.xml XPath interface reference: path="/api/package[@name='jpos']/interface[@name='IPOSPrinterControl12']/method[@name='getSlpEmpty' and count(parameter)=0]"
-		public unsafe bool SlpEmpty {
-			get {
-				if (id_getSlpEmpty == IntPtr.Zero)
-					id_getSlpEmpty = JNIEnv.GetMethodID (class_ref, "getSlpEmpty", "()Z");
-				// SlpEmpty is queried live, so consecutive reads can differ if the device state
-				// changes in between.
-				return JNIEnv.CallBooleanMethod (Handle, id_getSlpEmpty);
-			}
-		}
-	
-#pragma warning disable 0169
-		static Delegate GetGetSlpLetterQualityHandler ()
-		{
-			if (cb_getSlpLetterQuality == null)
-				cb_getSlpLetterQuality = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, bool>) n_GetSlpLetterQuality);
-			return cb_getSlpLetterQuality;
-		}
-
-		static bool n_GetSlpLetterQuality (IntPtr jnienv, IntPtr native__this)
-		{
-			global::Jpos.IPOSPrinterControl12 __this = global::Java.Lang.Object.GetObject<global::Jpos.IPOSPrinterControl12> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			return __this.SlpLetterQuality;
-		}
-#pragma warning restore 0169
-
-#pragma warning disable 0169
-		static Delegate GetSetSlpLetterQuality_ZHandler ()
-		{
-			if (cb_setSlpLetterQuality_Z == null)
-				cb_setSlpLetterQuality_Z = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, bool>) n_SetSlpLetterQuality_Z);
-			return cb_setSlpLetterQuality_Z;
+		bool CoverOpen {
+			[global::Android.Runtime.Register ("getCoverOpen", "()Z", "GetGetCoverOpenHandler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+			get;
 		}
 
 		/// <summary>
-		/// The boolean from Java is handed to the managed setter without conversion.
+		/// This is read-only and reported by the Java control. The int crosses the boundary
+		/// unchanged.
 		/// </summary>
-		static void n_SetSlpLetterQuality_Z (IntPtr jnienv, IntPtr native__this, bool p0)
-		{
-			global::Jpos.IPOSPrinterControl12 __this = global::Java.Lang.Object.GetObject<global::Jpos.IPOSPrinterControl12> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			__this.SlpLetterQuality = (bool) p0;
+		int ErrorLevel {
+			[global::Android.Runtime.Register ("getErrorLevel", "()I", "GetGetErrorLevelHandler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+			get;
 		}
-#pragma warning restore 0169
 
-		// Metadata.xml XPath interface reference: path="/api/package[@name='jpos']/interface[@name='IPOSPrinterControl12']/method[@name='getSlpLetterQuality' and count(parameter)=0]"
-		public unsafe bool SlpLetterQuality {
-			get {
-				if (id_getSlpLetterQuality == IntPtr.Zero)
-					id_getSlpLetterQuality = JNIEnv.GetMethodID (class_ref, "getSlpLetterQuality", "()Z");
-				return JNIEnv.CallBooleanMethod (Handle, id_getSlpLetterQuality);
-			}
-			set {
-				if (id_setSlpLetterQuality_Z == IntPtr.Zero)
-					id_setSlpLetterQuality_Z = JNIEnv.GetMethodID (class_ref, "setSlpLetterQuality", "(Z)V");
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (value);
-				// This is the slip station counterpart of the RecLetterQuality setter. It uses the
-				// same "(Z)V" call with one boolean argument.
-				JNIEnv.CallVoidMethod (Handle, id_setSlpLetterQuality_Z, __args);
-			}
+		int ErrorStation {
+			[global::Android.Runtime.Register ("getErrorStation", "()I", "GetGetErrorStationHandler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+			get;
 		}
+
+		string ErrorString {
+			[global::Android.Runtime.Register ("getErrorString", "()Ljava/lang/String;", "GetGetErrorStringHandler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+			get;
+		}
+
+		/// <summary>
+		/// This is read-write, like AsyncMode, and uses separate get and set registrations.
+		/// </summary>
+		bool FlagWhenIdle {
+			[global::Android.Runtime.Register ("getFlagWhenIdle", "()Z", "GetGetFlagWhenIdleHandler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+			get;
+			[global::Android.Runtime.Register ("setFlagWhenIdle", "(Z)V", "GetSetFlagWhenIdle_ZHandler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+			set;
+		}
+
+		string FontTypefaceList {
+			[global::Android.Runtime.Register ("getFontTypefaceList", "()Ljava/lang/String;", "GetGetFontTypefaceListHandler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+			get;
+		}
+
+		bool JrnEmpty {
+			[global::Android.Runtime.Register ("getJrnEmpty", "()Z", "GetGetJrnEmptyHandler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+			get;
+		}
+
+		bool JrnLetterQuality {
+			[global::Android.Runtime.Register ("getJrnLetterQuality", "()Z", "GetGetJrnLetterQualityHandler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+			get;
+			[global::Android.Runtime.Register ("setJrnLetterQuality", "(Z)V", "GetSetJrnLetterQuality_ZHandler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+			set;
+		}
+
+		/// <summary>
+		/// This is writable, while JrnLineWidth below is read-only. Only properties with a
+		/// registered setter accept assignment.
+		/// </summary>
+		int JrnLineChars {
+			[global::Android.Runtime.Register ("getJrnLineChars", "()I", "GetGetJrnLineCharsHandler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+			get;
+			[global::Android.Runtime.Register ("setJrnLineChars", "(I)V", "GetSetJrnLineChars_IHandler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+			set;
+		}
+
+		/// <summary>
+		/// This list is returned as one Java string and is not split into items on this side.
+		/// </summary>
+		string JrnLineCharsList {
+			[global::Android.Runtime.Register ("getJrnLineCharsList", "()Ljava/lang/String;", "GetGetJrnLineCharsListHandler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+			get;
+		}
+
+		int JrnLineHeight {
+			[global::Android.Runtime.Register ("getJrnLineHeight", "()I", "GetGetJrnLineHeightHandler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+			get;
+			[global::Android.Runtime.Register ("setJrnLineHeight", "(I)V", "GetSetJrnLineHeight_IHandler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+			set;
+		}
+
+		int JrnLineSpacing {
+			[global::Android.Runtime.Register ("getJrnLineSpacing", "()I", "GetGetJrnLineSpacingHandler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+			get;
+			[global::Android.Runtime.Register ("setJrnLineSpacing", "(I)V", "GetSetJrnLineSpacing_IHandler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+			set;
+		}
+
+		int JrnLineWidth {
+			[global::Android.Runtime.Register ("getJrnLineWidth", "()I", "GetGetJrnLineWidthHandler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+			get;
+		}
+
+		bool JrnNearEnd {
+			[global::Android.Runtime.Register ("getJrnNearEnd", "()Z", "GetGetJrnNearEndHandler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+			get;
+		}
+
+		/// <summary>
+		/// This is read-write. Other int sizes such as the line height and spacing are exchanged
+		/// with Java as raw ints.
+		/// </summary>
+		int MapMode {
+			[global::Android.Runtime.Register ("getMapMode", "()I", "GetGetMapModeHandler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+			get;
+			[global::Android.Runtime.Register ("setMapMode", "(I)V", "GetSetMapMode_IHandler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+			set;
+		}
+
+		/// <summary>
+		/// This is a read-write int passed through without validation.
+		/// </summary>
+		int OptReorderForFarsi {
+			[global::Android.Runtime.Register ("getOptReorderForFarsi", "()I", "GetGetOptReorderForFarsiHandler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+			get;
+			[global::Android.Runtime.Register ("setOptReorderForFarsi", "(I)V", "GetSetOptReorderForFarsi_IHandler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+			set;
+		}
+
+		int OutputID {
+			[global::Android.Runtime.Register ("getOutputID", "()I", "GetGetOutputIDHandler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+			get;
+		}
+
+		/// <summary>
+		/// Java's byte is signed, so the JNI type "B" binds to sbyte, not byte. Values range from
+		/// -128 to 127, and a status read as byte would misread anything with the high bit set.
+		/// </summary>
+		sbyte PresenterStatus {
+			[global::Android.Runtime.Register ("getPresenterStatus", "()B", "GetGetPresenterStatusHandler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+			get;
+		}
+
+		string RecBarCodeRotationList {
+			[global::Android.Runtime.Register ("getRecBarCodeRotationList", "()Ljava/lang/String;", "GetGetRecBarCodeRotationListHandler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+			get;
+		}
+
+		bool RecEmpty {
+			[global::Android.Runtime.Register ("getRecEmpty", "()Z", "GetGetRecEmptyHandler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+			get;
+		}
+
+		bool RecLetterQuality {
+			[global::Android.Runtime.Register ("getRecLetterQuality", "()Z", "GetGetRecLetterQualityHandler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+			get;
+			[global::Android.Runtime.Register ("setRecLetterQuality", "(Z)V", "GetSetRecLetterQuality_ZHandler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+			set;
+		}
+
+		/// <summary>
+		/// Receipt line settings mirror the journal ones, with separate registrations per station.
+		/// </summary>
+		int RecLineChars {
+			[global::Android.Runtime.Register ("getRecLineChars", "()I", "GetGetRecLineCharsHandler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+			get;
+			[global::Android.Runtime.Register ("setRecLineChars", "(I)V", "GetSetRecLineChars_IHandler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+			set;
+		}
+
+		string RecLineCharsList {
+			[global::Android.Runtime.Register ("getRecLineCharsList", "()Ljava/lang/String;", "GetGetRecLineCharsListHandler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+			get;
+		}
+
+		int RecLineHeight {
+			[global::Android.Runtime.Register ("getRecLineHeight", "()I", "GetGetRecLineHeightHandler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+			get;
+			[global::Android.Runtime.Register ("setRecLineHeight", "(I)V", "GetSetRecLineHeight_IHandler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+			set;
+		}
+
+		int RecLineSpacing {
+			[global::Android.Runtime.Register ("getRecLineSpacing", "()I", "GetGetRecLineSpacingHandler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+			get;
+			[global::Android.Runtime.Register ("setRecLineSpacing", "(I)V", "GetSetRecLineSpacing_IHandler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+			set;
+		}
+
+		int RecLineWidth {
+			[global::Android.Runtime.Register ("getRecLineWidth", "()I", "GetGetRecLineWidthHandler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+			get;
+		}
+
+		/// <summary>
+		/// This is read-only and is reported by the Java control.
+		/// </summary>
+		int RecLinesToPaperCut {
+			[global::Android.Runtime.Register ("getRecLinesToPaperCut", "()I", "GetGetRecLinesToPaperCutHandler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+			get;
+		}
+
+		bool RecNearEnd {
+			[global::Android.Runtime.Register ("getRecNearEnd", "()Z", "GetGetRecNearEndHandler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+			get;
+		}
+
+		int RecSidewaysMaxChars {
+			[global::Android.Runtime.Register ("getRecSidewaysMaxChars", "()I", "GetGetRecSidewaysMaxCharsHandler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+			get;
+		}
+
+		int RecSidewaysMaxLines {
+			[global::Android.Runtime.Register ("getRecSidewaysMaxLines", "()I", "GetGetRecSidewaysMaxLinesHandler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+			get;
+		}
+
+		/// <summary>
+		/// This is read-write, with a "_I" suffix on the setter handler matching "(I)V".
+		/// </summary>
+		int RotateSpecial {
+			[global::Android.Runtime.Register ("getRotateSpecial", "()I", "GetGetRotateSpecialHandler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+			get;
+			[global::Android.Runtime.Register ("setRotateSpecial", "(I)V", "GetSetRotateSpecial_IHandler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+			set;
+		}
+
+		string SlpBarCodeRotationList {
+			[global::Android.Runtime.Register ("getSlpBarCodeRotationList", "()Ljava/lang/String;", "GetGetSlpBarCodeRotationListHandler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+			get;
+		}
+
+		bool SlpEmpty {
+			[global::Android.Runtime.Register ("getSlpEmpty", "()Z", "GetGetSlpEmptyHandler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+			get;
+		}
+
+		bool SlpLetterQuality {
+			[global::Android.Runtime.Register ("getSlpLetterQuality", "()Z", "GetGetSlpLetterQualityHandler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+			get;
+			[global::Android.Runtime.Register ("setSlpLetterQuality", "(Z)V", "GetSetSlpLetterQuality_ZHandler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+			set;
+		}
+
+		/// <summary>
+		/// Slip settings mirror the receipt and journal ones.
+		/// </summary>
+		int SlpLineChars {
+			[global::Android.Runtime.Register ("getSlpLineChars", "()I", "GetGetSlpLineCharsHandler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+			get;
+			[global::Android.Runtime.Register ("setSlpLineChars", "(I)V", "GetSetSlpLineChars_IHandler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+			set;
+		}
+
+		string SlpLineCharsList {
+			[global::Android.Runtime.Register ("getSlpLineCharsList", "()Ljava/lang/String;", "GetGetSlpLineCharsListHandler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+			get;
+		}
+
+		int SlpLineHeight {
+			[global::Android.Runtime.Register ("getSlpLineHeight", "()I", "GetGetSlpLineHeightHandler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+			get;
+			[global::Android.Runtime.Register ("setSlpLineHeight", "(I)V", "GetSetSlpLineHeight_IHandler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+			set;
+		}
+
+		int SlpLineSpacing {
+			[global::Android.Runtime.Register ("getSlpLineSpacing", "()I", "GetGetSlpLineSpacingHandler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+			get;
+			[global::Android.Runtime.Register ("setSlpLineSpacing", "(I)V", "GetSetSlpLineSpacing_IHandler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+			set;
+		}
+
+		int SlpLineWidth {
+			[global::Android.Runtime.Register ("getSlpLineWidth", "()I", "GetGetSlpLineWidthHandler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+			get;
+		}
+
+		int SlpLinesNearEndToEnd {
+			[global::Android.Runtime.Register ("getSlpLinesNearEndToEnd", "()I", "GetGetSlpLinesNearEndToEndHandler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+			get;
+		}
+
+		/// <summary>
+		/// This is a read-only int reported by Java.
+		/// </summary>
+		int SlpMaxLines {
+			[global::Android.Runtime.Register ("getSlpMaxLines", "()I", "GetGetSlpMaxLinesHandler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+			get;
+		}
+
+		bool SlpNearEnd {
+			[global::Android.Runtime.Register ("getSlpNearEnd", "()Z", "GetGetSlpNearEndHandler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+			get;
+		}
+
+		int SlpSidewaysMaxChars {
+			[global::Android.Runtime.Register ("getSlpSidewaysMaxChars", "()I", "GetGetSlpSidewaysMaxCharsHandler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+			get;
+		}
+
+		int SlpSidewaysMaxLines {
+			[global::Android.Runtime.Register ("getSlpSidewaysMaxLines", "()I", "GetGetSlpSidewaysMaxLinesHandler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+			get;
+		}
+
+		/// <summary>
+		/// Listener registration takes Java-bound interfaces. Anything passed must be a Java peer,
+		/// for example a Java.Lang.Object subclass, or marshalling to the Java side cannot hand
+		/// over a reference.
+		/// </summary>
+		[global::Android.Runtime.Register ("addDirectIOListener", "(Ljpos/events/DirectIOListener;)V", "GetAddDirectIOListener_Ljpos_events_DirectIOListener_Handler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+		void AddDirectIOListener (Jpos.Events.IDirectIOListener p0);
+
+		[global::Android.Runtime.Register ("addErrorListener", "(Ljpos/events/ErrorListener;)V", "GetAddErrorListener_Ljpos_events_ErrorListener_Handler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+		void AddErrorListener (Jpos.Events.IErrorListener p0);
+
+		[global::Android.Runtime.Register ("addOutputCompleteListener", "(Ljpos/events/OutputCompleteListener;)V", "GetAddOutputCompleteListener_Ljpos_events_OutputCompleteListener_Handler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+		void AddOutputCompleteListener (Jpos.Events.IOutputCompleteListener p0);
+
+		[global::Android.Runtime.Register ("addStatusUpdateListener", "(Ljpos/events/StatusUpdateListener;)V", "GetAddStatusUpdateListener_Ljpos_events_StatusUpdateListener_Handler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+		void AddStatusUpdateListener (Jpos.Events.IStatusUpdateListener p0);
+
+		/// <summary>
+		/// "(I)V": the single int is passed straight through.
+		/// </summary>
+		[global::Android.Runtime.Register ("beginInsertion", "(I)V", "GetBeginInsertion_IHandler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+		void BeginInsertion (int p0);
+
+		[global::Android.Runtime.Register ("beginRemoval", "(I)V", "GetBeginRemoval_IHandler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+		void BeginRemoval (int p0);
+
+		/// <summary>
+		/// "(ZI)V" means a Java boolean followed by an int. The C# bool maps directly to Z.
+		/// </summary>
+		[global::Android.Runtime.Register ("clearImage", "(ZI)V", "GetClearImage_ZIHandler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+		void ClearImage (bool p0, int p1);
+
+		/// <summary>
+		/// This takes no arguments and returns void.
+		/// </summary>
+		[global::Android.Runtime.Register ("clearOutput", "()V", "GetClearOutputHandler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+		void ClearOutput ();
+
+		[global::Android.Runtime.Register ("clearScreen", "()V", "GetClearScreenHandler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+		void ClearScreen ();
+
+		/// <summary>
+		/// The int is forwarded as is, and any range check happens on the Java side.
+		/// </summary>
+		[global::Android.Runtime.Register ("cutPaper", "(I)V", "GetCutPaper_IHandler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+		void CutPaper (int p0);
+
+		/// <summary>
+		/// All three ints cross as Java ints. Values are passed through unchecked.
+		/// </summary>
+		[global::Android.Runtime.Register ("displayImage", "(III)V", "GetDisplayImage_IIIHandler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+		void DisplayImage (int p0, int p1, int p2);
+
+		/// <summary>
+		/// A null string is forwarded to Java as a null reference.
+		/// </summary>
+		[global::Android.Runtime.Register ("displayString", "(Ljava/lang/String;)V", "GetDisplayString_Ljava_lang_String_Handler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+		void DisplayString (string p0);
+
+		/// <summary>
+		/// The line number comes first, then the text, matching "(ILjava/lang/String;)V".
+		/// </summary>
+		[global::Android.Runtime.Register ("displayStringAtLine", "(ILjava/lang/String;)V", "GetDisplayStringAtLine_ILjava_lang_String_Handler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+		void DisplayStringAtLine (int p0, string p1);
+
+		/// <summary>
+		/// This is a single-int call, like CutPaper, and the two are easy to confuse at call sites.
+		/// </summary>
+		[global::Android.Runtime.Register ("ejectPaper", "(I)V", "GetEjectPaper_IHandler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+		void EjectPaper (int p0);
+
+		/// <summary>
+		/// This pairs with BeginInsertion. Neither this interface nor its registrations enforce the
+		/// order of the two calls.
+		/// </summary>
+		[global::Android.Runtime.Register ("endInsertion", "()V", "GetEndInsertionHandler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+		void EndInsertion ();
+
+		/// <summary>
+		/// This pairs with BeginRemoval and likewise does not enforce the call order.
+		/// </summary>
+		[global::Android.Runtime.Register ("endRemoval", "()V", "GetEndRemovalHandler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+		void EndRemoval ();
+
+		/// <summary>
+		/// Argument order must follow "(ILjava/lang/String;IIIII)V": one int, the data string, then
+		/// five ints. The names p0 to p6 carry no meaning, so a swapped int compiles silently and
+		/// is sent to Java in the wrong slot.
+		/// </summary>
+		[global::Android.Runtime.Register ("printBarCode", "(ILjava/lang/String;IIIII)V", "GetPrintBarCode_ILjava_lang_String_IIIIIHandler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+		void PrintBarCode (int p0, string p1, int p2, int p3, int p4, int p5, int p6);
+
+		/// <summary>
+		/// The signature "(ILjava/lang/String;II)V" puts an int before the string and two ints
+		/// after it. Keep this order when calling, since all of the ints share one type.
+		/// </summary>
+		[global::Android.Runtime.Register ("printBitmap", "(ILjava/lang/String;II)V", "GetPrintBitmap_ILjava_lang_String_IIHandler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+		void PrintBitmap (int p0, string p1, int p2, int p3);
+
+		/// <summary>
+		/// Five ints with no names: the call site alone decides the meaning, and the binding cannot
+		/// catch a misordered value.
+		/// </summary>
+		[global::Android.Runtime.Register ("printBox", "(IIIII)V", "GetPrintBox_IIIIIHandler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+		void PrintBox (int p0, int p1, int p2, int p3, int p4);
+
+		/// <summary>
+		/// This shares the "(ILjava/lang/String;)V" shape with PrintNormal, ValidateData and
+		/// SetLogo. Only the Java method name tells them apart.
+		/// </summary>
+		[global::Android.Runtime.Register ("printImmediate", "(ILjava/lang/String;)V", "GetPrintImmediate_ILjava_lang_String_Handler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+		void PrintImmediate (int p0, string p1);
+
+		/// <summary>
+		/// This has the same "(IIIII)V" shape as PrintBox, so the two calls can be swapped without
+		/// any compile error. Check the method name at call sites.
+		/// </summary>
+		[global::Android.Runtime.Register ("printLine", "(IIIII)V", "GetPrintLine_IIIIIHandler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+		void PrintLine (int p0, int p1, int p2, int p3, int p4);
+
+		/// <summary>
+		/// The int comes first and the string second. A null string is passed on to Java as a null
+		/// reference.
+		/// </summary>
+		[global::Android.Runtime.Register ("printNormal", "(ILjava/lang/String;)V", "GetPrintNormal_ILjava_lang_String_Handler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+		void PrintNormal (int p0, string p1);
+
+		/// <summary>
+		/// This takes only a string and no int, unlike the other print calls.
+		/// </summary>
+		[global::Android.Runtime.Register ("printRawData", "(Ljava/lang/String;)V", "GetPrintRawData_Ljava_lang_String_Handler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+		void PrintRawData (string p0);
+
+		/// <summary>
+		/// The two strings are passed in the order given and are never merged on this side.
+		/// </summary>
+		[global::Android.Runtime.Register ("printTwoNormal", "(ILjava/lang/String;Ljava/lang/String;)V", "GetPrintTwoNormal_ILjava_lang_String_Ljava_lang_String_Handler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+		void PrintTwoNormal (int p0, string p1, string p2);
+
+		/// <summary>
+		/// Removal is matched on the Java side against the object added earlier. Pass the same
+		/// instance that was registered, because a fresh wrapper around different state will not
+		/// match.
+		/// </summary>
+		[global::Android.Runtime.Register ("removeDirectIOListener", "(Ljpos/events/DirectIOListener;)V", "GetRemoveDirectIOListener_Ljpos_events_DirectIOListener_Handler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+		void RemoveDirectIOListener (Jpos.Events.IDirectIOListener p0);
+
+		[global::Android.Runtime.Register ("removeErrorListener", "(Ljpos/events/ErrorListener;)V", "GetRemoveErrorListener_Ljpos_events_ErrorListener_Handler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+		void RemoveErrorListener (Jpos.Events.IErrorListener p0);
+
+		[global::Android.Runtime.Register ("removeOutputCompleteListener", "(Ljpos/events/OutputCompleteListener;)V", "GetRemoveOutputCompleteListener_Ljpos_events_OutputCompleteListener_Handler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+		void RemoveOutputCompleteListener (Jpos.Events.IOutputCompleteListener p0);
+
+		[global::Android.Runtime.Register ("removeStatusUpdateListener", "(Ljpos/events/StatusUpdateListener;)V", "GetRemoveStatusUpdateListener_Ljpos_events_StatusUpdateListener_Handler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+		void RemoveStatusUpdateListener (Jpos.Events.IStatusUpdateListener p0);
+
+		/// <summary>
+		/// Both ints go through unchanged, in the order "(II)V".
+		/// </summary>
+		[global::Android.Runtime.Register ("rotatePrint", "(II)V", "GetRotatePrint_IIHandler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+		void RotatePrint (int p0, int p1);
+
+		/// <summary>
+		/// The JNI order is int, int, string, int, int. Reordering the C# parameters without also
+		/// changing the registered signature would desynchronise the binding.
+		/// </summary>
+		[global::Android.Runtime.Register ("setBitmap", "(IILjava/lang/String;II)V", "GetSetBitmap_IILjava_lang_String_IIHandler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+		void SetBitmap (int p0, int p1, string p2, int p3, int p4);
+
+		[global::Android.Runtime.Register ("setDisplayCharacterset", "(I)V", "GetSetDisplayCharacterset_IHandler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+		void SetDisplayCharacterset (int p0);
+
+		[global::Android.Runtime.Register ("setDisplayInternationalCharacterset", "(I)V", "GetSetDisplayInternationalCharacterset_IHandler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+		void SetDisplayInternationalCharacterset (int p0);
+
+		/// <summary>
+		/// The int comes first, then the string.
+		/// </summary>
+		[global::Android.Runtime.Register ("setLogo", "(ILjava/lang/String;)V", "GetSetLogo_ILjava_lang_String_Handler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+		void SetLogo (int p0, string p1);
+
+		/// <summary>
+		/// This takes no arguments. Nothing on this side ties it to SetPrinterUnlock.
+		/// </summary>
+		[global::Android.Runtime.Register ("setPrinterLock", "()V", "GetSetPrinterLockHandler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+		void SetPrinterLock ();
+
+		[global::Android.Runtime.Register ("setPrinterUnlock", "()V", "GetSetPrinterUnlockHandler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+		void SetPrinterUnlock ();
+
+		/// <summary>
+		/// The int is forwarded unchanged to Java.
+		/// </summary>
+		[global::Android.Runtime.Register ("setTextEncoding", "(I)V", "GetSetTextEncoding_IHandler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+		void SetTextEncoding (int p0);
+
+		/// <summary>
+		/// The JNI signature names android.graphics.Bitmap, so only an Android.Graphics.Bitmap can
+		/// be passed here. The three int arguments follow the Java order given in
+		/// "(Landroid/graphics/Bitmap;III)V".
+		/// </summary>
+		[global::Android.Runtime.Register ("storeImage", "(Landroid/graphics/Bitmap;III)V", "GetStoreImage_Landroid_graphics_Bitmap_IIIHandler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+		void StoreImage (Android.Graphics.Bitmap p0, int p1, int p2, int p3);
+
+		/// <summary>
+		/// This has the same trailing int triple as StoreImage but takes a path string instead of a
+		/// Bitmap. The Java side receives the string as given, with no conversion on this side.
+		/// </summary>
+		[global::Android.Runtime.Register ("storeImageFile", "(Ljava/lang/String;III)V", "GetStoreImageFile_Ljava_lang_String_IIIHandler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+		void StoreImageFile (string p0, int p1, int p2, int p3);
+
+		/// <summary>
+		/// This has the same "(II)V" shape as RotatePrint. Use CapTransaction to see whether
+		/// transactions are reported as supported before relying on this call.
+		/// </summary>
+		[global::Android.Runtime.Register ("transactionPrint", "(II)V", "GetTransactionPrint_IIHandler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+		void TransactionPrint (int p0, int p1);
+
+		/// <summary>
+		/// The int comes first, then the string, in the same shape as PrintNormal.
+		/// </summary>
+		[global::Android.Runtime.Register ("validateData", "(ILjava/lang/String;)V", "GetValidateData_ILjava_lang_String_Handler:Jpos.IPOSPrinterControl12Invoker, PrinterBinding")]
+		void ValidateData (int p0, string p1);
 	}
 }
