@@ -80,9 +80,8 @@ namespace Pelrano.Helpers
 		{
 			try
 			{
-				var query = await ParseObject.GetQuery("Location")
+				return await ParseObject.GetQuery("Location")
 					.WhereEqualTo("user", ParseUser.CurrentUser).FirstOrDefaultAsync();
-                return query;
 			}
 			catch(Exception e)
 			{
@@ -94,8 +93,7 @@ namespace Pelrano.Helpers
 		{
 			var parms = new Dictionary<string, object>();
 			parms.Add("username", username);
-			var user = await ParseCloud.CallFunctionAsync<ParseUser>("getUserFromUserName", parms);
-			return user;
+			return await ParseCloud.CallFunctionAsync<ParseUser>("getUserFromUserName", parms);
 		}
     }
 }
