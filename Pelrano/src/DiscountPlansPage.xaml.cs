@@ -98,23 +98,15 @@ namespace Pelrano
                 return;
             }
 
-            // Text that does not parse as a number is rejected like an out-of-range value.
-            if (Double.TryParse(percControl.Text.Trim(), out double perc))
-            {
-                // Both bounds are inclusive, so 0 and 100 are accepted.
-                if (perc < 0 || perc > 100)
-                {
-                    await this.DisplayAlert("Rabat procent", "Rabat procenten skal være mellem 0 og 100", "OK");
-                    return;
-                }
-
-                plan.Percentage = perc;
-            }
-            else
+            // Text that does not parse as a number is rejected like an out-of-range value. Both
+            // bounds are inclusive, so 0 and 100 are accepted.
+            if (!Double.TryParse(percControl.Text.Trim(), out double perc) || perc < 0 || perc > 100)
             {
                 await this.DisplayAlert("Rabat procent", "Rabat procenten skal være mellem 0 og 100", "OK");
                 return;
             }
+
+            plan.Percentage = perc;
 
             await Helpers.DiscountPlanHelper.Save(plan);
             await this.DisplayAlert("", "Rabatordningen er gemt", "OK");
@@ -144,21 +136,13 @@ namespace Pelrano
                 return;
             }
 
-            if (Double.TryParse(percControl.Text.Trim(), out double perc))
-            {
-                if (perc < 0 || perc > 100)
-                {
-                    await this.DisplayAlert("Rabat procent", "Rabat procenten skal være mellem 0 og 100", "OK");
-                    return;
-                }
-
-                plan.Percentage = perc;
-            }
-            else
+            if (!Double.TryParse(percControl.Text.Trim(), out double perc) || perc < 0 || perc > 100)
             {
                 await this.DisplayAlert("Rabat procent", "Rabat procenten skal være mellem 0 og 100", "OK");
                 return;
             }
+
+            plan.Percentage = perc;
 
             // The inputs are cleared before the save is awaited, so a failed save still leaves
             // them empty.
