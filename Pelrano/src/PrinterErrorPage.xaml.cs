@@ -10,9 +10,11 @@ namespace Pelrano
         {
             InitializeComponent();
 
-            // Leaves a 40-unit margin on each axis around the message frame.
-            this.xTextFrame.HeightRequest = DeviceDisplay.MainDisplayInfo.Height / DeviceDisplay.MainDisplayInfo.Density - 40;
-            this.xTextFrame.WidthRequest = DeviceDisplay.MainDisplayInfo.Width / DeviceDisplay.MainDisplayInfo.Density - 40;
+            // Leaves a 40-unit margin on each axis around the message frame; the display's size is
+            // in pixels, the requests in units.
+            var display = DeviceDisplay.MainDisplayInfo;
+            this.xTextFrame.HeightRequest = display.Height / display.Density - 40;
+            this.xTextFrame.WidthRequest = display.Width / display.Density - 40;
         }
     }
 }
