@@ -11,6 +11,7 @@ namespace Pelrano
     {
         private double _imageOpacity;
         private double _opacityChange;
+        private Timer _timer;
 
         public NoInternetAccessPage()
         {
@@ -19,14 +20,14 @@ namespace Pelrano
             this.xTextFrame.HeightRequest = DeviceDisplay.MainDisplayInfo.Height - 40;
             this.xTextFrame.WidthRequest = DeviceDisplay.MainDisplayInfo.Width - 40;
 
-            // The timer is not kept in a field and is never stopped, so it keeps firing for as
-            // long as it is referenced.
-            var timer = new Timer();
-            timer.Interval = 750;
-            timer.Start();
+            // The timer runs while the popup is shown: OnDisappearing stops it and OnAppearing
+            // starts it again.
+            _timer = new Timer();
+            _timer.Interval = 750;
+            _timer.Start();
             // Every 750 ms the image fades over 250 ms, toggling between fully visible and fully
             // hidden.
-            timer.Elapsed += Timer_Elapsed;
+            _timer.Elapsed += Timer_Elapsed;
         }
 
         /// <summary>
@@ -49,6 +50,7 @@ namespace Pelrano
         protected override async void OnAppearing()
         {
             base.OnAppearing();
+            _timer.Start();
 
             string noConMessage = string.Empty;
 
@@ -70,6 +72,12 @@ namespace Pelrano
             // Converts literal "\n" sequences into real line breaks.
             noConMessage = noConMessage.Replace("\\n", Environment.NewLine);
             this.txtMessage.Text = noConMessage;
+        }
+
+        protected override void OnDisappearing()
+        {
+            base.OnDisappearing();
+            _timer.Stop();
         }
     }
 }

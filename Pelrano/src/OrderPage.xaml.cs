@@ -317,8 +317,11 @@ namespace Pelrano
                         }
                     }
 
-                    // Sorting rebuilds the collection and resets ItemsSource. If OrderList is
-                    // still null at this point, the exception logs the user out.
+                    // Sorting rebuilds the collection and resets ItemsSource. Nothing is sorted
+                    // while OrderList is still null, as after a failed first fetch.
+                    if (OrderList == null)
+                        return;
+
                     try
                     {
                         // ORDER BY ORDER NUMBER

@@ -218,6 +218,34 @@ namespace Pelrano.Tests
             Environment.SetEnvironmentVariable("STANDIN_OFFLINE", null);
             Pump(() => popups.Count == 0);
             Assert.Same(page, Shown);
+
+            // The closed popup's image no longer fades in and out.
+            var image = popup.FindByName<Image>("noConImg");
+            Wait(0.5);
+            double opacity = image.Opacity;
+            for (int i = 0; i < 8; i++)
+            {
+                Wait(0.25);
+                Assert.Equal(opacity, image.Opacity);
+            }
+        }
+
+        [Fact]
+        public void AFailedFirstFetchKeepsTheUserLoggedInAndTheNextPollFillsTheList()
+        {
+            StartAndLogIn();
+            Pump(() => Shown is OrderPage);
+            var page = (OrderPage)Shown;
+            // Once the page has saved this device's entry, the backend fails until the first poll is past.
+            Pump(() => Rows("LocationDevice").Count > 0);
+            Wait(0.5);
+            string data = File.ReadAllText(Path.Combine(Home, "parse.json"));
+            File.WriteAllText(Path.Combine(Home, "parse.json"), "{");
+            Wait(10);
+            File.WriteAllText(Path.Combine(Home, "parse.json"), data);
+
+            Pump(() => page.OrderList?.Count > 0, 15);
+            Assert.NotNull(ParseUser.CurrentUser);
         }
     }
 }
