@@ -239,10 +239,11 @@ namespace Pelrano.Tests
             // Once the page has saved this device's entry, the backend fails until the first poll is past.
             Pump(() => Rows("LocationDevice").Count > 0);
             Wait(0.5);
-            string data = File.ReadAllText(Path.Combine(Home, "parse.json"));
-            File.WriteAllText(Path.Combine(Home, "parse.json"), "{");
+            string file = Path.Combine(Home, "parse.json");
+            string data = File.ReadAllText(file);
+            File.WriteAllText(file, "{");
             Wait(10);
-            File.WriteAllText(Path.Combine(Home, "parse.json"), data);
+            File.WriteAllText(file, data);
 
             Pump(() => page.OrderList?.Count > 0, 15);
             Assert.NotNull(ParseUser.CurrentUser);
